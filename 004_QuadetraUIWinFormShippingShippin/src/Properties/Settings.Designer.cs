@@ -1,0 +1,26 @@
+namespace Quadetra.UI.WinForm.Shipping.ShippingFrm.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "8.0.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8572/ShippingFacaed/ShippingFacaed.asmx")]
+        public string Quadetra_UI_WinForm_Shipping_ShippingFrm_ShippingFacaed_ShippingFacaed {
+            get {
+                return ((string)(this["Quadetra_UI_WinForm_Shipping_ShippingFrm_ShippingFacaed_ShippingFacaed"]));
+            }
+        }
+    }
+}

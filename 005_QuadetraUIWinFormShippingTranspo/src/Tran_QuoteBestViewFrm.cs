@@ -1,0 +1,158 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using Quadetra.UI.WinForm.BaseFrm;
+
+
+namespace Quadetra.UI.WinForm.Shipping.TransportFrm
+{
+    public class Tran_QuoteBestViewFrm : Quadetra.UI.WinForm.BaseFrm.PageDataBaseGrid
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        public Tran_QuoteBestViewFrm()
+        {
+            InitializeComponent();
+        }
+        protected override void Init()
+        {
+            // Set before base.Init, which builds the grid and query fields from these values; the
+            // query fields use the English port names.
+            this.Name = "Tran_QuoteBestViewFrm"; 
+            this.TableName = "Tran_View_YunssbjBest_win";
+            this.RelatingTableName = new string[] { "Tran_YunssbjMtl" };
+            this.m_NoOneQueryFiled.Name = "str_QiygEN";
+            this.m_NoTwoQueryFiled.Name = "str_MudgEN";
+            this.m_NoThreeQueryFiled.Name = "str_UserID";
+
+            // This list always holds winning quotes only; the filter is fixed here and no control
+            // on this screen changes it.
+            this.FixedFilter = "(str_IsYous = 'Y')";
+            // Turns off the per-user permission check, so every member sees the same network-wide
+            // list.
+            this.Purview = false;
+            base.Init();
+        }
+        protected override void InitLanguage()
+        {
+            base.InitLanguage(); 
+            this.Text = CommonBase.LoadLocalLanguage("STR_Tran_QuoteBest_QuoteBest");
+        }
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Tran_QuoteBestViewFrm));
+            ((System.ComponentModel.ISupportInitialize)(this.m_pcTop)).BeginInit();
+            this.m_pcTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pcTopQuery)).BeginInit();
+            this.m_pcTopQuery.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pcGrid)).BeginInit();
+            this.m_pcGrid.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.m_pcBottom)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_GridMenu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_MainPanel)).BeginInit();
+            this.m_MainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // m_btnQuery
+            // 
+            this.m_btnQuery.Appearance.Font = new System.Drawing.Font("宋体", 9F);
+            this.m_btnQuery.Appearance.Options.UseFont = true;
+            this.m_btnQuery.TabIndex = 4;
+            // 
+            // m_btnCus
+            // 
+            this.m_btnCus.Appearance.Font = new System.Drawing.Font("宋体", 9F);
+            this.m_btnCus.Appearance.Options.UseFont = true;
+            // 
+            // m_btnCusColumn
+            // 
+            this.m_btnCusColumn.Appearance.Font = new System.Drawing.Font("宋体", 9F);
+            this.m_btnCusColumn.Appearance.Options.UseFont = true;
+            // 
+            // m_xtraGridBlending
+            // 
+            this.m_xtraGridBlending.AlphaStyles.AddReplace("Empty", 255);
+            // 
+            // m_btnReLoad
+            // 
+            this.m_btnReLoad.Appearance.Font = new System.Drawing.Font("宋体", 9F);
+            this.m_btnReLoad.Appearance.Options.UseFont = true;
+            // 
+            // m_MainPanel
+            // 
+            this.m_MainPanel.Location = new System.Drawing.Point(0, 27);
+            this.m_MainPanel.Size = new System.Drawing.Size(707, 455);
+            // 
+            // m_imageList
+            // 
+            this.m_imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("m_imageList.ImageStream")));
+            this.m_imageList.Images.SetKeyName(0, "AddNewItem.Image.png");
+            this.m_imageList.Images.SetKeyName(1, "DataContainer_MoveFirst.bmp");
+            this.m_imageList.Images.SetKeyName(2, "DataContainer_MoveLast.bmp");
+            this.m_imageList.Images.SetKeyName(3, "DataContainer_MoveNext.bmp");
+            this.m_imageList.Images.SetKeyName(4, "DataContainer_MovePrevious.bmp");
+            this.m_imageList.Images.SetKeyName(5, "DeleteItem.Image.png");
+            this.m_imageList.Images.SetKeyName(6, "EditTable.bmp");
+            this.m_imageList.Images.SetKeyName(7, "Save.bmp");
+            this.m_imageList.Images.SetKeyName(8, "Save.Image.png");
+            this.m_imageList.Images.SetKeyName(9, "FormRunHS.png");
+            this.m_imageList.Images.SetKeyName(10, "FormRun.bmp");
+            this.m_imageList.Images.SetKeyName(11, "DataContainer_MoveNextItem.bmp");
+            this.m_imageList.Images.SetKeyName(12, "DataContainer_MovePreviousItem.bmp");
+            // 
+            // defaultToolTipController1
+            // 
+            this.defaultToolTipController1.DefaultController.Rounded = true;
+            this.defaultToolTipController1.DefaultController.ShowBeak = true;
+            // 
+            // Tran_QuoteBestViewFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(707, 482);
+            this.EnableAdd = false;
+            this.EnableDelete = false;
+            this.EnableEdit = false;
+            this.EnableSave = false;
+            this.Name = "Tran_QuoteBestViewFrm";
+            this.Text = "网络优势报价";
+            ((System.ComponentModel.ISupportInitialize)(this.m_pcTop)).EndInit();
+            this.m_pcTop.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.m_pcTopQuery)).EndInit();
+            this.m_pcTopQuery.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.m_pcGrid)).EndInit();
+            this.m_pcGrid.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.m_pcBottom)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_GridMenu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_MainPanel)).EndInit();
+            this.m_MainPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+
+internal class ColumnLookupCache
+{
+    internal static Dictionary<string, int> FieldOrdinals;
+    internal static Dictionary<string, int> ColumnOrdinals;
+}
