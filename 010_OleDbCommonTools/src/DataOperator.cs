@@ -6,7 +6,6 @@ using System.ComponentModel;
 namespace OleDbCommonTools
 {
 	//描述SQL语句类型的枚举类
-	public enum SqlType{SqlNone,SqlInsert,SqlUpdate,SqlDelete};
 
 	#region DataOperator类(该类可以使用方表绑定或不绑定的方式来下载服务器端的数据表)
 	//此类对数据库中的一个指定的表格进行删除、更新、插入、等操作和保护了用来定义数据表各种信息的基类DescriptionTable
