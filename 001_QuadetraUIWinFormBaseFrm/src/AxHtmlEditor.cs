@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;
-using Quadetra.Core;
 
 namespace Quadetra.UI.WinForm.BaseFrm
 {
@@ -20,7 +19,6 @@ namespace Quadetra.UI.WinForm.BaseFrm
         /// This is the backing delegate for the explicit AxHtmlChanged accessors.
         /// </summary>
         private System.EventHandler axHtmlChangedHandler;
-        mshtml.IHTMLDocument2 doc;
         private MemoEdit bodytxt = null;
         /// <summary>
         /// The order matters. Buttons and hints are wired first, then the browser document is
@@ -36,6 +34,26 @@ namespace Quadetra.UI.WinForm.BaseFrm
             OnInitHtmlEditor();
             //初始化Memo
             InitbodyTxtCtrl();
+            // A browser without an HTML engine (as under Mono) has no document: the source memo
+            // is then the editor, and AxHtml/AxText read and write it.
+            if (!HasHtmlEngine)
+            {
+                SetViewHtmlTextButtonState(false);
+                m_tsView.Enabled = false;
+                m_WebBrower.Visible = false;
+                bodytxt.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// 浏览器是否有HTML文档(没有时用源代码编辑框编辑)
+        /// </summary>
+        private bool HasHtmlEngine
+        {
+            get
+            {
+                return m_WebBrower.Document != null;
+            }
         }
         #region 自定义事件
         /// <summary>
@@ -80,6 +98,8 @@ namespace Quadetra.UI.WinForm.BaseFrm
                 // Returns null while the document or body is not yet available.
                 if (m_WebBrower.Document != null && m_WebBrower.Document.Body != null)
                     return m_WebBrower.Document.Body.InnerHtml;
+                else if (!HasHtmlEngine && bodytxt != null)
+                    return bodytxt.Text;
                 else
                     return null;
             }
@@ -104,6 +124,11 @@ namespace Quadetra.UI.WinForm.BaseFrm
                     }
 
                 }
+                else if (!HasHtmlEngine && bodytxt != null && bodytxt.Text != value)
+                {
+                    bodytxt.Text = value;
+                    OnAxHtmlChanged(EventArgs.Empty);
+                }
             }
         }
         /// <summary>
@@ -117,6 +142,8 @@ namespace Quadetra.UI.WinForm.BaseFrm
             {
                 if (m_WebBrower.Document != null && m_WebBrower.Document.Body != null)
                     return m_WebBrower.Document.Body.InnerText;
+                else if (!HasHtmlEngine && bodytxt != null)
+                    return bodytxt.Text;
                 else
                     return null;
             }
@@ -128,6 +155,10 @@ namespace Quadetra.UI.WinForm.BaseFrm
                     {
                         m_WebBrower.Document.Body.InnerText = value;
                     }
+                }
+                else if (!HasHtmlEngine && bodytxt != null)
+                {
+                    bodytxt.Text = value;
                 }
             }
         }
@@ -235,11 +266,9 @@ namespace Quadetra.UI.WinForm.BaseFrm
         private void OnInitHtmlEditor()
         {
             m_WebBrower.DocumentText = "<html><Body></Body></html>";
-            // The underlying MSHTML document is used here only to switch on design mode, which
-            // makes the body editable in place.
-            doc = m_WebBrower.Document.DomDocument as mshtml.IHTMLDocument2;
-            doc.designMode = "On";
             this.m_tsForeColor.EditValue = Color.Black;
+            if (!HasHtmlEngine)
+                return;
 
             // DocumentText loads asynchronously, so Body stays null until window messages are
             // processed. The constructor blocks here so that AxHtml, AxText and the toolbar
@@ -248,6 +277,8 @@ namespace Quadetra.UI.WinForm.BaseFrm
             {
                 Application.DoEvents();
             }
+            // The body is made editable in place (the browser's own document, no COM interface).
+            this.m_WebBrower.Document.Body.SetAttribute("contentEditable", "true");
         }
         /// <summary>
         /// 定义事件
@@ -276,7 +307,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
 
             // Chinese is the default. If reading the configured language throws, the exception is
             // swallowed and the Chinese defaults stay.
-            string lngType = Quadetra.Core.CommonBase.STR_zh_CN;
+            string lngType = CommonBase.STR_zh_CN;
             try
             {
                 lngType = CommonBase.GA_Language;
@@ -286,7 +317,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
             }
             // Chinese font names appear only for the Chinese language, ahead of the shared Latin
             // fonts.
-            if (lngType == Quadetra.Core.CommonBase.STR_zh_CN)
+            if (lngType == CommonBase.STR_zh_CN)
             {
                 m_cbFontName.Items.Add("宋体");
                 m_cbFontName.Items.Add("新宋体");
@@ -315,7 +346,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
             m_cbFontSize.Items.Add("6");
             m_cbFontSize.Items.Add("7");
             m_tsFontSize.EditValue = "3";
-            if (lngType == Quadetra.Core.CommonBase.STR_zh_CN)
+            if (lngType == CommonBase.STR_zh_CN)
             {
                 this.m_tsBold.Hint = "黑体";
                 this.m_tsFont.Hint = "字体";

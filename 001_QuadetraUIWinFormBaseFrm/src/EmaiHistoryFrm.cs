@@ -112,9 +112,9 @@ namespace Quadetra.UI.WinForm.BaseFrm
                 Form frmWait = null;
                 try
                 {
-                    // The wait form is shown only when GA_ShowWaitMsg is zero, and may still be
+                    // The wait form is shown only when GA_ShowWaitMsg is ON, and may still be
                     // null, so disposal is guarded.
-                    if (CommonBase.GA_ShowWaitMsg == 0)
+                    if (CommonBase.GA_ShowWaitMsg == OptionSwitch.ON)
                     {
                         frmWait = CommonBase.ExtractMainWaitFrm(CommonBase.STR_SendMailDownLoadBillTip);
                         if (frmWait != null)

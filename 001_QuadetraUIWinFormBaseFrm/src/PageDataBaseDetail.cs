@@ -803,8 +803,8 @@ namespace Quadetra.UI.WinForm.BaseFrm
                 try
                 {
                     // The wait window is shown only for MDI children, and only when the global
-                    // wait message is off.
-                    if (CommonBase.GA_ShowWaitMsg == false && MdiParent != null)
+                    // wait message is on.
+                    if (CommonBase.GA_ShowWaitMsg == OptionSwitch.ON && MdiParent != null)
                     {
                         if ((frm = CommonBase.ExtractMainWaitFrm(CommonBase.STR_BaseLoadingEditText)) != null)
                         {
@@ -1235,6 +1235,41 @@ namespace Quadetra.UI.WinForm.BaseFrm
             BDP.IsSwitchAll = false;
             BDP.EnableLabelColor = true;
             BindingDataColumnCtrl(CtrlPanel, strTableName, Source, BDP);
+        }
+
+        /// <summary>绑定DataSet中指定表的数据到面板中的控件(默认的绑定类型)
+        /// </summary>
+        public static void BindingDataColumnCtrl(Control CtrlPanel, string strTableName, BindingSource Source)
+        {
+            BindingDataColumnCtrl(CtrlPanel, strTableName, Source, BindingType.BindingAndSetting);
+        }
+
+        /// <summary>绑定DataSet中指定表的数据到面板中的控件(字段语言数据集为null时从服务读取)
+        /// </summary>
+        public static void BindingDataColumnCtrl(Control CtrlPanel, string strTableName, BindingSource Source, BindingType Bindingtype, DataSet dsLanguage)
+        {
+            if (dsLanguage == null)
+            {
+                BindingDataColumnCtrl(CtrlPanel, strTableName, Source, Bindingtype);
+                return;
+            }
+            BindingDataParames BDP = new BindingDataParames(Bindingtype, false, true, false);
+            try
+            {
+                LoopPanel(CtrlPanel, Source, strTableName, dsLanguage, BDP);
+            }
+            catch (Exception exp)
+            {
+                CtrlPanel.Enabled = false;
+                CommonBase.DebugThrow("Thorw Exception Code From PageDataBaseDetailFrm-TE000009\n" + exp.Message, exp);
+            }
+        }
+
+        /// <summary>绑定DataSet中指定表的数据到面板中的控件(是否切换全部字段标签,是否标签着色)
+        /// </summary>
+        public static void BindingDataColumnCtrl(Control CtrlPanel, string strTableName, BindingSource Source, BindingType Bindingtype, bool bIsSwitchAll, bool bEnableLabelColor)
+        {
+            BindingDataColumnCtrl(CtrlPanel, strTableName, Source, new BindingDataParames(Bindingtype, bIsSwitchAll, bEnableLabelColor, false));
         }
 
         /// <summary>绑定DataSet中指定表的数据到面板中的控件(可见和可编辑) - 扩展
@@ -2041,7 +2076,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
             // For zh_CN, the Chinese text is displayed unless querying ports by Chinese is turned
             // off. In every other case the name column is displayed. The value member is always
             // the ID column.
-            if (CommonBase.GA_Language == CommonBase.STR_zh_CN && CommonBase.GA_ByCNQueryPort == false)
+            if (CommonBase.GA_Language == CommonBase.STR_zh_CN && CommonBase.GA_ByCNQueryPort == OptionSwitch.ON)
             {
                 SetLookUpStyle(lookupEdit, dtData, strChinese, strID, true);
             }

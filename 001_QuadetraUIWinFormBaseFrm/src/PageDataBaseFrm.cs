@@ -8,8 +8,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
-using JalrerenCommonTools;
-using CommonTools;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -738,9 +736,9 @@ namespace Quadetra.UI.WinForm.BaseFrm
         [Browsable(false)]
         public int PageSize { get => m_wpi.PageSize; set => m_wpi.PageSize = value; }
 
-        public int RecordTotal => m_wpi.RecordTotal;
+        public int RecordTotal => m_wpi.nRecordTotal;
 
-        public int PageTotal => m_wpi.PageTotal;
+        public int PageTotal => m_wpi.nPageTotal;
 
         [DefaultValue(null)]
         [Description("取得或设置当前主数据表的主键列表")]
@@ -1075,8 +1073,9 @@ namespace Quadetra.UI.WinForm.BaseFrm
             get
             {
                 // The current item is cast to DataRowView, so m_Source must be bound to a
-                // DataTable.
-                if (IsSourceData()) return ((DataRowView)m_Source.Current).Row;
+                // DataTable. While a new list is bound, Mono's BindingSource raises
+                // PositionChanged before it has moved to the first row (Position -1): no row yet.
+                if (IsSourceData() && m_Source.Position >= 0) return ((DataRowView)m_Source.Current).Row;
                 return null;
             }
         }
@@ -2020,7 +2019,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
             {
                 // The wait window appears only for MDI children, when the global setting allows it
                 // and LoadingForm is not set.
-                if (!m_bLoadingForm && CommonBase.GA_ShowWaitMsg == ShowWaitMsg.True && MdiParent != null)
+                if (!m_bLoadingForm && CommonBase.GA_ShowWaitMsg == OptionSwitch.ON && MdiParent != null)
                 {
                     loading = CommonBase.ExtractMainWaitFrm(CommonBase.STR_BaseLoadingPageDataText);
                     if (loading != null)

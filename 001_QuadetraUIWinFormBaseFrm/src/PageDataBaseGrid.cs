@@ -880,7 +880,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
                 try
                 {
                     this.LoadingForm = true;
-                    if ((CommonBase.GA_ShowWaitMsg == 0 && this.MdiParent != null))
+                    if ((CommonBase.GA_ShowWaitMsg == OptionSwitch.ON && this.MdiParent != null))
                     {
                         frmWait = CommonBase.ExtractMainWaitFrm(CommonBase.STR_BaseLoadingBorwseText);
                         if ((frmWait != null))
@@ -1634,7 +1634,13 @@ namespace Quadetra.UI.WinForm.BaseFrm
         /// <remarks>
         /// 读入语言信息
         /// </remarks>
-        public static void InitGridColumn(GridControl Grid, String strTableName, String strRelatingTableName, String[] strRealColumn)
+        public static void InitGridColumn(GridControl Grid, String strTableName, String strRelatingTableName)
+        {
+            // No column list: every column of the field-language table is shown.
+            PageDataBaseGrid.InitGridColumn(Grid, strTableName, strRelatingTableName, (String[])null);
+        }
+
+        public static void InitGridColumn(GridControl Grid, String strTableName, String strRelatingTableName, params String[] strRealColumn)
         {
             PageDataBaseGrid.InitGridColumn(((DevExpress.XtraGrid.Views.Grid.GridView)Grid.MainView), strTableName, strRelatingTableName, strRealColumn, GridEditStyle.None);
         }

@@ -1,6 +1,5 @@
 namespace Quadetra.UI.WinForm.BaseFrm
 {
-    using Quadetra.Tools;
     using System;
     using System.ComponentModel;
     using System.Data;

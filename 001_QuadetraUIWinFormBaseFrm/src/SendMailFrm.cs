@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using OleDbCommonTools;
-using OleDbToolsLib;
-using XmlTools;
 using DevExpress.XtraBars;
 
 namespace Quadetra.UI.WinForm.BaseFrm
@@ -513,7 +511,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
                         return;
                     }
 
-                    if (CommonBase.GA_ShowWaitMsg == CommonBase.ShowWaitMsg.Yes)
+                    if (CommonBase.GA_ShowWaitMsg == OptionSwitch.ON)
                     {
                         frm = CommonBase.ExtractMainWaitFrm(CommonBase.STR_SendMailDownLoadBillTip);
 

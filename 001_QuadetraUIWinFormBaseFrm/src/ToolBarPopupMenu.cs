@@ -23,7 +23,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
     /// handler per item link. The constructor replaces each item's Tag and hooks that item's
     /// ItemClick.
     /// </summary>
-    public ToolBarPopupMenu(PopupMenu ButtonMenu, ItemClickEventHandler[] ClickEventHandler)
+    public ToolBarPopupMenu(PopupMenu ButtonMenu, params ItemClickEventHandler[] ClickEventHandler)
     {
       m_ButtonMenu = ButtonMenu;
       m_ClickEventHandler = ClickEventHandler;

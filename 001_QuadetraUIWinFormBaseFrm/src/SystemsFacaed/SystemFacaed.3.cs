@@ -32,16 +32,16 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnSy_BylawRenameGroupOperationCompleted(object arg)
         {
-            // When af is null the completion is dropped, Error included, so a failed rename goes
+            // When Sy_BylawRenameGroupCompleted is null the completion is dropped, Error included, so a failed rename goes
             // unreported here.
-            if ((this.af != null))
+            if ((this.Sy_BylawRenameGroupCompleted != null))
             {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, which is why
                 // this cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation returns nothing, so only Error, Cancelled and UserState are passed
                 // on.
-                this.af(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Sy_BylawRenameGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -119,11 +119,11 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnSy_BylawAddNewOperationCompleted(object arg)
         {
-            // When ag is null, the outcome of the add, including any error, is discarded.
-            if ((this.ag != null))
+            // When Sy_BylawAddNewCompleted is null, the outcome of the add, including any error, is discarded.
+            if ((this.Sy_BylawAddNewCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Sy_BylawAddNewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -176,12 +176,12 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnSy_BylawExistsDocumentOperationCompleted(object arg)
         {
-            if ((this.ah != null))
+            if ((this.Sy_BylawExistsDocumentCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, the reply's Results are passed on so the returned
                 // value can be read from Sy_BylawExistsDocumentCompletedEventArgs.
-                this.ah(this, new Sy_BylawExistsDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Sy_BylawExistsDocumentCompleted(this, new Sy_BylawExistsDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -232,10 +232,10 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnSy_BylawMovetoDocumentOperationCompleted(object arg)
         {
-            if ((this.ai != null))
+            if ((this.Sy_BylawMovetoDocumentCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Sy_BylawMovetoDocumentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -289,11 +289,11 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnLoginOperationCompleted(object arg)
         {
-            if ((this.aj != null))
+            if ((this.LoginCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are forwarded so the handler can read the string Login returned.
-                this.aj(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoginCompleted(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -369,12 +369,12 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnQuadeTraXOperationCompleted(object arg)
         {
-            if ((this.ak != null))
+            if ((this.QuadeTraXCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are forwarded, carrying both the return value and the key sent back by
                 // the server.
-                this.ak(this, new QuadeTraXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QuadeTraXCompleted(this, new QuadeTraXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -425,10 +425,10 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnQuadeTraEOperationCompleted(object arg)
         {
-            if ((this.al != null))
+            if ((this.QuadeTraECompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new QuadeTraECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QuadeTraECompleted(this, new QuadeTraECompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -494,10 +494,10 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnGetPageDataEx_ExtOperationCompleted(object arg)
         {
-            if ((this.am != null))
+            if ((this.GetPageDataEx_ExtCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new GetPageDataEx_ExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPageDataEx_ExtCompleted(this, new GetPageDataEx_ExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -556,10 +556,10 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnGetPageDataEx_ProOperationCompleted(object arg)
         {
-            if ((this.an != null))
+            if ((this.GetPageDataEx_ProCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new GetPageDataEx_ProCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPageDataEx_ProCompleted(this, new GetPageDataEx_ProCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -617,10 +617,10 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnGetPageDataEx_SimOperationCompleted(object arg)
         {
-            if ((this.ao != null))
+            if ((this.GetPageDataEx_SimCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new GetPageDataEx_SimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPageDataEx_SimCompleted(this, new GetPageDataEx_SimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -684,10 +684,10 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
 
         private void OnGetPageDataEx_EdtOperationCompleted(object arg)
         {
-            if ((this.ap != null))
+            if ((this.GetPageDataEx_EdtCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new GetPageDataEx_EdtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPageDataEx_EdtCompleted(this, new GetPageDataEx_EdtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

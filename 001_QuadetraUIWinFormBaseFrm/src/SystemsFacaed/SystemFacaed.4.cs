@@ -30,7 +30,7 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed {
         
         [SoapHeaderAttribute("WebServiceSOAPValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
         [SoapDocumentMethodAttribute("http://quadetra.net/GetSyncDataTable", RequestNamespace="http://quadetra.net/", ResponseNamespace="http://quadetra.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet GetSyncDataTable(SqlSyncDataCollection[] SqlSync) {
+        public System.Data.DataSet GetSyncDataTable(params SqlSyncDataCollection[] SqlSync) {
             object[] results = this.Invoke("GetSyncDataTable", new object[] {
                         SqlSync});
             return ((System.Data.DataSet)(results[0]));
@@ -519,6 +519,154 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed {
         
         public void Sy_GetAdQueryTypeDataAsync(string strCompanyCode, string strDataSource, string strDataMember, string strDataValue, string strFilter, string strLanguage) {
             this.Sy_GetAdQueryTypeDataAsync(strCompanyCode, strDataSource, strDataMember, strDataValue, strFilter, strLanguage, null);
+        }
+        
+        public void Sy_GetAdQueryTypeDataAsync(string strCompanyCode, string strDataSource, string strDataMember, string strDataValue, string strFilter, string strLanguage, object userState) {
+            if ((this.Sy_GetAdQueryTypeDataOperationCompleted == null)) {
+                this.Sy_GetAdQueryTypeDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSy_GetAdQueryTypeDataOperationCompleted);
+            }
+            this.InvokeAsync("Sy_GetAdQueryTypeData", new object[] {
+                        strCompanyCode,
+                        strDataSource,
+                        strDataMember,
+                        strDataValue,
+                        strFilter,
+                        strLanguage}, this.Sy_GetAdQueryTypeDataOperationCompleted, userState);
+        }
+        
+        private void OnSy_GetAdQueryTypeDataOperationCompleted(object arg) {
+            if ((this.Sy_GetAdQueryTypeDataCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Sy_GetAdQueryTypeDataCompleted(this, new Sy_GetAdQueryTypeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [SoapDocumentMethodAttribute("http://quadetra.net/Sy_CheckUserConfig", RequestNamespace="http://quadetra.net/", ResponseNamespace="http://quadetra.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [SoapHeader("WebServiceSOAPValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        public string[] Sy_CheckUserConfig(string strCompanyCode, string strUserID) {
+            object[] results = this.Invoke("Sy_CheckUserConfig", new object[] {
+                        strCompanyCode,
+                        strUserID});
+            return ((string[])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginSy_CheckUserConfig(string strCompanyCode, string strUserID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Sy_CheckUserConfig", new object[] {
+                        strCompanyCode,
+                        strUserID}, callback, asyncState);
+        }
+        
+        public string[] EndSy_CheckUserConfig(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string[])(results[0]));
+        }
+        
+        public void Sy_CheckUserConfigAsync(string strCompanyCode, string strUserID) {
+            this.Sy_CheckUserConfigAsync(strCompanyCode, strUserID, null);
+        }
+        
+        public void Sy_CheckUserConfigAsync(string strCompanyCode, string strUserID, object userState) {
+            if ((this.Sy_CheckUserConfigOperationCompleted == null)) {
+                this.Sy_CheckUserConfigOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSy_CheckUserConfigOperationCompleted);
+            }
+            this.InvokeAsync("Sy_CheckUserConfig", new object[] {
+                        strCompanyCode,
+                        strUserID}, this.Sy_CheckUserConfigOperationCompleted, userState);
+        }
+        
+        private void OnSy_CheckUserConfigOperationCompleted(object arg) {
+            if ((this.Sy_CheckUserConfigCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Sy_CheckUserConfigCompleted(this, new Sy_CheckUserConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [SoapDocumentMethodAttribute("http://quadetra.net/Sy_ImportUserConfig", RequestNamespace="http://quadetra.net/", ResponseNamespace="http://quadetra.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [SoapHeader("WebServiceSOAPValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] Sy_ImportUserConfig(string strFileName, string strCompanyCode, string strUserID) {
+            object[] results = this.Invoke("Sy_ImportUserConfig", new object[] {
+                        strFileName,
+                        strCompanyCode,
+                        strUserID});
+            return ((byte[])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginSy_ImportUserConfig(string strFileName, string strCompanyCode, string strUserID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Sy_ImportUserConfig", new object[] {
+                        strFileName,
+                        strCompanyCode,
+                        strUserID}, callback, asyncState);
+        }
+        
+        public byte[] EndSy_ImportUserConfig(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((byte[])(results[0]));
+        }
+        
+        public void Sy_ImportUserConfigAsync(string strFileName, string strCompanyCode, string strUserID) {
+            this.Sy_ImportUserConfigAsync(strFileName, strCompanyCode, strUserID, null);
+        }
+        
+        public void Sy_ImportUserConfigAsync(string strFileName, string strCompanyCode, string strUserID, object userState) {
+            if ((this.Sy_ImportUserConfigOperationCompleted == null)) {
+                this.Sy_ImportUserConfigOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSy_ImportUserConfigOperationCompleted);
+            }
+            this.InvokeAsync("Sy_ImportUserConfig", new object[] {
+                        strFileName,
+                        strCompanyCode,
+                        strUserID}, this.Sy_ImportUserConfigOperationCompleted, userState);
+        }
+        
+        private void OnSy_ImportUserConfigOperationCompleted(object arg) {
+            if ((this.Sy_ImportUserConfigCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Sy_ImportUserConfigCompleted(this, new Sy_ImportUserConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [SoapDocumentMethodAttribute("http://quadetra.net/Sy_ExportUserConfig", RequestNamespace="http://quadetra.net/", ResponseNamespace="http://quadetra.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [SoapHeader("WebServiceSOAPValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        public void Sy_ExportUserConfig(string strFileName, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] Content, string strCompanyCode, string strUserID) {
+            this.Invoke("Sy_ExportUserConfig", new object[] {
+                        strFileName,
+                        Content,
+                        strCompanyCode,
+                        strUserID});
+        }
+        
+        public System.IAsyncResult BeginSy_ExportUserConfig(string strFileName, byte[] Content, string strCompanyCode, string strUserID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Sy_ExportUserConfig", new object[] {
+                        strFileName,
+                        Content,
+                        strCompanyCode,
+                        strUserID}, callback, asyncState);
+        }
+        
+        public void EndSy_ExportUserConfig(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void Sy_ExportUserConfigAsync(string strFileName, byte[] Content, string strCompanyCode, string strUserID) {
+            this.Sy_ExportUserConfigAsync(strFileName, Content, strCompanyCode, strUserID, null);
+        }
+        
+        public void Sy_ExportUserConfigAsync(string strFileName, byte[] Content, string strCompanyCode, string strUserID, object userState) {
+            if ((this.Sy_ExportUserConfigOperationCompleted == null)) {
+                this.Sy_ExportUserConfigOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSy_ExportUserConfigOperationCompleted);
+            }
+            this.InvokeAsync("Sy_ExportUserConfig", new object[] {
+                        strFileName,
+                        Content,
+                        strCompanyCode,
+                        strUserID}, this.Sy_ExportUserConfigOperationCompleted, userState);
+        }
+        
+        private void OnSy_ExportUserConfigOperationCompleted(object arg) {
+            if ((this.Sy_ExportUserConfigCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Sy_ExportUserConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -135,7 +135,8 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed {
         private System.Threading.SendOrPostCallback DDDOperationCompleted;
         
         public SystemFacaed() {
-            this.Url = "http://192.168.0.28/systemfacaed/systemfacaed.asmx";
+            // The service URL is not fixed here: every creator sets Url from the main config file
+            // (MainServiceURL, or LoginServiceURL in the login program).
         }
         
         public WebServiceSOAP WebServiceSOAPValue {

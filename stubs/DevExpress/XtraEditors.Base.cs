@@ -1,0 +1,233 @@
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors base types), which cannot be had:
+// only the members the program calls, on plain System.Windows.Forms controls.
+// BaseEdit holds EditValue and raises EditValueChanging/EditValueChanged, so WinForms data binding on
+// "EditValue" (and on "Text"/"Checked"/"Image" in the derived editors) works both ways. A value the user
+// changes is written to the bound data at once: Mono's Form.Validate() does not validate the focused
+// control, so a binding that waited for validation would miss the last edit when a toolbar saves.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+
+    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+
+    public class ChangingEventArgs : CancelEventArgs
+    {
+        private readonly object m_OldValue;
+        private object m_NewValue;
+
+        public ChangingEventArgs(object oldValue, object newValue) : this(oldValue, newValue, false) { }
+        public ChangingEventArgs(object oldValue, object newValue, bool cancel) : base(cancel)
+        {
+            m_OldValue = oldValue;
+            m_NewValue = newValue;
+        }
+
+        public object OldValue { get { return m_OldValue; } }
+        public object NewValue { get { return m_NewValue; } set { m_NewValue = value; } }
+    }
+
+    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    // Imported by the program; no type of it is used.
+    internal static class NamespaceDeclared { }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+
+    public enum ToolTipAnchor { Default, Object, Cursor }
+
+    /// <summary>Root of the suite's controls.</summary>
+    [ToolboxItem(false)]
+    public partial class BaseControl : Control
+    {
+        private static ToolTip s_ToolTip;
+        private string m_strToolTip = "";
+
+        /// <summary>Tool tip text, shown by a WinForms ToolTip over the control and its inner controls.</summary>
+        [DefaultValue("")]
+        public virtual string ToolTip
+        {
+            get { return m_strToolTip; }
+            set
+            {
+                m_strToolTip = value ?? "";
+                if (s_ToolTip == null && m_strToolTip.Length == 0) return;
+                if (s_ToolTip == null) s_ToolTip = new ToolTip();
+                SetToolTipOn(this);
+            }
+        }
+
+        private void SetToolTipOn(Control c)
+        {
+            s_ToolTip.SetToolTip(c, m_strToolTip);
+            foreach (Control child in c.Controls) SetToolTipOn(child);
+        }
+    }
+
+    /// <summary>Root of the editors: an EditValue with change events and a RepositoryItem of settings.</summary>
+    public partial class BaseEdit : BaseControl
+    {
+        private RepositoryItem m_Properties;
+        private bool m_bOwnProperties;
+        private object m_EditValue;
+        private int m_nUserEdit;
+        private bool m_bUserChanged;
+
+        public BaseEdit()
+        {
+            SetStyle(ControlStyles.Selectable, true);
+            m_Properties = CreateRepositoryItem();
+            m_bOwnProperties = true;
+            m_Properties.AttachEditor(this);
+        }
+
+        /// <summary>The settings object of this editor type (each editor returns its own RepositoryItem type).</summary>
+        protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
+
+        [Browsable(false)]
+        public RepositoryItem Properties { get { return m_Properties; } }
+
+        /// <summary>Makes the editor use a shared RepositoryItem (an in-place editor of a grid column or bar item).</summary>
+        public virtual void SetProperties(RepositoryItem item)
+        {
+            if (item == null || item == m_Properties) return;
+            if (!CreateRepositoryItem().GetType().IsAssignableFrom(item.GetType()))
+                throw new ArgumentException("RepositoryItem " + item.GetType().Name + " does not fit " + GetType().Name);
+            m_Properties.DetachEditor(this);
+            if (m_bOwnProperties) m_Properties.Dispose();
+            m_Properties = item;
+            m_bOwnProperties = false;
+            m_Properties.AttachEditor(this);
+            OnPropertiesChanged();
+        }
+
+        /// <summary>The value being edited; null or DBNull for none.</summary>
+        [Bindable(true), DefaultValue(null), RefreshProperties(RefreshProperties.All)]
+        public virtual object EditValue
+        {
+            get { return m_EditValue; }
+            set { SetEditValueCore(value); }
+        }
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+
+        /// <summary>The value shown as text.</summary>
+        [Browsable(false)]
+        public virtual string DisplayText { get { return m_Properties.GetDisplayText(m_EditValue); } }
+
+        /// <summary>Stores a new value: EditValueChanging first (may cancel or replace it), then EditValueChanged.
+        /// Returns false when the change was cancelled.</summary>
+        protected virtual bool SetEditValueCore(object value)
+        {
+            if (SameValue(m_EditValue, value)) return true;
+            ChangingEventArgs e = new ChangingEventArgs(m_EditValue, value);
+            OnEditValueChanging(e);
+            if (e.Cancel)
+            {
+                OnEditValueRejected();
+                return false;
+            }
+            m_EditValue = e.NewValue;
+            if (m_nUserEdit > 0) m_bUserChanged = true;
+            OnEditValueChanged();
+            return true;
+        }
+
+        /// <summary>Runs a user action (typing, a click, a choice from a drop-down, a key handler); if it changed
+        /// the value, the editor's bindings write it to their data source when the action ends.</summary>
+        protected internal void DoUserEdit(MethodInvoker action)
+        {
+            m_nUserEdit++;
+            try { action(); }
+            finally
+            {
+                if (--m_nUserEdit == 0 && m_bUserChanged)
+                {
+                    m_bUserChanged = false;
+                    WriteBindings();
+                }
+            }
+        }
+
+        /// <summary>Whether a user action is running (see DoUserEdit).</summary>
+        protected bool IsUserEditing { get { return m_nUserEdit > 0; } }
+
+        private void WriteBindings()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                if (b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation || !b.IsBinding) continue;
+                try { b.WriteValue(); }
+                catch (FormatException) { }
+                catch (InvalidCastException) { }
+                catch (ArgumentException) { }
+            }
+        }
+
+        protected static bool SameValue(object a, object b)
+        {
+            if (a == null || a is DBNull) return b == null || b is DBNull ? (a == null) == (b == null) : false;
+            return a.Equals(b);
+        }
+
+        protected virtual void OnEditValueChanging(ChangingEventArgs e)
+        {
+            ChangingEventHandler h = EditValueChanging;
+            if (h != null) h(this, e);
+        }
+
+        /// <summary>A change was cancelled in EditValueChanging: show the kept value again.</summary>
+        protected virtual void OnEditValueRejected() { }
+
+        protected virtual void OnEditValueChanged()
+        {
+            EventHandler h = EditValueChanged;
+            if (h != null) h(this, EventArgs.Empty);
+        }
+
+        /// <summary>Called when a setting of Properties changes: apply it.</summary>
+        protected internal virtual void OnPropertiesChanged()
+        {
+            ApplyAppearance();
+        }
+
+        /// <summary>Puts the Properties.Appearance font and colours on the control.</summary>
+        protected virtual void ApplyAppearance()
+        {
+            m_Properties.Appearance.ApplyTo(this);
+        }
+
+        /// <summary>Hands key downs to Properties.KeyDown subscribers after the editor's own.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            DoUserEdit(delegate
+            {
+                base.OnKeyDown(e);
+                if (!e.Handled) m_Properties.RaiseKeyDown(this, e);
+            });
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && m_Properties != null)
+            {
+                m_Properties.DetachEditor(this);
+                if (m_bOwnProperties) m_Properties.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
