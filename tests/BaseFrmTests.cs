@@ -36,6 +36,7 @@ namespace Quadetra.Tests
             Environment.CurrentDirectory = Folder;
             CommonBase.GA_UserX = "21232F297A57A5A743894A0E4A801FC3"; // MD5 of ADMIN's password
             CommonBase.LoadFrameWorkLanguage();
+            CommonBase.CreateUserFloder(); // as the main program does at start
         }
 
         public ServerFixture Server { get; private set; }
@@ -43,6 +44,12 @@ namespace Quadetra.Tests
 
         /// <summary>Runs an action and closes every modal window it opens (message boxes), giving their texts.</summary>
         public static List<string> CloseMessages(Action action)
+        {
+            return CloseMessages(action, DialogResult.Cancel);
+        }
+
+        /// <summary>The same, answering each message box with the given button.</summary>
+        public static List<string> CloseMessages(Action action, DialogResult answer)
         {
             var texts = new List<string>();
             using (var timer = new Timer { Interval = 50 })
@@ -53,7 +60,10 @@ namespace Quadetra.Tests
                     {
                         FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         texts.Add(fi != null ? (string)fi.GetValue(f) : f.Text);
-                        f.Close();
+                        if (fi != null && answer != DialogResult.Cancel)
+                            f.DialogResult = answer;
+                        else
+                            f.Close();
                     }
                 };
                 timer.Start();
@@ -110,6 +120,7 @@ namespace Quadetra.Tests
             public string SentFilter { get { return WPI.Filter; } }
             public void NextPage() { OnNext(); }
             public void QueryFirstBox(string strText) { m_edtOne.Text = strText; OnQuery(); }
+            public void AdvancedQuery(string strSql) { OnExtractSqlString(strSql); }
             public bool HasBarItem(string strName) { return barManager.Items.Cast<DevExpress.XtraBars.BarItem>().Any(i => i.Name == strName); }
             public bool ColumnVisible(string strField) { return gridView1.Columns[strField] != null && gridView1.Columns[strField].Visible; }
         }
@@ -135,6 +146,45 @@ namespace Quadetra.Tests
                 Assert.Equal(1, frm.RecordTotal);
                 Assert.Equal("SP0002", frm.Page.Rows.Cast<DataRow>().Single()["str_ShangpID"]);
                 Assert.Contains("str_ShangpID LIKE '%0002%'", frm.SentFilter);
+                frm.Close();
+            }
+        }
+
+        private class MailFrm : SendMailFrm
+        {
+            public MailFrm() : base(null, null, "li@mail.example", "", "Test", "1") { }
+            public void SendTextOnly(string strSubject) { m_edtMain.Text = strSubject; OnSendOnly(this, new SendMailArgs("")); }
+        }
+
+        [Fact]
+        public void SendMail_TextOnlyIsSentAndShowsInTheMailHistory()
+        {
+            using (var frm = new MailFrm())
+            {
+                ClientFixture.CloseMessages(frm.Show);
+                List<string> messages = ClientFixture.CloseMessages(() => frm.SendTextOnly("Offer 42"), DialogResult.Yes);
+                Assert.Equal(new[] { "是否发送邮件？", "发送成功！" }, messages);
+                frm.Close();
+            }
+            using (var history = new EmaiHistoryFrm("str_Subject = 'Offer 42'", null, new[] { "str_ToEmail", "str_Subject", "" }, 10))
+            {
+                ClientFixture.CloseMessages(history.Show);
+                Assert.Equal(1, history.RecordTotal);
+                history.Close();
+            }
+        }
+
+        [Fact]
+        public void Filter_FixedFilterGoesBeforeTheAdvancedQuerysOrderBy()
+        {
+            using (var frm = new GoodsViewFrm("GoodsViewFrm"))
+            {
+                ClientFixture.CloseMessages(frm.Show);
+                frm.FixedFilter = "str_ShangpID LIKE 'SP%'";
+                Assert.Empty(ClientFixture.CloseMessages(() => frm.AdvancedQuery("1=1 ORDER BY str_ShangpID ASC")));
+                Assert.EndsWith("AND 1=1  And str_ShangpID LIKE 'SP%' ORDER BY str_ShangpID ASC", frm.SentFilter);
+                Assert.Equal(2, frm.RecordTotal);
+                Assert.Equal("SP0001", frm.Page.Rows.Cast<DataRow>().Single()["str_ShangpID"]);
                 frm.Close();
             }
         }

@@ -1179,7 +1179,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
                     k = WPI.Filter.ToUpper().IndexOf("ORDER BY");
                     if ((k != -1))
                     {
-                        SQLCount = String.Format("{0} Where {1}", SQLCount, WPI.Filter.ToUpper().Substring(0, k - 1));
+                        SQLCount = String.Format("{0} Where {1}", SQLCount, WPI.Filter.Substring(0, k - 1));
                     }
                     else
                     {

@@ -619,9 +619,9 @@ namespace Quadetra.UI.WinForm.BaseFrm
                     m_edtSend.Text += string.Format("{0};", s);
             }
 
-            // Drops the trailing separator; if every entry was blank the text is empty and
-            // Substring(0, -1) throws.
-            m_edtSend.Text = m_edtSend.Text.Substring(0, m_edtSend.Text.Length - 1);
+            // Drops the trailing separator; if every entry was blank the text stays empty.
+            if (m_edtSend.Text.Length > 0)
+                m_edtSend.Text = m_edtSend.Text.Substring(0, m_edtSend.Text.Length - 1);
         }
         #endregion
 

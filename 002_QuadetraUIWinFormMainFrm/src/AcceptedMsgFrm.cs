@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Quadetra.UI.WinForm.BaseFrm;
-using CommonTools;
 using DevExpress.XtraGrid.Views.Base;
 namespace Quadetra.UI.WinForm.MainFrm
 {
@@ -71,7 +70,7 @@ namespace Quadetra.UI.WinForm.MainFrm
         /// </summary>
         private void AcceptedMsgFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            Msg_ReadMsgEditFrm form = new Msg_ReadMsgEditFrm(e.CurrentDataRow, true, "Mes_InformationMtl", EditType.DirectRow, null);
+            Msg_ReadMsgEditFrm form = new Msg_ReadMsgEditFrm(e.CurrentDataRow, true, "Mes_InformationMtl", EditType.Browse, null);
             form.ShowDialog();
             if (e.CurrentDataRow["str_Zhuangt"].ToString() == "0")
             {

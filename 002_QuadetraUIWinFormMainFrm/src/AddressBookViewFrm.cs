@@ -141,13 +141,13 @@ namespace Quadetra.UI.WinForm.MainFrm
 			queryOptionsAttrib1.DataSourceName = "Sys_User";
 			queryOptionsAttrib1.DataValue = "str_UserID is not NULL";
 			queryOptionsAttrib1.QueryFieldName = "str_UserID";
-			queryOptionsAttrib1.QueryType = Quadetra.UI.WinForm.BaseFrm.FixedQueryType.CallBackForm;
+			queryOptionsAttrib1.QueryType = Quadetra.UI.WinForm.BaseFrm.FixedQueryType.DropDown;
 			this.QueryOptions.B1 = queryOptionsAttrib1;
 			queryOptionsAttrib2.DataMember = "str_UserName";
 			queryOptionsAttrib2.DataSourceName = "Sys_User";
 			queryOptionsAttrib2.DataValue = "str_UserName is not NULL";
 			queryOptionsAttrib2.QueryFieldName = "str_UserName";
-			queryOptionsAttrib2.QueryType = Quadetra.UI.WinForm.BaseFrm.FixedQueryType.CallBackForm;
+			queryOptionsAttrib2.QueryType = Quadetra.UI.WinForm.BaseFrm.FixedQueryType.DropDown;
 			this.QueryOptions.B2 = queryOptionsAttrib2;
 			queryOptionsAttrib3.DataMember = "";
 			queryOptionsAttrib3.DataSourceName = "";
@@ -216,12 +216,11 @@ namespace Quadetra.UI.WinForm.MainFrm
         /// <summary>
         /// OnLoad 之前数据装入处理 处理每个表不同的Grid列处理
         /// </summary>
-        protected override void OnLoadBefore(object sender, EventArgs e)
+        protected override void OnPageDataFormLoad(object sender, EventArgs e)
         {
             // The static flag is shared by every instance in the process, so the service builds
             // the contact list once per run; it is set even if the call reports an error, and
             // later opens never retry.
-            base.OnLoadBefore(sender, e);
 			//是否已经初始化了通讯录，
 			if( false==bIsInitAddressBookData )
 			{
@@ -232,6 +231,8 @@ namespace Quadetra.UI.WinForm.MainFrm
 				Quadetra.UI.WinForm.BaseFrm.CommonBase.ShowSoapSystemMsg();
 			}
 			bIsInitAddressBookData=true;
+            // The base loads the first page, so it runs after the address book was built.
+            base.OnPageDataFormLoad(sender, e);
         }
 
         /// <summary>

@@ -574,7 +574,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             this.ClientSize = new System.Drawing.Size(712, 553);
             this.EnableMainToolBar = false;
             this.Name = "BylawViewFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Ascending;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.ASC;
             this.Text = "规章制度";
             this.Controls.SetChildIndex(this.m_MainPanel, 0);
             ((System.ComponentModel.ISupportInitialize)(this.m_SecondSource)).EndInit();

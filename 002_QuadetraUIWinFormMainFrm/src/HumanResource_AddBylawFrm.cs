@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Quadetra.UI.WinForm.BaseFrm;
-using CommonTools;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 

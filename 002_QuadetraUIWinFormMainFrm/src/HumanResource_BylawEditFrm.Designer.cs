@@ -236,7 +236,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             this.EnableRefresh = false;
             this.EnableSave = false;
             this.Name = "HumanResource_BylawEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "规章制度维护";
             this.Controls.SetChildIndex(this.m_MainPanel, 0);
             ((System.ComponentModel.ISupportInitialize)(this.m_SecondSource)).EndInit();

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using CommonTools;
-using CommonToolsLibary;
 using System.Web.Configuration;
 using DevExpress.XtraEditors;
 

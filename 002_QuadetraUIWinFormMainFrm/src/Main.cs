@@ -14,8 +14,6 @@ using DevExpress.XtraEditors;
 
 using Quadetra.UI.WinForm.BaseFrm;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
-using Quadetra.UI.WinForm.BaseFrm.SystemDataSet;
-using Quadetra.UI.WinForm.BaseFrm.Reports;
 using WAToolsWin32;
 using DevExpress.Utils;
 using DevExpress.XtraNavBar;
@@ -1000,13 +998,13 @@ namespace Quadetra.UI.WinForm.MainFrm
         }
 
         /// <summary>
-        /// Nothing is sent unless the announcement option is BillionOpen and the last known server
+        /// Nothing is sent unless the announcement option is ON and the last known server
         /// state is good. Each call creates its own service proxy, and the completion handler
         /// disposes of it.
         /// </summary>
         private void SetNotifyText()
         {
-            if (CommonBase.GA_ShowCallBoard == OptionSwitch.BillionOpen) // 展开，才进行通讯
+            if (CommonBase.GA_ShowCallBoard == OptionSwitch.ON) // 展开，才进行通讯
             {
                 // 不是本机，检查服务器
                 if (GetServerStatus())
@@ -1080,7 +1078,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             m_notifyIcon.BalloonTipTitle = string.Format("{0}  [{1}]", CallInfo.InfoTitle, CallInfo.InfoDate.ToString());
             m_notifyIcon.BalloonTipText = CallInfo.InfoText;
             m_notifyIcon.Tag = BalloonTipType.CallBoardInfo;
-            m_notifyIcon.ShowBalloonTip(CommonGenerator.DT_ShowCallBoardDelay);
+            m_notifyIcon.ShowBalloonTip(CommonGenerator.DT_ShowCallBoardDelay * 1000); // seconds -> ms
         }
         #endregion
 
@@ -1640,7 +1638,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                             }
 
                             m_notifyIcon.Tag = BalloonTipType.CheckMsgInfo;
-                            m_notifyIcon.ShowBalloonTip(CommonGenerator.DT_ShowCallBoardDelay);
+                            m_notifyIcon.ShowBalloonTip(CommonGenerator.DT_ShowCallBoardDelay * 1000); // seconds -> ms
                         }
                     }
                 }
@@ -1686,7 +1684,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                     Form frm = (Form)Activator.CreateInstance(t);
                     if (frm != null)
                     {
-                        FrmSetStyle fp = FrmSetStyle.Enabled;
+                        FrmSetStyle fp = FrmSetStyle.None;
 
                         // Types from an assembly whose name starts with
                         // QUADETRA.UI.WINFORM.FINANCEFRM use the finance permission table, and all
@@ -1701,7 +1699,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                             fp = CommonFinancePurView.GetWinFormPower(frm.Name); // 财务权限单独做
                         }
 
-                        if (fp == FrmSetStyle.Disabled)
+                        if (fp == FrmSetStyle.AllowInvisibility)
                         {
                             XtraMessageBox.Show(CommonBase.STR_WndNotPurviewTip, CommonBase.STR_Waring);
 
@@ -1791,7 +1789,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                     Form frm = (Form)Activator.CreateInstance(t);
                     if (frm != null)
                     {
-                        if (CommonPurView.GetWinFormPower(frm.Name) == FrmSetStyle.Disabled)
+                        if (CommonPurView.GetWinFormPower(frm.Name) == FrmSetStyle.AllowInvisibility)
                         {
                             XtraMessageBox.Show(CommonBase.STR_WndNotPurviewTip, CommonBase.STR_Waring);
 
@@ -1847,7 +1845,7 @@ namespace Quadetra.UI.WinForm.MainFrm
         private void TEST2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string[] cellFilter = new string[] { "IID", "str_CompanyID", "str_ShangpID", "str_Shangpm", "str_Zhongwbm", "str_Yingwm", "str_Yingwjc" };
-            SelGoodViewFrm viewFrm = new SelGoodViewFrm(SelectState.Enabled, "Base_Shangp", "str_ShangpID", "(str_Guifsp = 'standardization')", cellFilter, "str_Shangpm", "str_Zhongwbm");
+            SelGoodViewFrm viewFrm = new SelGoodViewFrm(SelectState.Mult, "Base_Shangp", "str_ShangpID", "(str_Guifsp = 'standardization')", cellFilter, "str_Shangpm", "str_Zhongwbm");
             viewFrm.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
             viewFrm.MdiParent = this;
             viewFrm.Show();
@@ -1861,7 +1859,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             SendMailFrm smf = new SendMailFrm("Sale_View_QuoteBaob", "Pur_Enquire_zh-CN.htm", "tester@mail.example(不要使用我的邮箱做测试)", "(str_UserID = 'CPSR1') AND (str_CompanyID = '2061855') AND (str_KehubjID = '30089322')", "2001001", "6468139");
             smf.IsWriteHistroy = true;
             smf.AllowSelectAddressee = true;
-            smf.SGVFrm = new SelGoodViewFrm(SelectState.Disabled, "Ship_CustomerMTL", null, new string[] { "IID", "str_CompanyID", "str_Email" }, "str_KehID", "str_Name");
+            smf.SGVFrm = new SelGoodViewFrm(SelectState.Single, "Ship_CustomerMTL", null, new string[] { "IID", "str_CompanyID", "str_Email" }, "str_KehID", "str_Name");
             smf.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);
             smf.ShowSelectLanguage = true;
             smf.MdiParent = this;
@@ -2018,7 +2016,7 @@ namespace Quadetra.UI.WinForm.MainFrm
         {
             if (!m_bProtectState) // 非保护状态，显示菜单
             {
-                m_NotifyMI_Info.Enabled = CommonBase.GA_ShowCallBoard == OptionSwitch.BillionOpen ? true : false;
+                m_NotifyMI_Info.Enabled = CommonBase.GA_ShowCallBoard == OptionSwitch.ON ? true : false;
 
                 if (Visible)
                 {

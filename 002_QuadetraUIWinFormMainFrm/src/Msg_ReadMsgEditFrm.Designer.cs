@@ -340,7 +340,7 @@ namespace Quadetra.UI.WinForm.MainFrm {
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Msg_ReadMsgEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Asc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.ASC;
             this.Purview = false;
             this.ShowInTaskbar = false;
             this.Text = "查看消息";

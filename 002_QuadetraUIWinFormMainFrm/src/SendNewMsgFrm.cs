@@ -446,7 +446,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                     m_MsgParams.MailTitle = m_edtMain.Text;
                     // The body travels as UTF-16 bytes (Encoding.Unicode), so the receiver must
                     // decode with the same encoding.
-                    m_MsgParams.MailBody = System.Text.Encoding.Unicode.GetBytes(m_edtMainBody.Text);
+                    m_MsgParams.MailBody = System.Convert.ToBase64String(System.Text.Encoding.Unicode.GetBytes(m_edtMainBody.Text)); // TEMP-001: 001's ShortMsgParams.MailBody is typed string (the same base64 on the wire); back to the bytes once it is byte[]
                     SetAttachmentFile();
 
                     this.Cursor = Cursors.WaitCursor;
@@ -543,9 +543,9 @@ namespace Quadetra.UI.WinForm.MainFrm
                         }
                     }
 
-                    // The upper-cased path only feeds FileInfo for the length; the list entry
-                    // keeps the original case.
-                    FileInfo fileInfo = new FileInfo(m_openFileDialog.FileName.ToUpper());
+                    // FileInfo gives the length; the path keeps its case (file names are
+                    // case-sensitive where the program runs under Mono).
+                    FileInfo fileInfo = new FileInfo(m_openFileDialog.FileName);
 
                     SendMailAttachments MyMail = new SendMailAttachments(m_openFileDialog.FileName, fileInfo.Length);
                     m_list_attList.Items.Add(MyMail.ToString());

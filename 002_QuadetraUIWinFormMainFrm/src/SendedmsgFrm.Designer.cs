@@ -117,7 +117,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             fixedQueryOptionsAttrib1.DataSourceName = "sys_User";
             fixedQueryOptionsAttrib1.DataValue = "";
             fixedQueryOptionsAttrib1.QueryFieldName = "str_To";
-            fixedQueryOptionsAttrib1.QueryType = Quadetra.UI.WinForm.BaseFrm.FixedQueryType.windows;
+            fixedQueryOptionsAttrib1.QueryType = Quadetra.UI.WinForm.BaseFrm.FixedQueryType.DropDown;
             this.QueryOptions.B1 = fixedQueryOptionsAttrib1;
             fixedQueryOptionsAttrib2.DataMember = "";
             fixedQueryOptionsAttrib2.DataSourceName = "";

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Quadetra.UI.WinForm.BaseFrm;
-using CommonTools;
 namespace Quadetra.UI.WinForm.MainFrm
 {
     /// <summary>
@@ -56,7 +55,7 @@ namespace Quadetra.UI.WinForm.MainFrm
         /// </summary>
         private void SendedmsgFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            Msg_ReadMsgEditFrm form = new Msg_ReadMsgEditFrm(e.CurrentDataRow, false, "Mes_InformationMtl", EditType.DirectRow, null);
+            Msg_ReadMsgEditFrm form = new Msg_ReadMsgEditFrm(e.CurrentDataRow, false, "Mes_InformationMtl", EditType.Browse, null);
             form.ShowDialog();
         }
 

@@ -542,13 +542,13 @@ namespace Quadetra.UI.WinForm.MainFrm
         /// <summary>初始化本地相关控件-本地数据-更新方式-刷新日期.</summary>
         private void InitAutoRefresh()
         {
-            m_chkRefreshBrsFrm.Checked = CommonBase.GA_AutoRefresh == OptionSwitch.On;
+            m_chkRefreshBrsFrm.Checked = CommonBase.GA_AutoRefresh == OptionSwitch.ON;
         }
 
         /// <summary>初始化本地相关控件-本地数据-更新方式-港口选择方式.</summary>
         private void InitByChineseQueryPort()
         {
-            m_chkByChineseQueryPort.Checked = CommonBase.GA_ByCNQueryPort == OptionSwitch.On;
+            m_chkByChineseQueryPort.Checked = CommonBase.GA_ByCNQueryPort == OptionSwitch.ON;
 
             // 只有在选择中文的情况下才可以设置有效
             if (CommonBase.GA_Language != CommonBase.STR_zh_CN)
@@ -562,21 +562,21 @@ namespace Quadetra.UI.WinForm.MainFrm
         /// <summary>初始化本地相关控件-本地数据-更新方式-等待对话框.</summary>
         private void InitShowWaitMsg()
         {
-            m_chkShowWaitMsg.Checked = CommonBase.GA_ShowWaitMsg == OptionSwitch.On;
+            m_chkShowWaitMsg.Checked = CommonBase.GA_ShowWaitMsg == OptionSwitch.ON;
         }
 
         /// <summary>初始化本地相关控件-本地数据-公告.</summary>
         private void InitShowCallBoard()
         {
-            m_chkShowCallBoard.Checked = CommonBase.GA_ShowCallBoard == OptionSwitch.On;
+            m_chkShowCallBoard.Checked = CommonBase.GA_ShowCallBoard == OptionSwitch.ON;
         }
 
         /// <summary>初始化本地相关控件-登录选项-更新方式.</summary>
         private void InitAutoUpdate()
         {
             // This value is inverted because the box means "disable automatic update": checked
-            // corresponds to OptionSwitch.Off.
-            m_chkAutoUpdate.Checked = CommonBase.GA_AutoUpdate == OptionSwitch.Off;
+            // corresponds to OptionSwitch.OFF.
+            m_chkAutoUpdate.Checked = CommonBase.GA_AutoUpdate == OptionSwitch.OFF;
         }
 
         /// <summary>初始化该窗口背景图像.</summary>
@@ -607,19 +607,19 @@ namespace Quadetra.UI.WinForm.MainFrm
                 CommonBase.GA_UpdateDaysSpacing = Convert.ToInt32(this.m_cmbDays.SelectedItem.ToString());
 
                 // 本地数据-更新方式-刷新日期
-                CommonBase.GA_AutoRefresh = m_chkRefreshBrsFrm.Checked ? OptionSwitch.On : OptionSwitch.Off;
+                CommonBase.GA_AutoRefresh = m_chkRefreshBrsFrm.Checked ? OptionSwitch.ON : OptionSwitch.OFF;
 
                 // 本地数据-更新方式-港口选择方式
-                CommonBase.GA_ByCNQueryPort = m_chkByChineseQueryPort.Checked ? OptionSwitch.On : OptionSwitch.Off;
+                CommonBase.GA_ByCNQueryPort = m_chkByChineseQueryPort.Checked ? OptionSwitch.ON : OptionSwitch.OFF;
 
                 // 本地数据-更新方式-等待对话框
-                CommonBase.GA_ShowWaitMsg = m_chkShowWaitMsg.Checked ? OptionSwitch.On : OptionSwitch.Off;
+                CommonBase.GA_ShowWaitMsg = m_chkShowWaitMsg.Checked ? OptionSwitch.ON : OptionSwitch.OFF;
 
                 // 本地数据-更新方式-公告
-                CommonBase.GA_ShowCallBoard = m_chkShowCallBoard.Checked ? OptionSwitch.On : OptionSwitch.Off;
+                CommonBase.GA_ShowCallBoard = m_chkShowCallBoard.Checked ? OptionSwitch.ON : OptionSwitch.OFF;
 
                 // 登录选项-更新方式
-                CommonBase.GA_AutoUpdate = m_chkAutoUpdate.Checked ? OptionSwitch.Off : OptionSwitch.On;
+                CommonBase.GA_AutoUpdate = m_chkAutoUpdate.Checked ? OptionSwitch.OFF : OptionSwitch.ON;
 
                 // UrL相关
                 SetHostIP();
@@ -864,8 +864,9 @@ namespace Quadetra.UI.WinForm.MainFrm
             {
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
-                // 遍历当前配置目录下所有以"US"开头的配置文件
-                string[] fileNameList = Directory.GetFiles(CommonBase.GA_CurrentSettingDirectory, "US*.xml", SearchOption.TopDirectoryOnly);
+                // 遍历当前配置目录下所有以"US"开头的配置文件 (written as US_*.XML; the pattern's case
+                // matters where file names are case-sensitive)
+                string[] fileNameList = Directory.GetFiles(CommonBase.GA_CurrentSettingDirectory, "US*.XML", SearchOption.TopDirectoryOnly);
                 if (fileNameList != null && fileNameList.Length > 0)
                 {
                     foreach (string fileName in fileNameList)

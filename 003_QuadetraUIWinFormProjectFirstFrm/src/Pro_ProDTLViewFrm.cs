@@ -87,7 +87,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
                 // hidden when revisited.
                 if (MainDataRow["str_Rate"].ToString() == "5" || MainDataRow["str_Rate"].ToString() == "6")
                 {
-                    base.ToolBarControlList["m_PMenu_EndSchedule"].ShowToolBarItem(new BarButtonItem[] { m_Btn_EndSchedule }, OptionSwitch.Hide);
+                    base.ToolBarControlList["m_PMenu_EndSchedule"].ShowToolBarItem(new BarButtonItem[] { m_Btn_EndSchedule }, OptionSwitch.OFF);
                 }
                 else
                 {
@@ -96,11 +96,11 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
                     // parameterless constructor leaves the array null and this line throws.
                     if (CommonBase.GA_UserID == strFieldKey[1])
                     {
-                        base.ToolBarControlList["m_PMenu_EndSchedule"].ShowToolBarItem(new BarButtonItem[] { m_Btn_EndSchedule }, OptionSwitch.Show);
+                        base.ToolBarControlList["m_PMenu_EndSchedule"].ShowToolBarItem(new BarButtonItem[] { m_Btn_EndSchedule }, OptionSwitch.ON);
                     }
                     else
                     {
-                        base.ToolBarControlList["m_PMenu_EndSchedule"].ShowToolBarItem(new BarButtonItem[] { m_Btn_EndSchedule }, OptionSwitch.Hide);
+                        base.ToolBarControlList["m_PMenu_EndSchedule"].ShowToolBarItem(new BarButtonItem[] { m_Btn_EndSchedule }, OptionSwitch.OFF);
                     }
                 }
             }
@@ -125,7 +125,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
                     // Sets the row to the closed status locally so the next row move hides the
                     // entry without reloading from the server.
                     MainDataRow["str_Rate"] = "6";
-                    base.ToolBarControlList["m_PMenu_EndSchedule"].ShowToolBarItem(new BarButtonItem[] { m_Btn_EndSchedule }, OptionSwitch.Hide);
+                    base.ToolBarControlList["m_PMenu_EndSchedule"].ShowToolBarItem(new BarButtonItem[] { m_Btn_EndSchedule }, OptionSwitch.OFF);
                     CommonGenerator.ShowSoapMsg();
                     XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Sys_OperatorSuccess"));
                 }

@@ -239,7 +239,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
             this.ClientSize = new System.Drawing.Size(752, 503);
             this.EnableDelete = false;
             this.Name = "Pro_ProLogEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
             "int_ID"};
             this.Purview = false;

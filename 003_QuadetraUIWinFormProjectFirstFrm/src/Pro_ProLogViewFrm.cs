@@ -150,7 +150,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
             // does nothing.
             if (this.IsSourceData())
             {
-                Pro_ProLogEditFrm frm = new Pro_ProLogEditFrm(this.WPI, this.m_GridControl, Quadetra.UI.WinForm.BaseFrm.EditType.Modify);
+                Pro_ProLogEditFrm frm = new Pro_ProLogEditFrm(this.WPI, this.m_GridControl, Quadetra.UI.WinForm.BaseFrm.EditType.Edit);
                 frm.MdiParent = this.MdiParent;
                 frm.MaximizeBox = false;
                 frm.MinimizeBox = false;

@@ -132,15 +132,15 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
 					blUserID =	CommonGenerator.MyService.GetUser(new string[]{this.MainDataRow["str_projectID"].ToString()},CommonBase.GA_UserID);
 					base.ToolBarControlList.Enable = true;
 					// Rates "2" and "3" lock the end reason and switch every management action to
-					// Closure. Of the view actions, only the project task view is closed; the log,
+					// OFF (hidden). Of the view actions, only the project task view is closed; the log,
 					// follow-up, sales, purchase and freight views stay available.
 					if(this.MainDataRow["str_Rate"].ToString()=="2" || this.MainDataRow["str_Rate"].ToString()=="3")
 					{
 						this.m_Lk_str_Endyy.Enabled = false;
 
-						base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignLeader,this.m_Btn_AssignPur,this.m_Btn_EndPro},OptionSwitch.Closure);
-						base.ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_ViewProTask},OptionSwitch.Closure);
-						base.ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[]{this.m_btn_Viewprolog,this.m_Btn_ProSchedule,this.m_Btn_ViewSData,this.m_Btn_ViewPData,this.m_Btn_ViewTData},OptionSwitch.Prevailing);
+						base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignLeader,this.m_Btn_AssignPur,this.m_Btn_EndPro},OptionSwitch.OFF);
+						base.ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_ViewProTask},OptionSwitch.OFF);
+						base.ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[]{this.m_btn_Viewprolog,this.m_Btn_ProSchedule,this.m_Btn_ViewSData,this.m_Btn_ViewPData,this.m_Btn_ViewTData},OptionSwitch.ON);
 					}
 					else if(this.MainDataRow["str_Rate"].ToString()=="1" || this.MainDataRow["str_Rate"].ToString()==null || this.MainDataRow["str_Rate"].ToString()=="")
 					{
@@ -149,16 +149,16 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
 						// members and end the project.
 						if(CommonBase.GA_UserID.ToString() == this.MainDataRow["str_Leader"].ToString())
 						{
-							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignLeader},OptionSwitch.Closure);
-							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignPur,this.m_Btn_EndPro},OptionSwitch.Prevailing);
+							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignLeader},OptionSwitch.OFF);
+							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignPur,this.m_Btn_EndPro},OptionSwitch.ON);
 						}
 						else if(!blUserID && CommonBase.GA_UserID.ToString() != this.MainDataRow["str_Leader"].ToString())
 						{
-							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignPur,this.m_Btn_EndPro},OptionSwitch.Closure);
-							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignLeader},OptionSwitch.Prevailing);
+							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignPur,this.m_Btn_EndPro},OptionSwitch.OFF);
+							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignLeader},OptionSwitch.ON);
 						}
 						else
-							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignLeader,this.m_Btn_AssignPur,this.m_Btn_EndPro},OptionSwitch.Closure);
+							base.ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[]{this.m_Btn_AssignLeader,this.m_Btn_AssignPur,this.m_Btn_EndPro},OptionSwitch.OFF);
 					}
 				}
 				else
@@ -329,7 +329,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
 		private void m_Btn_AssignLeader_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			string[] strField = new string[] {"IID","str_CompanyID","str_UserID","str_UserName","str_GroupID","str_Gangw","str_Zhiw","str_EMail"};
-			SelGoodViewFrm frmGoods = new SelGoodViewFrm(SelectState.SingleSelect,"Sys_User","str_Isywry = 'Y'",strField,"str_UserName","str_EMail");
+			SelGoodViewFrm frmGoods = new SelGoodViewFrm(SelectState.Single,"Sys_User","str_Isywry = 'Y'",strField,"str_UserName","str_EMail");
 			frmGoods.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedLeaderEventHandle);
 			frmGoods.MaximizeBox = false;
 			frmGoods.MinimizeBox = false;
@@ -380,7 +380,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
 		private void m_Btn_AssignPur_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			string[] strField = new string[] {"IID","str_CompanyID","str_UserID","str_UserName","str_GroupID","str_Gangw","str_Zhiw","str_EMail"};
-			SelGoodViewFrm frmGoods = new SelGoodViewFrm(SelectState.MultSelect,"Sys_User","str_Isywry = 'Y'",strField,"str_UserName","str_EMail");
+			SelGoodViewFrm frmGoods = new SelGoodViewFrm(SelectState.Mult,"Sys_User","str_Isywry = 'Y'",strField,"str_UserName","str_EMail");
 			frmGoods.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedPurUserEventHandle);
 			frmGoods.MaximizeBox = false;
 			frmGoods.MinimizeBox = false;
@@ -651,7 +651,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
 			// 
 			this.dataValidate1.BaseCtrl = this.m_Lk_str_Endyy;
 			this.dataValidate1.TipLabel = this.m_lbl_str_Endyy;
-			this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Must;
+			this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
 			// 
 			// m_Lk_str_Endyy
 			// 

@@ -395,28 +395,28 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
                     // item visibility from the previous row is left in place.
                     if (MainDataRow["str_Rate"].ToString() == "2" || MainDataRow["str_Rate"].ToString() == "3")
                     {
-                        ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignLeader, m_Btn_AssignPur }, OptionSwitch.Hide);
-                        ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] { m_Btn_ViewProTask }, OptionSwitch.Hide);
-                        ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] {m_btn_Viewprolog ,m_Btn_ProSchedule, m_Btn_ViewSData, m_Btn_ViewPData, m_Btn_ViewTData }, OptionSwitch.Show);
+                        ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignLeader, m_Btn_AssignPur }, OptionSwitch.OFF);
+                        ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] { m_Btn_ViewProTask }, OptionSwitch.OFF);
+                        ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] {m_btn_Viewprolog ,m_Btn_ProSchedule, m_Btn_ViewSData, m_Btn_ViewPData, m_Btn_ViewTData }, OptionSwitch.ON);
                     }
                     else if (MainDataRow["str_Rate"].ToString() == "1" || MainDataRow["str_Rate"].ToString() == null || MainDataRow["str_Rate"].ToString() == "")
                     {
                         if (CommonBase.GA_UserID.ToString() == MainDataRow["str_Leader"].ToString())
                         {
-                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignLeader }, OptionSwitch.Hide);
-                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignPur }, OptionSwitch.Show);
-                            ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] { m_btn_Viewprolog, m_Btn_ViewProTask, m_Btn_ProSchedule, m_Btn_ViewSData, m_Btn_ViewPData, m_Btn_ViewTData }, OptionSwitch.Show);
+                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignLeader }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignPur }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] { m_btn_Viewprolog, m_Btn_ViewProTask, m_Btn_ProSchedule, m_Btn_ViewSData, m_Btn_ViewPData, m_Btn_ViewTData }, OptionSwitch.ON);
                         }
                         else if (!BlUser && CommonBase.GA_UserID.ToString() != MainDataRow["str_Leader"].ToString())
                         {
-                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignPur }, OptionSwitch.Hide);
-                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignLeader }, OptionSwitch.Show);
-                            ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] { m_btn_Viewprolog, m_Btn_ViewProTask, m_Btn_ProSchedule, m_Btn_ViewSData, m_Btn_ViewPData, m_Btn_ViewTData }, OptionSwitch.Show);
+                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignPur }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignLeader }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] { m_btn_Viewprolog, m_Btn_ViewProTask, m_Btn_ProSchedule, m_Btn_ViewSData, m_Btn_ViewPData, m_Btn_ViewTData }, OptionSwitch.ON);
                         }
                         else
                         {
-                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignLeader, m_Btn_AssignPur }, OptionSwitch.Hide);
-                            ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] { m_btn_Viewprolog, m_Btn_ViewProTask, m_Btn_ProSchedule, m_Btn_ViewSData, m_Btn_ViewPData, m_Btn_ViewTData }, OptionSwitch.Show);
+                            ToolBarControlList["m_PMenu_Pro"].ShowToolBarItem(new BarButtonItem[] { m_Btn_AssignLeader, m_Btn_AssignPur }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_ProView"].ShowToolBarItem(new BarButtonItem[] { m_btn_Viewprolog, m_Btn_ViewProTask, m_Btn_ProSchedule, m_Btn_ViewSData, m_Btn_ViewPData, m_Btn_ViewTData }, OptionSwitch.ON);
                         }
                     }
                 }
@@ -455,14 +455,14 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
         }
 
         /// <summary>
-        /// Opens the edit form read-only as an MDI sibling. The start and end events return to this
-        /// form's handlers.
+        /// Opens the edit form on the grid's rows, editable (the end reason is chosen and saved there), as an
+        /// MDI sibling. The start and end events return to this form's handlers.
         /// </summary>
         private void Pro_ProMTLViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
             if (IsSourceData())
             {
-                Pro_ProMTLEditFrm form = new Pro_ProMTLEditFrm(WPI, m_GridControl, EditType.Read);
+                Pro_ProMTLEditFrm form = new Pro_ProMTLEditFrm(WPI, m_GridControl, EditType.Edit);
                 form.EventStartShowForm += this.OnStartShowEditFrm;
                 form.EventEndShowForm += this.OnEndShowEditFrm;
                 form.MdiParent = this.MdiParent;
@@ -538,7 +538,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
         private void m_Btn_AssignLeader_ItemClick(object sender, ItemClickEventArgs e)
         {
             string[] FieldArr = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_GroupID", "str_Gangw", "str_Zhiw", "str_EMail" };
-            SelGoodViewFrm userform = new SelGoodViewFrm(SelectState.SingleSelect, "Sys_User",
+            SelGoodViewFrm userform = new SelGoodViewFrm(SelectState.Single, "Sys_User",
                 "str_Isywry = 'Y'", FieldArr, "str_UserName", "str_EMail");
             userform.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(this.sf_SelectedLeaderEventHandle);
             userform.MaximizeBox = false;
@@ -584,7 +584,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
         private void m_Btn_AssignPur_ItemClick(object sender, ItemClickEventArgs e)
         {
             string[] FieldArr = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_GroupID", "str_Gangw", "str_Zhiw", "str_EMail" };
-            SelGoodViewFrm userform = new SelGoodViewFrm(SelectState.MultiSelect, "Sys_User",
+            SelGoodViewFrm userform = new SelGoodViewFrm(SelectState.Mult, "Sys_User",
                 "str_Isywry = 'Y'", FieldArr, "str_UserName", "str_EMail");
             userform.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(this.sf_SelectedPurUserEventHandle);
             userform.MaximizeBox = false;

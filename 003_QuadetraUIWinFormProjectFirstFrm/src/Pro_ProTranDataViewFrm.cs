@@ -200,7 +200,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
 
                         // This form gets a key array of company ID and inquiry ID, while the
                         // requirement forms get the whole row.
-                        PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type, new object[] { new string[] { MainDataRow["str_companyID"].ToString(), MainDataRow["str_XunjID"].ToString() }, "Tran_XiangyssxjMtl", EditType.Detail });
+                        PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type, new object[] { new string[] { MainDataRow["str_companyID"].ToString(), MainDataRow["str_XunjID"].ToString() }, "Tran_XiangyssxjMtl", EditType.Browse });
 
                         if (page != null)
                         {
@@ -232,7 +232,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
                                 return;
                             }
 
-                            PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type, new object[] { MainDataRow, "Tran_Yunsyq", EditType.Detail });
+                            PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type, new object[] { MainDataRow, "Tran_Yunsyq", EditType.Browse });
 
                             if (page != null)
                             {
@@ -252,7 +252,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
                                 return;
                             }
 
-                            PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type1, new object[] { MainDataRow, "Tran_Yunsyq", EditType.Detail });
+                            PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type1, new object[] { MainDataRow, "Tran_Yunsyq", EditType.Browse });
 
                             if (page != null)
                             {
@@ -282,7 +282,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
                             return;
                         }
 
-                        PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type, new object[] { new string[] { MainDataRow["str_companyID"].ToString(), MainDataRow["str_ToubID"].ToString() }, "Tran_YunssbjMtl", EditType.Detail });
+                        PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type, new object[] { new string[] { MainDataRow["str_companyID"].ToString(), MainDataRow["str_ToubID"].ToString() }, "Tran_YunssbjMtl", EditType.Browse });
 
                         if (page != null)
                         {

@@ -584,7 +584,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Adm_PersonCtrlFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.SystemAdmin;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.ShowInTaskbar = false;
             this.Text = "用户控制面板";
             this.Save += new Quadetra.UI.WinForm.BaseFrm.DelegateSave(this.Adm_PersonCtrlFrm_Save);

@@ -24,7 +24,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
         /// <summary>
         /// 默认构造函数。
         /// </summary>
-        public Adm_PersonCtrlFrm():base("Sys_User", EditType.Others, null)
+        public Adm_PersonCtrlFrm():base("Sys_User", EditType.Edit, null)
         {
             //
             // Required for Windows Form Designer support
@@ -227,7 +227,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
             // and writes MainDataRow.
             if (MainDataRow != null)
             {
-                SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.LookUp,"Sys_UserAddr", (string)null, (string[])null, "str_FaxTitle", "str_Fdesc");
+                SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Single,"Sys_UserAddr", (string)null, (string[])null, "str_FaxTitle", "str_Fdesc");
                 sf.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
                 sf.ShowDialog();
             }
@@ -346,7 +346,8 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
                 //----------------------------------------------------------------
                 // 上传主体＋后台返回。
                 //----------------------------------------------------------------
-                e.PostBackDataSet = CommonGenerator.MyService.MultiTableSaveTran(e.ChangedDataSet);
+                // The change set is taken again here: e.ChangedDataSet was copied before the stamps above.
+                e.PostBackDataSet = CommonGenerator.MyService.MultiTableSaveTran(MainDataSet.GetChanges());
                 #region  显示 SOAP 消息Tip.
                 CommonGenerator.ShowSoapMsg();
                 #endregion

@@ -107,8 +107,10 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(792, 573);
             this.Name = "Adm_UserEditFrm";
-            this.Order = BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "用户信息编辑";
+            this.SaveBefore += new Quadetra.UI.WinForm.BaseFrm.DelegateSaveBefore(this.Tran_MissionEditFrm_SaveBefore);
+            this.Save += new Quadetra.UI.WinForm.BaseFrm.DelegateSave(this.Tran_MissionEditFrm_Save);
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_MainPanel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_Source)).EndInit();

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 
 using Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed;
 using Quadetra.UI.WinForm.BaseFrm;
-using Quadetra.UI.WinForm.CommonToolsLibary;
 
 using DevExpress.XtraEditors;
 
@@ -52,7 +51,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
 
 		private void Adm_UserViewFrm_Add(object sender, Quadetra.UI.WinForm.BaseFrm.CusEventArgs e)
 		{
-			Adm_UserEditFrm pageDataBaseDetail=new Adm_UserEditFrm(this.WPI,this.m_GridControl,EditType.ADD);
+			Adm_UserEditFrm pageDataBaseDetail=new Adm_UserEditFrm(this.WPI,this.m_GridControl,EditType.Add);
 			pageDataBaseDetail.EventStartShowForm+=new PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
 			pageDataBaseDetail.EventEndShowForm+=new PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);
 			pageDataBaseDetail.MdiParent =this.MdiParent;
@@ -65,7 +64,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
 		/// </summary>
 		private void Adm_UserViewFrm_ShowEditForm(object sender, Quadetra.UI.WinForm.BaseFrm.RowEventArgs e)
 		{
-			Adm_UserEditFrm pageDataBaseDetail=new Adm_UserEditFrm(this.WPI,this.m_GridControl,EditType.EDIT);
+			Adm_UserEditFrm pageDataBaseDetail=new Adm_UserEditFrm(this.WPI,this.m_GridControl,EditType.Edit);
 			pageDataBaseDetail.EventStartShowForm+=new PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
 			pageDataBaseDetail.EventEndShowForm+=new PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);
 			pageDataBaseDetail.MdiParent =this.MdiParent;

@@ -29,7 +29,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
                 {
                     m_Service = new Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed.SysAdminFacaed();
                     m_Service.Url = ReadMainConfigFile("SysAdminServiceURL");
-                    m_Service.WebServiceSOAPValue = new Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed.WebServiceSOAP();
+                    m_Service.WebServiceSOAPValue = new Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.WebServiceSOAP();
                     // Session values are copied once, when the proxy is first created. Later
                     // changes on MySystemService do not reach this instance until m_Service is
                     // cleared.

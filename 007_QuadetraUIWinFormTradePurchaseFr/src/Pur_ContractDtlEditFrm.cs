@@ -75,7 +75,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             {
                 // Binds every control in this panel to the "Base_Shangp" table of the shared
                 // source, separate from the detail row.
-                BindingDataColumnCtrl(m_Other_FlpMain13, "Base_Shangp", bsGetLocal, Quadetra.UI.WinForm.BaseFrm.BindingType.Auto, null);
+                BindingDataColumnCtrl(m_Other_FlpMain13, "Base_Shangp", bsGetLocal, Quadetra.UI.WinForm.BaseFrm.BindingType.BindingAndSetting, null);
 
             }
         }
@@ -817,7 +817,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.IsSaveTip = false;
             this.IsSwitchAll = true;
             this.Name = "Pur_ContractDtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.First;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.ASC;
             this.Text = "采购合同商品编辑";
             dataValidate1.BaseCtrl = this.m_Dte_dat_Jiaohrq;
             dataValidate1.TipLabel = this.m_lbl_dat_Jiaohrq;

@@ -153,7 +153,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                             base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
 							{
 								this.m_BtnItem_PassLookThrough
-							}, OptionSwitch.Show);
+							}, OptionSwitch.ON);
                             this.m_tsSave.Visibility = BarItemVisibility.Always;
                             this.m_Mem_txt_Shenhbz.Properties.ReadOnly = false;
                             break;
@@ -161,7 +161,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                             base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
 							{
 								this.m_BtnItem_PassLookThrough
-							}, OptionSwitch.Hide);
+							}, OptionSwitch.OFF);
                             this.m_tsSave.Visibility = BarItemVisibility.Never;
                             this.m_Mem_txt_Shenhbz.Properties.ReadOnly = true;
                             break;
@@ -171,7 +171,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                             base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
 							{
 								this.m_BtnItem_PassLookThrough
-							}, OptionSwitch.Show);
+							}, OptionSwitch.ON);
                             break;
                     }
                     // Runs after the status switch, so the base permission rules get the last word
@@ -1137,7 +1137,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.ClientSize = new System.Drawing.Size(720, 483);
             this.IsSwitchAll = true;
             this.Name = "Pur_ContractLookThroughEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Order;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[]
                 {
                     "str_CompanyID",

@@ -93,15 +93,15 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     {
                         case "0":
                             ToolBarControlList["m_PMenu_LookThrough"].
-                                ShowToolBarItem(new[] { m_BtnItem_PassLookThrough }, OptionSwitch.On);
+                                ShowToolBarItem(new[] { m_BtnItem_PassLookThrough }, OptionSwitch.ON);
                             break;
                         case "1":
                             ToolBarControlList["m_PMenu_LookThrough"].
-                                ShowToolBarItem(new[] { m_BtnItem_PassLookThrough }, OptionSwitch.Off);
+                                ShowToolBarItem(new[] { m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
                             break;
                         default:
                             ToolBarControlList["m_PMenu_LookThrough"].
-                                ShowToolBarItem(new[] { m_BtnItem_PassLookThrough }, OptionSwitch.On);
+                                ShowToolBarItem(new[] { m_BtnItem_PassLookThrough }, OptionSwitch.ON);
                             break;
                     }
                     
@@ -221,7 +221,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 
         private void Pur_ContractLookThroughViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            DefineEditForm(EditType.View);
+            DefineEditForm(EditType.Browse);
         }
         #endregion
         #region 审核菜单按钮

@@ -355,7 +355,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 			this.dataValidate2.BaseCtrl = this.m_edt_str_Shangpm;
 			this.dataValidate2.TermlessValidate = true;
 			this.dataValidate2.TipLabel = this.m_lbl_str_Shangpm;
-			this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Empty;
+			this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
 			// 
 			// m_edt_str_Shangpm
 			// 
@@ -382,7 +382,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 			// 
 			this.dataValidate3.BaseCtrl = this.m_Lk_GDA_PortData;
 			this.dataValidate3.TipLabel = this.m_lbl_str_Zhuangyka;
-			this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Empty;
+			this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
 			// 
 			// m_Lk_GDA_PortData
 			// 
@@ -1360,7 +1360,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // 
             this.dataValidate1.BaseCtrl = this.m_edt_str_CaightName;
             this.dataValidate1.TipLabel = this.m_lbl_str_CaightName;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Empty;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // Pur_ContractMtlEditFrm
             // 
@@ -1369,7 +1369,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.ClientSize = new System.Drawing.Size(788, 473);
             this.IsSwitchAll = true;
             this.Name = "Pur_ContractMtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Second;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_CaightID"};

@@ -26,7 +26,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         {
             InitializeComponent();
         }
-        public Pur_ContractMtlEditFrm(DataRow dr ,string strTableName, EditType editType, object[] myparams)
+        public Pur_ContractMtlEditFrm(DataRow dr ,string strTableName, EditType editType, params object[] myparams)
             : base(strTableName,editType,myparams)
         {
             InitializeComponent();
@@ -126,27 +126,27 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         // is missed here falls through to default, which matches the draft case
                         // "1".
                         case "1"://草稿状态
-                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.Off);
-                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough,m_BtnItem_LetEffect }, OptionSwitch.On);
-                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.On);
-                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectSupplier }, OptionSwitch.Off);
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough,m_BtnItem_LetEffect }, OptionSwitch.OFF);
+                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.OFF);
+                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectSupplier }, OptionSwitch.ON);
                             break;
                         case "2"://等待审核
-                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough,m_BtnItem_LetEffect }, OptionSwitch.On);
-                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.Off);
-                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.On);
-                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectSupplier }, OptionSwitch.Off);
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough,m_BtnItem_LetEffect }, OptionSwitch.OFF);
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
+                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.OFF);
+                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectSupplier }, OptionSwitch.ON);
                             break;
                         case "3"://审核通过
-                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough}, OptionSwitch.On);
-                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CancelLookThrough }, OptionSwitch.Off);
-                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.Off);
-                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectSupplier }, OptionSwitch.On);
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough}, OptionSwitch.OFF);
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
+                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.ON);
+                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectSupplier }, OptionSwitch.OFF);
                             // When str_Shengx is "b" (the value written by LetEffect), the
                             // approved contract is locked: Save and Delete are disabled.
                             if (Convert.ToString(this.MainDataRow["str_Shengx"]).Trim() == "b")
                             {
-                                base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_LetEffect }, OptionSwitch.On);
+                                base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_LetEffect }, OptionSwitch.OFF);
                                 m_tsDelete.Enabled = false;
                                 m_tsSave.Enabled = false;
                             }
@@ -156,44 +156,44 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                                 // On. Those linked to a project switch only LetEffect Off.
                                 if (Convert.ToString(this.MainDataRow["str_ProjectID"]).Trim().Length == 0)
                                 {                        
-                                    base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_LetEffect }, OptionSwitch.On);
+                                    base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_LetEffect }, OptionSwitch.OFF);
                                 }
                                 else
                                 {
-                                    base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_LetEffect }, OptionSwitch.Off);
+                                    base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_LetEffect }, OptionSwitch.ON);
                                 }
                                 m_tsDelete.Enabled = true;
                                 m_tsSave.Enabled = true;
                             }
                             break;
                         case "0"://审核不通过
-                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough,m_BtnItem_LetEffect }, OptionSwitch.On);
-                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote,m_BtnItem_SelectSupplier }, OptionSwitch.On);
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough,m_BtnItem_LetEffect }, OptionSwitch.OFF);
+                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote,m_BtnItem_SelectSupplier }, OptionSwitch.OFF);
                             break;
                         default:
-                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.Off);
-                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_LetEffect }, OptionSwitch.On);
-                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.On);
-                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectSupplier }, OptionSwitch.Off);
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_LetEffect }, OptionSwitch.OFF);
+                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.OFF);
+                            base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectSupplier }, OptionSwitch.ON);
                             break;
                     }
                     // The email item and the promotion quote item are set again here, after the
                     // switch, so these two rules override whatever the state case chose for them.
                     if (Convert.ToString(this.MainDataRow["str_GongysID"]).Trim().Length == 0)
                     {
-                        base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendEmail }, OptionSwitch.On);
+                        base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendEmail }, OptionSwitch.OFF);
                     }
                     else
                     {
-                        base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendEmail }, OptionSwitch.Off);
+                        base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendEmail }, OptionSwitch.ON);
                     }
                     if (Convert.ToString(this.MainDataRow["str_ProjectID"]).Trim().Length == 0)
                     {
-                        base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.On);
+                        base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.OFF);
                     }
                     else
                     {
-                        base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.Off);
+                        base.ToolBarControlList["m_PMenu_PurContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.ON);
                     }
                     // Runs last so the base permission rules can still restrict items that the
                     // review state turned on.
@@ -454,13 +454,13 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 dsGetProduct.Tables.Add(CommonBase.CreateDataTable("Base_Shangp", new string[] { "str_ShangpID", "str_Shangpm" }, new string[] { "System.String", "System.String" }));
                 if (dsGetProduct != null && dsGetProduct.Tables.Contains("Base_Shangp"))//商品
                 {
-                    SetOperatorBindingSource("Base_Shangp", dsGetProduct, "Base_Shangp", false, true, new BindingSourceArgs(this.m_Other_FlpOther11));
+                    SetOperatorBindingSource("Base_Shangp", dsGetProduct, "Base_Shangp", false, true, new BindingSourceArgs(new FlowLayoutPanel[] { this.m_Other_FlpOther11 }));
                 }
                 //供应商信息
                 dsGetCustomer.Tables.Add(CommonBase.CreateDataTable("Pur_Provider", new string[] { "str_GongysID", "str_Gongsmc" }, new string[] { "System.String", "System.String" }));
                 if (dsGetCustomer != null && dsGetCustomer.Tables.Contains("Pur_Provider"))//供应商
                 {
-                    SetOperatorBindingSource("Pur_Provider", dsGetCustomer, "Pur_Provider", false, true, new BindingSourceArgs(this.m_Other_FlpMain11));
+                    SetOperatorBindingSource("Pur_Provider", dsGetCustomer, "Pur_Provider", false, true, new BindingSourceArgs(new FlowLayoutPanel[] { this.m_Other_FlpMain11 }));
                 }
             }
             catch (System.Exception ex)
@@ -541,11 +541,11 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     {
                         if (dsTemp.Tables.Contains("Pur_Provider"))//供应商
                         {
-                            SetOperatorBindingSource("Pur_Provider", dsTemp, "Pur_Provider", false, true, new BindingSourceArgs(this.m_Other_FlpMain11));
+                            SetOperatorBindingSource("Pur_Provider", dsTemp, "Pur_Provider", false, true, new BindingSourceArgs(new FlowLayoutPanel[] { this.m_Other_FlpMain11 }));
                         }
                         if (dsTemp.Tables.Contains("Base_Shangp"))//商品
                         {
-                            SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(this.m_Other_FlpOther11));
+                            SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(new FlowLayoutPanel[] { this.m_Other_FlpOther11 }));
                         }                       
                     }
                 }
@@ -668,7 +668,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         }
         private void m_Btn_Shangp_Click(object sender, EventArgs e)
         {
-            Pur_ContractDtlEditFrm pcdeFrm = new Pur_ContractDtlEditFrm("Pur_ContractDTL", EditType.Update, SecondSource, BindingDataSourceList["Base_Shangp"], 0);
+            Pur_ContractDtlEditFrm pcdeFrm = new Pur_ContractDtlEditFrm("Pur_ContractDTL", EditType.Edit, SecondSource, BindingDataSourceList["Base_Shangp"], 0);
             pcdeFrm.MaximizeBox = false;
             pcdeFrm.MinimizeBox = false;
             pcdeFrm.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -715,7 +715,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             SendMailFrm smf = new SendMailFrm();
             smf.IsWriteHistroy = true;
             smf.AllowSelectAddressee = true;
-            smf.SGVFrm = new SelGoodViewFrm(SelectState.Multiplex, "Pur_View_Provider_Win", null, "IID", "(str_Email is not null)", new string[] { "IID", "str_GongysID", "str_Gongsmc", "str_Email", "str_Lianxr", "str_Diz1" }, true, "str_Gongsmc", "str_Lianxr");
+            smf.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Pur_View_Provider_Win", null, "IID", "(str_Email is not null)", new string[] { "IID", "str_GongysID", "str_Gongsmc", "str_Email", "str_Lianxr", "str_Diz1" }, true, "str_Gongsmc", "str_Lianxr");
             smf.SGVFrm.Purview = true;
             smf.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);
             smf.ShowSelectLanguage = false;

@@ -415,34 +415,34 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     {
                         case "1":
                             ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.On);
+                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
                             ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_LetEffect }, OptionSwitch.Off);
+                                new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_LetEffect }, OptionSwitch.OFF);
                             ToolBarControlList[m_PMenu_PurContractMtlFrm.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.Off);
+                                new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.OFF);
                             break;
                         case "2":
                             ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_LetEffect }, OptionSwitch.Off);
+                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_LetEffect }, OptionSwitch.OFF);
                             ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                new BarButtonItem[] {m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.On);
+                                new BarButtonItem[] {m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
                             ToolBarControlList[m_PMenu_PurContractMtlFrm.Name].ShowToolBarItem(
-                               new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.Off);
+                               new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.OFF);
                             break;
                         case "3":
                             ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough }, OptionSwitch.Off);
+                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
                             ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_CancelLookThrough }, OptionSwitch.On);
+                                new BarButtonItem[] { m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
                             ToolBarControlList[m_PMenu_PurContractMtlFrm.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.On);
+                                new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.ON);
                             // An approved contract that is already effective ("b") can no longer
                             // be made effective, deleted or saved; otherwise delete and save are
                             // turned back on, since an earlier row may have turned them off.
                             if (Convert.ToString(MainDataRow["str_Shengx"]).Trim() == "b")
                             {
                                 ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                    new BarButtonItem[] { m_BtnItem_LetEffect }, OptionSwitch.Off);
+                                    new BarButtonItem[] { m_BtnItem_LetEffect }, OptionSwitch.OFF);
                                 m_tsDelete.Enabled = false;
                                 m_tsSave.Enabled = false;
                             }
@@ -453,12 +453,12 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                                 if (Convert.ToString(MainDataRow["str_ProjectID"]).Trim().Length == 0)
                                 {
                                     ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                        new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_LetEffect }, OptionSwitch.Off);
+                                        new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_LetEffect }, OptionSwitch.OFF);
                                 }
                                 else
                                 {
                                     ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                        new BarButtonItem[] { m_BtnItem_LetEffect }, OptionSwitch.On);
+                                        new BarButtonItem[] { m_BtnItem_LetEffect }, OptionSwitch.ON);
                                 }
                                 m_tsDelete.Enabled = true;
                                 m_tsSave.Enabled = true;
@@ -466,17 +466,17 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                             break;
                         case "0":
                             ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_LetEffect }, OptionSwitch.Off);
+                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_LetEffect }, OptionSwitch.OFF);
                             ToolBarControlList[m_PMenu_PurContractMtlFrm.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.Off);
+                                new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.OFF);
                             break;
                         default:
                             ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.On);
+                                new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
                             ToolBarControlList[m_PMenu_LookThrough.Name].ShowToolBarItem(
-                                new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_LetEffect }, OptionSwitch.Off);
+                                new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_LetEffect }, OptionSwitch.OFF);
                             ToolBarControlList[m_PMenu_PurContractMtlFrm.Name].ShowToolBarItem(
-                               new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.Off);
+                               new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.OFF);
                             break;
                     }
                     // E-mail needs a supplier on the row; this runs after the switch so it applies
@@ -484,12 +484,12 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     if (Convert.ToString(MainDataRow["str_GongysID"]).Trim().Length == 0)
                     {
                         ToolBarControlList[m_PMenu_PurContractMtlFrm.Name].ShowToolBarItem(
-                            new BarButtonItem[] { m_BtnItem_SendEmail }, OptionSwitch.Off);
+                            new BarButtonItem[] { m_BtnItem_SendEmail }, OptionSwitch.OFF);
                     }
                     else
                     {
                         ToolBarControlList[m_PMenu_PurContractMtlFrm.Name].ShowToolBarItem(
-                            new BarButtonItem[] { m_BtnItem_SendEmail }, OptionSwitch.On);
+                            new BarButtonItem[] { m_BtnItem_SendEmail }, OptionSwitch.ON);
                     }
                     // This project check runs last and overrides the promotional quote setting
                     // chosen in the switch, so the quote is offered for any state once a project
@@ -497,12 +497,12 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     if (Convert.ToString(MainDataRow["str_ProjectID"]).Trim().Length > 0)
                     {
                         ToolBarControlList[m_PMenu_PurContractMtlFrm.Name].ShowToolBarItem(
-                            new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.On);
+                            new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.ON);
                     }
                     else
                     {
                         ToolBarControlList[m_PMenu_PurContractMtlFrm.Name].ShowToolBarItem(
-                            new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.Off);
+                            new BarButtonItem[] { m_BtnItem_CreatePromotionQuote }, OptionSwitch.OFF);
                     }
                     #endregion
                     // Permissions are applied after the state rules so they can still switch off
@@ -654,7 +654,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         /// </summary>
         private void Pur_ContractMtlViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            DefineEditForm(EditType.Modify);
+            DefineEditForm(EditType.Edit);
         }
         /// <summary>
         /// 单选按钮数据变化之后
@@ -706,7 +706,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             smf.AllowSelectAddressee = true;
             // The supplier picker allows several rows and lists only suppliers that have an e-mail
             // address.
-            smf.SGVFrm = new SelGoodViewFrm(SelectState.More, "Pur_View_Provider_Win", null, "IID", "(str_Email is not null)", new string[] { "IID", "str_GongysID", "str_Gongsmc", "str_Email", "str_Lianxr", "str_Diz1" }, true, "str_Gongsmc", "str_Lianxr");
+            smf.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Pur_View_Provider_Win", null, "IID", "(str_Email is not null)", new string[] { "IID", "str_GongysID", "str_Gongsmc", "str_Email", "str_Lianxr", "str_Diz1" }, true, "str_Gongsmc", "str_Lianxr");
             smf.SGVFrm.Purview = true;
             smf.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);
             smf.ShowSelectLanguage = false;
@@ -806,7 +806,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             string[] property = new string[] { "IID", "str_CompanyID", "str_UserID",
 				"str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // Only users flagged str_Isywry = 'Y' can be chosen, one at a time, as the new owner.
-            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.One,
+            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Single,
                 "Sale_View_AssignUser", "str_Isywry = 'Y'", property,
                 "str_UserID", "str_UserName", "str_GroupName",
                 false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));

@@ -790,7 +790,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.IsSaveTip = false;
             this.IsSwitchAll = true;
             this.Name = "Pur_EnquireDtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "向供应商询价商品编辑";
             dataValidate1.BaseCtrl = this.m_edt_str_Jiaohrq;
             dataValidate1.TipLabel = this.m_lbl_str_Jiaohrq;

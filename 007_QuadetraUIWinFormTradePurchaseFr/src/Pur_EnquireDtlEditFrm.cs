@@ -68,7 +68,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // unbound.
             if (bsGetLocal.DataSource != null)
             {
-                BindingDataColumnCtrl(m_Other_FlpMain11, "Base_Shangp", bsGetLocal, BindingType.MutilControlSameBind, null);
+                BindingDataColumnCtrl(m_Other_FlpMain11, "Base_Shangp", bsGetLocal, BindingType.BindingAndSetting, null);
             }
         }
     }

@@ -160,7 +160,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         /// <param name="strTableName">表名</param>
         /// <param name="editType">编辑类型</param>
         /// <param name="myparams">第一个元素为来源流程名</param>
-        public Pur_EnquireMtlEditFrm(DataRow dr, string strTableName, EditType editType, object[] myparams)
+        public Pur_EnquireMtlEditFrm(DataRow dr, string strTableName, EditType editType, params object[] myparams)
             : base(strTableName, editType, myparams)
         {
             InitializeComponent();
@@ -984,7 +984,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.ClientSize = new System.Drawing.Size(719, 493);
             this.IsSwitchAll = true;
             this.Name = "Pur_EnquireMtlEditFrm";
-            this.Order = SystemsFacaed.OrderType.Desc;
+            this.Order = SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_XunjID"};
@@ -1102,32 +1102,32 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         m_tsAdd.Enabled = false;
                         //发报价和群发询价不可用
                         ToolBarControlList["m_Pmenu_PurEnquiry"].ShowToolBarItem(new BarButtonItem[]{
-                        m_BtnItem_ProviderQuote,m_BtnItem_GroupEnquiry}, OptionSwitch.Shut);
+                        m_BtnItem_ProviderQuote,m_BtnItem_GroupEnquiry}, OptionSwitch.OFF);
                         //发邮件和打印不可用
                         ToolBarControlList["m_Pmenu_PurPrint"].ShowToolBarItem(new BarButtonItem[]{
-                        m_BtnItem_Email,m_BtnItem_Print}, OptionSwitch.Shut);
+                        m_BtnItem_Email,m_BtnItem_Print}, OptionSwitch.OFF);
                     }
                     else
                     {
                         m_tsAdd.Enabled = true;
                         //发报价和群发询价可用
                         ToolBarControlList["m_Pmenu_PurEnquiry"].ShowToolBarItem(new BarButtonItem[]{
-                        m_BtnItem_ProviderQuote,m_BtnItem_GroupEnquiry}, OptionSwitch.Enabled);
+                        m_BtnItem_ProviderQuote,m_BtnItem_GroupEnquiry}, OptionSwitch.ON);
                         //发邮件和打印可用
                         ToolBarControlList["m_Pmenu_PurPrint"].ShowToolBarItem(new BarButtonItem[]{
-                        m_BtnItem_Email,m_BtnItem_Print}, OptionSwitch.Enabled);
+                        m_BtnItem_Email,m_BtnItem_Print}, OptionSwitch.ON);
                     }
                     //当附表中有数据且项目编码非空 项目一二表添加可用
                     if (SecondDataRow != null && Convert.ToString(SecondDataRow["str_ShangpID"]).Trim().Length != 0 &&
                         Convert.ToString(MainDataRow["str_ProjectID"]).Trim().Length != 0)
                     {
                         ToolBarControlList["m_Pmenu_PurEnquiry"].ShowToolBarItem(new BarButtonItem[]{
-                        m_BtnItem_NewProEnquire,m_BtnItem_ProviderQuote}, OptionSwitch.Enabled);
+                        m_BtnItem_NewProEnquire,m_BtnItem_ProviderQuote}, OptionSwitch.ON);
                     }
                     else
                     {
                         ToolBarControlList["m_Pmenu_PurEnquiry"].ShowToolBarItem(new BarButtonItem[]{
-                        m_BtnItem_NewProEnquire,m_BtnItem_ProviderQuote}, OptionSwitch.Shut);
+                        m_BtnItem_NewProEnquire,m_BtnItem_ProviderQuote}, OptionSwitch.OFF);
                     }
                     // Base permissions are applied last, so they can still restrict what the
                     // checks above enabled.
@@ -1834,7 +1834,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             if (SecondSource.Position != -1)
             {
                 string[] strValue ={ "IID", "str_CompanyID", "str_ShangpID", "str_Shangpm", "str_Zhongwbm","str_Hscode", "str_Guig", "str_Baoz" };
-                SelGoodViewFrm f = new SelGoodViewFrm(SelectState.SelectOne,
+                SelGoodViewFrm f = new SelGoodViewFrm(SelectState.Single,
                     "Base_Shangp", "str_Guifsp = 'standardization'", strValue, "str_Shangpm", "str_Zhongwbm");
                 f.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
                 f.MaximizeBox = false;
@@ -1894,7 +1894,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // twice.
             string[] strValue ={ "IID", "str_GongysID", "str_Gongsmc", "str_Jyfw", "str_Lianxr", 
                                "str_Dianh", "str_Fax", "str_Shouj","str_Guoj","str_Email"};
-            SelGoodViewFrm f = new SelGoodViewFrm(SelectState.SelectMore,
+            SelGoodViewFrm f = new SelGoodViewFrm(SelectState.Mult,
                 "Pur_View_Provider_Win", null, "IID", 
                 string.Format(
                 "(str_GongysID<>'{0}')",EscapeSqlValue(Convert.ToString(MainDataRow["str_GongysID"]).Trim())), strValue
@@ -2044,7 +2044,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             }
             string[] strValue ={ "IID", "str_CompanyID", "str_UserID", "str_UserName", 
                                      "str_Zhiw", "str_GroupName",  "str_EMail" };
-            Pur_SendtoUserViewFrm f = new Pur_SendtoUserViewFrm(SelectState.SelectOne,
+            Pur_SendtoUserViewFrm f = new Pur_SendtoUserViewFrm(SelectState.Single,
                 "Sale_View_AssignUser", "str_Isywry = 'Y'", strValue, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
             f.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);
             f.MaximizeBox = false;
@@ -2182,7 +2182,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             //弹出供应商详细表的时候 是否可以选择不填收货人？
             mSendMailFrm.AllowSelectAddressee = true;
             //弹出收货人时候,显示的视图
-            mSendMailFrm.SGVFrm = new SelGoodViewFrm(SelectState.SelectMore, "Pur_View_Provider_Win", null,
+            mSendMailFrm.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Pur_View_Provider_Win", null,
                 "IID", "(str_Email is not null)", new string[] { "IID", 
                 "str_GongysID", "str_Gongsmc", "str_Email", "str_Lianxr", "str_Diz1" }, true, "str_Gongsmc", "str_Lianxr");
             mSendMailFrm.SGVFrm.Purview = true;

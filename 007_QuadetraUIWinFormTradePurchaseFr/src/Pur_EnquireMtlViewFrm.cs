@@ -129,13 +129,13 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                                         new DevExpress.XtraBars.BarButtonItem[] { 
                                                 m_BtnItem_ProviderQuote
                                             ,   m_BtnItem_GroupEnquiry},
-                                        OptionSwitch.On
+                                        OptionSwitch.OFF
                                         );
                         ToolBarControlList["m_Pmenu_PurPrint"].ShowToolBarItem(
                                         new DevExpress.XtraBars.BarButtonItem[]{
                                                 m_BtnItem_Email
                                             ,   m_BtnItem_Print},
-                                        OptionSwitch.On
+                                        OptionSwitch.OFF
                                         );
                     }
                     else
@@ -144,12 +144,12 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         ToolBarControlList["m_Pmenu_PurEnquiry"].ShowToolBarItem(
                                         new DevExpress.XtraBars.BarButtonItem[] { 
                                                 m_BtnItem_ProviderQuote
-                                            ,   m_BtnItem_GroupEnquiry}
+                                            ,   m_BtnItem_GroupEnquiry}, OptionSwitch.ON
                                         );
                         ToolBarControlList["m_Pmenu_PurPrint"].ShowToolBarItem(
                                         new DevExpress.XtraBars.BarButtonItem[]{
                                                 m_BtnItem_Email
-                                            ,   m_BtnItem_Print}
+                                            ,   m_BtnItem_Print}, OptionSwitch.ON
                                         );
                     }
                     // NewProEnquire and ProviderQuote are switched a second time here, so for
@@ -161,7 +161,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         ToolBarControlList["m_Pmenu_PurEnquiry"].ShowToolBarItem(
                                         new DevExpress.XtraBars.BarButtonItem[] { 
                                                 m_BtnItem_NewProEnquire
-                                            ,   m_BtnItem_ProviderQuote}
+                                            ,   m_BtnItem_ProviderQuote}, OptionSwitch.ON
                                         );
                     }
                     else
@@ -170,7 +170,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                                         new DevExpress.XtraBars.BarButtonItem[] { 
                                                 m_BtnItem_NewProEnquire
                                             ,   m_BtnItem_ProviderQuote},
-                                    OptionSwitch.On
+                                    OptionSwitch.OFF
                                     );
                     }
                     // Runs after the switches above, so any rights applied by OnSetControlPower
@@ -437,7 +437,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             string[] showFields = { "IID", "str_GongysID", "str_Gongsmc", "str_Jyfw", "str_Lianxr", "str_Dianh", "str_Fax", "str_Shouj", "str_Guoj", "str_Email" };
             // The supplier already on the enquiry is left out of the list, so a copy is never sent
             // back to it.
-            SelGoodViewFrm frm = new SelGoodViewFrm(SelectState.multiple, "Pur_View_Provider_Win", null, "IID", string.Format("(str_GongysID<>'{0}')",EscapeSqlText(Convert.ToString(MainDataRow["str_GongysID"]).Trim())), showFields,
+            SelGoodViewFrm frm = new SelGoodViewFrm(SelectState.Mult, "Pur_View_Provider_Win", null, "IID", string.Format("(str_GongysID<>'{0}')",EscapeSqlText(Convert.ToString(MainDataRow["str_GongysID"]).Trim())), showFields,
                 true, "str_Gongsmc", "str_Jyfw");
             frm.SelectedGoodsDataEventHandle += sf_SelectedDataEventHandle;
 
@@ -576,7 +576,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             //用户选择框需要显示的字段
             string[] showFields = { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
 
-            Pur_SendtoUserViewFrm ppmvf = new Pur_SendtoUserViewFrm(SelectState.single, "Sale_View_AssignUser", "str_Isywry = 'Y'", showFields,
+            Pur_SendtoUserViewFrm ppmvf = new Pur_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "str_Isywry = 'Y'", showFields,
                 "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
             //用户选择完成事件
             ppmvf.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);
@@ -720,7 +720,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             //允许选择收件人
             sendFrm.AllowSelectAddressee = true;
             // The recipient picker only lists suppliers that have an e-mail address.
-            sendFrm.SGVFrm = new SelGoodViewFrm(SelectState.multiple, "Pur_View_Provider_Win", null, "IID", "(str_Email is not null)",
+            sendFrm.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Pur_View_Provider_Win", null, "IID", "(str_Email is not null)",
                 new string[]{
                       "IID"
                     , "str_GongysID"

@@ -170,7 +170,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // The edit form opens only when the grid has a data source.
             if (IsSource())
             {
-                // The "history" argument together with EditType.view opens the task read-only for
+                // The "history" argument together with EditType.Browse opens the task read-only for
                 // a past mission.
                 Pur_MissionEditFrm editForm = new Pur_MissionEditFrm(WPI, m_GridControl, et, "history");
                 editForm.EventStartShowForm += base.OnStartShowEditFrm;
@@ -243,7 +243,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     ToolBarControlList.Enable = true;
                     // The restore item is shown again on each valid selection, and control
                     // permissions are reapplied only after that.
-                    ToolBarControlList["m_PMenu_PurHistoryMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_ReturnPurMission }, OptionSwitch.Show);
+                    ToolBarControlList["m_PMenu_PurHistoryMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_ReturnPurMission }, OptionSwitch.ON);
                     this.OnSetControlPower();
                 }
                 else
@@ -322,7 +322,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         //------------------------方法-------------------------
         private void Pur_HistoryMissionViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            DefineEditForm(EditType.view);
+            DefineEditForm(EditType.Browse);
         }
 
         private void m_BtnItem_ReturnPurMission_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

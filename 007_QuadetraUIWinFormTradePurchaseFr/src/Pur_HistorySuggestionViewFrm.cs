@@ -71,17 +71,17 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 if (MainDataRow != null && Convert.ToString(MainDataRow["str_PurSuggestionID"]).Trim().Length != 0)
                 {
                     ToolBarControlList.Enable = true;
-                    ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_ReturnPurHistotySuggestion }, OptionSwitch.On);
+                    ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_ReturnPurHistotySuggestion }, OptionSwitch.ON);
 
                     // Related enquiries are keyed by product ID, so the item is switched off when
                     // str_ShangpID is blank instead of opening an empty enquiry list.
                     if (Convert.ToString(MainDataRow["str_ShangpID"]).Trim().Length == 0)
                     {
-                        ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_RelationEnquiry }, OptionSwitch.Off);
+                        ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_RelationEnquiry }, OptionSwitch.OFF);
                     }
                     else
                     {
-                        ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_RelationEnquiry }, OptionSwitch.On);
+                        ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_RelationEnquiry }, OptionSwitch.ON);
                     }
                     // Runs after the menu items are switched on, so the permission settings get
                     // the last say over what stays enabled.
@@ -195,7 +195,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         {
             // The edit form always opens read-only, and the "history" argument selects its history
             // mode.
-            DefineEditForm(EditType.View);
+            DefineEditForm(EditType.Browse);
         }
 
         private void m_BtnItem_ReturnPurHistotySuggestion_ItemClick(object sender, ItemClickEventArgs e)

@@ -990,7 +990,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.FixedFilter = "";
             this.IsSwitchAll = true;
             this.Name = "Pur_MissionEditFrm";
-            this.Order = BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "采购任务编辑";
             this.Delete += new DelegateDelete(this.Pur_MissionEditFrm_Delete);
             this.Save += new DelegateSave(this.Pur_MissionEditFrm_Save);

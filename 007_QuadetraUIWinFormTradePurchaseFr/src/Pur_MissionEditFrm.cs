@@ -90,25 +90,25 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         case "normal":
                             {
                                 ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(
-                                    new BarButtonItem[] { m_BtnItem_PurContract, m_BtnItem_EndPurMission }, OptionSwitch.On);
+                                    new BarButtonItem[] { m_BtnItem_PurContract, m_BtnItem_EndPurMission }, OptionSwitch.ON);
                                 ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(
-                                    new BarButtonItem[] { m_BtnItem_ReturnPurMission }, OptionSwitch.Off);
+                                    new BarButtonItem[] { m_BtnItem_ReturnPurMission }, OptionSwitch.OFF);
                                 // Contract creation is switched off again when str_WaixhtID is
                                 // blank, so the earlier On for it only holds when that value is
                                 // present.
                                 if (Convert.ToString(MainDataRow["str_WaixhtID"]).Trim().Length == 0)
                                 {
                                     ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(
-                                        new BarButtonItem[] { m_BtnItem_PurContract }, OptionSwitch.Off);
+                                        new BarButtonItem[] { m_BtnItem_PurContract }, OptionSwitch.OFF);
                                 }
                                 break;
                             }
                         case "history":
                             {
                                 ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(
-                                    new BarButtonItem[] { m_BtnItem_PurContract, m_BtnItem_EndPurMission }, OptionSwitch.Off);
+                                    new BarButtonItem[] { m_BtnItem_PurContract, m_BtnItem_EndPurMission }, OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(
-                                    new BarButtonItem[] { m_BtnItem_ReturnPurMission }, OptionSwitch.On);
+                                    new BarButtonItem[] { m_BtnItem_ReturnPurMission }, OptionSwitch.ON);
                                 break;
                             }
                         default:
@@ -310,7 +310,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     }
                     else
                     {
-                        Pur_ContractMtlEditFrm Frm = new Pur_ContractMtlEditFrm(MainDataRow, "Pur_ContractMTL", EditType.AddNew, new object[] { "Pur_Mission" });
+                        Pur_ContractMtlEditFrm Frm = new Pur_ContractMtlEditFrm(MainDataRow, "Pur_ContractMTL", EditType.Add, new object[] { "Pur_Mission" });
                         Frm.MaximizeBox = false;
                         Frm.MinimizeBox = false;
                         Frm.FormBorderStyle = FormBorderStyle.Fixed3D;

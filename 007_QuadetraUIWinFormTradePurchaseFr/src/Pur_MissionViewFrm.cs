@@ -96,11 +96,11 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     // from a task without one.
                     if (Convert.ToString(MainDataRow["str_WaixhtID"]).Trim().Length == 0)
                     {
-                        ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PurContract }, OptionSwitch.Show);
+                        ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PurContract }, OptionSwitch.ON);
                     }
                     else
                     {
-                        ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PurContract }, OptionSwitch.Hidden);
+                        ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PurContract }, OptionSwitch.OFF);
                     }
                     // Runs after the visibility switch so the base permission settings are applied
                     // to the already adjusted menu.
@@ -178,7 +178,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 
         private void Pur_MissionViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            DefineEditForm(EditType.View);
+            DefineEditForm(EditType.Browse);
         }
         #endregion
 
@@ -296,7 +296,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.repositoryItemTextEdit1.BeginInit();
             this.m_MainPanel.BeginInit();
             this.m_MainPanel.SuspendLayout();
-            this.m_Source.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).BeginInit();
             this.m_PMenu_PurMission.BeginInit();
             this.SuspendLayout();
             // 
@@ -417,7 +417,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.repositoryItemTextEdit1.EndInit();
             this.m_MainPanel.EndInit();
             this.m_MainPanel.ResumeLayout(false);
-            this.m_Source.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).EndInit();
             this.m_PMenu_PurMission.EndInit();
             this.ResumeLayout(false);
 

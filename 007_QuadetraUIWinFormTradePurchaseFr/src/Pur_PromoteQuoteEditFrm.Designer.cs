@@ -259,7 +259,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // 
             this.dataValidate1.BaseCtrl = this.m_Lk_GDA_PortData;
             this.dataValidate1.TipLabel = this.m_lbl_str_Qiyg;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.StringNullEmpty;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_Lk_GDA_PortData
             // 
@@ -283,7 +283,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // 
             this.dataValidate2.BaseCtrl = this.m_edt_str_Shangpm;
             this.dataValidate2.TipLabel = this.m_lbl_str_Shangpm;
-            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.StringNullEmpty;
+            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_edt_str_Shangpm
             // 
@@ -1383,7 +1383,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.ClientSize = new System.Drawing.Size(757, 543);
             this.IsSwitchAll = true;
             this.Name = "Pur_PromoteQuoteEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Ascending;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.ASC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_CuxbjID"};

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Quadetra.UI.WinForm.BaseFrm;
 using Quadetra.UI.WinForm.Trade.PurchaseFrm.PurchaseFacaed;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 {
     public partial class Pur_PromoteQuoteEditFrm : Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail
@@ -23,7 +24,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             InitializeComponent();
         }
         //采购价格档案中查看报价单需要来源参数
-        public Pur_PromoteQuoteEditFrm(System.Data.DataRow dr, string strTableName, EditType editType, object[] myparams)
+        public Pur_PromoteQuoteEditFrm(System.Data.DataRow dr, string strTableName, EditType editType, params object[] myparams)
             : base(strTableName, editType, myparams)
         {
             InitializeComponent();
@@ -102,31 +103,31 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         case "0":
                             {
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough },
-                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.True);
+                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SendSaleAndTranSuggestion },
-                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.True);
+                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                                 break;
                             }
                         //取消审核后
                         case "1":
                             {
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SubmitLookThrough },
-                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.False);
+                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough },
-                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.True);
+                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SendSaleAndTranSuggestion },
-                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.True);
+                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                                 break;
                             }
                         //已提交审核
                         case "2":
                             {
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SubmitLookThrough },
-                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.True);
+                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough },
-                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.False);
+                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                                 ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SendSaleAndTranSuggestion },
-                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.True);
+                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                                 break;
                             }
                         //审核通过
@@ -136,21 +137,21 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                                 // stays, and sending to sales is hidden too. Edits after approval
                                 // therefore require cancelling the review first.
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough },
-                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.True);
+                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_CancelLookThrough },
-                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.False);
+                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                                 ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SendSaleAndTranSuggestion },
-                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.False);
+                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                                 break;
                             }
                         default:
                             {
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SubmitLookThrough },
-                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.False);
+                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough },
-                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.True);
+                                                                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_SendSaleAndTranSuggestion },
-                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.True);
+                                                                            Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                                 break;
                             }
                     }
@@ -435,7 +436,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     // beside the main row. The product panel is bound to Base_Shangp, and both
                     // supplier panels are bound to Pur_Provider.
                     SetOperatorBindingSource("Base_Shangp", dsGetProduct, false, true,
-                        new BindingSourceArgs(this.m_Other_FlpMain11));
+                        new BindingSourceArgs(new FlowLayoutPanel[] { this.m_Other_FlpMain11 }));
                 }
                 #endregion
                 dsGetGongys.Tables.Add(CommonBase.CreateDataTable("Pur_Provider", new string[] { "str_GongysID", "str_Gongsmc", "str_Lianxr" }, new string[] { "System.String", "System.String", "System.String" }));
@@ -443,7 +444,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 if (dsGetGongys != null && dsGetGongys.Tables.Contains("Pur_Provider"))
                 {
                     SetOperatorBindingSource("Pur_Provider", dsGetGongys, false, true,
-                        new BindingSourceArgs(this.m_Other_FlpMain12, this.m_Other_FlpMain21));
+                        new BindingSourceArgs(new FlowLayoutPanel[] { this.m_Other_FlpMain12, this.m_Other_FlpMain21 }));
                 }
                 #endregion
             }
@@ -530,12 +531,12 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         if (this.dsTemp.Tables.Contains("Pur_Provider"))
                         {
                             this.SetOperatorBindingSource("Pur_Provider", this.dsTemp, "Pur_Provider", false, true,
-                                new BindingSourceArgs(this.m_Other_FlpMain12, this.m_Other_FlpMain21));
+                                new BindingSourceArgs(new FlowLayoutPanel[] { this.m_Other_FlpMain12, this.m_Other_FlpMain21 }));
                         }
                         //商品
                         if (this.dsTemp.Tables.Contains("Base_Shangp"))
                         {
-                            this.SetOperatorBindingSource("Base_Shangp", this.dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(this.m_Other_FlpMain11));
+                            this.SetOperatorBindingSource("Base_Shangp", this.dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(new FlowLayoutPanel[] { this.m_Other_FlpMain11 }));
                         }
                     }
                 }
@@ -637,7 +638,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 "str_UserName","str_Zhiw","str_GroupName","str_EMail"};
             // The user picker shows only users with str_Isywry = 'Y' and allows several to be
             // chosen. Sending happens in the selection callback, not here.
-            Pur_SendtoUserViewFrm s1 = new Pur_SendtoUserViewFrm(SelectState.MultiSet, "Sale_View_AssignUser", "str_Isywry = 'Y'",
+            Pur_SendtoUserViewFrm s1 = new Pur_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "str_Isywry = 'Y'",
                 fileds, "str_UserID", "str_UserName","str_GroupName",false, CommonBase.LoadLocalLanguage("STR_Pur_Common_SendSaleTranSuggestion"));
             s1.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);
             s1.MaximizeBox = false;
@@ -710,7 +711,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             }
             string[] fields = new string[] { "IID", "str_CompanyID", "str_ShangpID", "str_Shangpm", "str_Zhongwbm", "str_Hscode", "str_Guig", "str_Baoz" };
             //将无效的数据过滤掉  
-            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.OnlyOne, "Base_Shangp", "str_Guifsp = 'standardization'", fields, "str_Shangpm", "str_Zhongwbm");
+            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Single, "Base_Shangp", "str_Guifsp = 'standardization'", fields, "str_Shangpm", "str_Zhongwbm");
             sf.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
             sf.MaximizeBox = false;
             sf.MinimizeBox = false;

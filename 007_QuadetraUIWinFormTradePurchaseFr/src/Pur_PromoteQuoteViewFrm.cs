@@ -331,30 +331,30 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     switch (Convert.ToString(MainDataRow["str_Shenhzt"]).Trim())
                     {
                         case "1":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.GrantToControl);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.RemoveToControl);
-                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.RemoveToControl);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.OFF);
                             break;
                         case "2":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.RemoveToControl);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.GrantToControl);
-                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.RemoveToControl);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.OFF);
                             break;
                         case "3":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough }, OptionSwitch.RemoveToControl);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CancelLookThrough }, OptionSwitch.GrantToControl);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
                             // Sending the quote to sales staff is granted only in state "3". Every
                             // other branch removes it.
-                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.GrantToControl);
+                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.ON);
                             break;
                         case "0":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.RemoveToControl);
-                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.RemoveToControl);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.OFF);
                             break;
                         default:
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.GrantToControl);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.RemoveToControl);
-                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.RemoveToControl);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SendSaleAndTranSuggestion }, OptionSwitch.OFF);
                             break;
                     }
 
@@ -495,7 +495,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         /// <param name="e"></param>
         void Pur_PromoteQuoteViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            DefineEditForm(EditType.Modify);
+            DefineEditForm(EditType.Edit);
         }
         /// <summary>
         /// 发送销售运价通知
@@ -507,7 +507,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // These are the columns the user picker returns. The picker lists only rows of
             // Sale_View_AssignUser where str_Isywry = 'Y', and several users can be selected.
             string[] fields = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
-            Pur_SendtoUserViewFrm sendForm = new Pur_SendtoUserViewFrm(SelectState.MultiSelected, "Sale_View_AssignUser", "str_Isywry = 'Y'", fields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_SendSaleTranSuggestion"));
+            Pur_SendtoUserViewFrm sendForm = new Pur_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "str_Isywry = 'Y'", fields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_SendSaleTranSuggestion"));
 
             sendForm.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);
             sendForm.MaximizeBox = false;
@@ -584,7 +584,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // The product picker offers only standardized goods (str_Guifsp = 'standardization'),
             // and only one can be selected. Only str_ShangpID and str_Guig from the selection are
             // used afterwards.
-            SelGoodViewFrm msFrm = new SelGoodViewFrm(SelectState.OnlySelect, "Base_Shangp", "str_Guifsp = 'standardization'", fields, "str_Shangpm", "str_Zhongwbm");
+            SelGoodViewFrm msFrm = new SelGoodViewFrm(SelectState.Single, "Base_Shangp", "str_Guifsp = 'standardization'", fields, "str_Shangpm", "str_Zhongwbm");
             msFrm.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
             msFrm.MaximizeBox = false;
             msFrm.MinimizeBox = false;

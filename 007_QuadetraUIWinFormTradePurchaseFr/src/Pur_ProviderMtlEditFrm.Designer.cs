@@ -446,15 +446,15 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // 
             // dataValidate1
             // 
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NullValueValidate;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // dataValidate2
             // 
-            this.dataValidate2.FormatType = Quadetra.UI.WinForm.BaseFrm.DataFormatType.DateTimeFormat;
+            this.dataValidate2.FormatType = Quadetra.UI.WinForm.BaseFrm.DataFormatType.None;
             // 
             // dataValidate3
             // 
-            this.dataValidate3.FormatType = Quadetra.UI.WinForm.BaseFrm.DataFormatType.DecimalFormat;
+            this.dataValidate3.FormatType = Quadetra.UI.WinForm.BaseFrm.DataFormatType.IsNumber;
             // 
             // xtraTabPage3
             // 
@@ -1854,7 +1854,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(787, 490);
             this.Name = "Pur_ProviderMtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_GongysID"};
@@ -2113,7 +2113,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 dr["str_UserID"] = Quadetra.UI.WinForm.BaseFrm.CommonBase.GA_UserID;
                 dr["str_Lurz"] = Quadetra.UI.WinForm.BaseFrm.CommonBase.GA_UserID;
 
-                dr["dat_Lrrq"] = now;
+                dr["dat_Lurrq"] = now;
                 dr["dat_Jilxgsj"] = now;
                 dr["int_Jilxgcs"] = 0;
                 dr["str_Jilxgr"] = Quadetra.UI.WinForm.BaseFrm.CommonBase.GA_UserID;
@@ -2381,7 +2381,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         private void Btn_addshangp_Click(object sender, EventArgs e)
         {
             string[] sFrom = new string[] { "IID", "str_CompanyID", "str_ShangpID", "str_Shangpm", "str_Zhongwbm", "str_Hscode", "str_Guig", "str_Baoz" };
-            Quadetra.UI.WinForm.BaseFrm.SelGoodViewFrm frmCheck = new Quadetra.UI.WinForm.BaseFrm.SelGoodViewFrm(Quadetra.UI.WinForm.BaseFrm.SelectState.MultiSelect, @"Base_Shangp",
+            Quadetra.UI.WinForm.BaseFrm.SelGoodViewFrm frmCheck = new Quadetra.UI.WinForm.BaseFrm.SelGoodViewFrm(Quadetra.UI.WinForm.BaseFrm.SelectState.Mult, @"Base_Shangp",
                                                                                 @"str_Guifsp = 'standardization'", sFrom, @"str_Shangpm", @"str_Zhongwbm");
             frmCheck.SelectedGoodsDataEventHandle += new Quadetra.UI.WinForm.BaseFrm.DelegateSelectedGoodsData(this.sf_SelectedJingyfwGoodsDataEventHandle);
             frmCheck.MaximizeBox = false;
@@ -2435,7 +2435,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 
         private void m_BtnItem_NewEnquiry_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Quadetra.UI.WinForm.Trade.PurchaseFrm.Pur_EnquireMtlEditFrm frmET = new Pur_EnquireMtlEditFrm(MainDataRow, @"Pur_EnquireMTL", Quadetra.UI.WinForm.BaseFrm.EditType.AddNew, "Pur_Provider");
+            Quadetra.UI.WinForm.Trade.PurchaseFrm.Pur_EnquireMtlEditFrm frmET = new Pur_EnquireMtlEditFrm(MainDataRow, @"Pur_EnquireMTL", Quadetra.UI.WinForm.BaseFrm.EditType.Add, "Pur_Provider");
             frmET.MaximizeBox = false;
             frmET.MinimizeBox = false;
             frmET.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -2446,7 +2446,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 
         private void m_BtnItem_NewQuote_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Quadetra.UI.WinForm.Trade.PurchaseFrm.Pur_QuotePriceMtlEditFrm frmQTP = new Pur_QuotePriceMtlEditFrm(MainDataRow, @"Pur_QuotePriceMTL", Quadetra.UI.WinForm.BaseFrm.EditType.AddNew, "Pur_Provider");
+            Quadetra.UI.WinForm.Trade.PurchaseFrm.Pur_QuotePriceMtlEditFrm frmQTP = new Pur_QuotePriceMtlEditFrm(MainDataRow, @"Pur_QuotePriceMTL", Quadetra.UI.WinForm.BaseFrm.EditType.Add, "Pur_Provider");
             frmQTP.MaximizeBox = false;
             frmQTP.MinimizeBox = false;
             frmQTP.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;

@@ -136,7 +136,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     // The base handler runs before the edit form is created, so any state it sets
                     // is in place when the form opens.
                     base.OnGridControl_DoubleClick(); 
-                    DefineEditForm(EditType.Update);
+                    DefineEditForm(EditType.Edit);
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             string[] saFlagColunm = new string[]{"IID","str_CompanyID","str_UserID","str_UserName","str_Zhiw","str_GroupName","str_EMail"};
             // The picker lists users from Sale_View_AssignUser filtered by str_Isywry = 'Y'.
             // saFlagColunm lists the columns carried back in the chosen rows.
-            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.userchange,"Sale_View_AssignUser","str_Isywry = 'Y'",saFlagColunm,"str_UserID","str_UserName","str_GroupName",false,CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
+            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Single,"Sale_View_AssignUser","str_Isywry = 'Y'",saFlagColunm,"str_UserID","str_UserName","str_GroupName",false,CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
             senduser.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);
             senduser.MaximizeBox = false;
             senduser.MinimizeBox = false;

@@ -146,7 +146,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.repositoryItemTextEdit1.BeginInit();
             this.m_MainPanel.BeginInit();
             this.m_MainPanel.SuspendLayout();
-            this.m_Source.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).BeginInit();
             this.SuspendLayout();
             // 
             // m_btnQuery
@@ -228,7 +228,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.repositoryItemTextEdit1.EndInit();
             this.m_MainPanel.EndInit();
             this.m_MainPanel.ResumeLayout(false);
-            this.m_Source.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).EndInit();
             this.ResumeLayout(false);
 
         }

@@ -1060,7 +1060,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.IsSaveTip = false;
             this.IsSwitchAll = true;
             this.Name = "Pur_QuotePriceDtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[0];
             this.Text = "供应商报价商品编辑";
             this.ValidateList.Add(this.dataValidate1);

@@ -63,7 +63,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // The parameterless constructor leaves this as an empty BindingSource, so the product
             // name panel is bound only when a second source was passed in.
             if (bsGetLocal.DataSource != null)
-                BindingDataColumnCtrl(this.m_Other_FlpMain11, "Base_Shangp", bsGetLocal, BindingType.CalculateCtrl, null);
+                BindingDataColumnCtrl(this.m_Other_FlpMain11, "Base_Shangp", bsGetLocal, BindingType.BindingAndSetting, null);
         }
         #endregion
 

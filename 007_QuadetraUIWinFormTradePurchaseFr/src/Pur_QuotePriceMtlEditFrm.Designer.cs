@@ -201,7 +201,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.dataValidate1.BaseCtrl = this.m_edt_str_Shangpm;
             this.dataValidate1.TermlessValidate = true;
             this.dataValidate1.TipLabel = this.m_lbl_str_Shangpm;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Text;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_edt_str_Shangpm
             // 
@@ -875,7 +875,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.ClientSize = new System.Drawing.Size(719, 509);
             this.IsSwitchAll = true;
             this.Name = "Pur_QuotePriceMtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.asc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.ASC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_ToubID"};

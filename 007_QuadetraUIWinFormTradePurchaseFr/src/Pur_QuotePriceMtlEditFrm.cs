@@ -31,7 +31,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         DataRow drQuote;
         DataRow drProduct;
         DataRow drMission;
-        EditType etProduct = EditType.PERMIT;
+        EditType etProduct = EditType.Edit;
         public Pur_QuotePriceMtlEditFrm()
         {
             InitializeComponent();
@@ -61,7 +61,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         /// <param name="strTableName"></param>
         /// <param name="editType"></param>
         /// <param name="myparams"></param>
-        public Pur_QuotePriceMtlEditFrm(DataRow dr, string strTableName, EditType editType, object[] myparams)
+        public Pur_QuotePriceMtlEditFrm(DataRow dr, string strTableName, EditType editType, params object[] myparams)
             : base(strTableName, editType, myparams)
         {
             InitializeComponent();
@@ -214,7 +214,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // One call returns two numbers: index 0 becomes the quote ID and index 1 the project
             // ID. A null element converts to an empty string, which is stored as an empty ID
             // rather than failing.
-            decimal?[] objs = CommonGenerator.MyService.GetPurRecordsCount(new AutoIncType[] { AutoIncType.PurDataTableType, default(AutoIncType) });
+            decimal?[] objs = CommonGenerator.MyService.GetPurRecordsCount(new AutoIncType[] { AutoIncType.PurDataTableType, AutoIncType.ProjectType });
             CommonGenerator.ShowSoapMsg();
             string strPurRecordsCount = Convert.ToString(objs[0]);
             if (strPurRecordsCount.Trim().Length > 0)
@@ -306,39 +306,39 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 if (strProID.Trim().Length > 0)
                 {
                     ToolBarControlList["m_PMenu_PurContract"].ShowToolBarItem(new BarButtonItem[] 
-                        {m_BtnItem_CreatePurContract,m_BtnItem_JumpTheSelect}, OptionSwitch.Diasble);
+                        {m_BtnItem_CreatePurContract,m_BtnItem_JumpTheSelect}, OptionSwitch.ON);
                     ToolBarControlList["m_PMenu_PurQuote"].ShowToolBarItem(new BarButtonItem[]
-                        {m_BtnItem_ReplySuggestion,m_BtnItem_QuotePriceToContract,m_BtnItem_PromoteQuotePrice}, OptionSwitch.Enable);
+                        {m_BtnItem_ReplySuggestion,m_BtnItem_QuotePriceToContract,m_BtnItem_PromoteQuotePrice}, OptionSwitch.OFF);
                     ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                        {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.Enable);
+                        {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.OFF);
                     ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[]
-                        {m_BtnItem_SelectProvider,m_BtnItem_RecordOwnerChanges}, OptionSwitch.Enable);
+                        {m_BtnItem_SelectProvider,m_BtnItem_RecordOwnerChanges}, OptionSwitch.OFF);
                     ToolBarControlList.Enable = true;
                     // Once the quote has an ID both contract actions are disabled; before that
                     // only "create contract" is available.
                     if (MainDataRow != null && System.Convert.ToString(MainDataRow["str_ToubID"]).Trim().Length > 0)
                     {
                         ToolBarControlList["m_PMenu_PurContract"].ShowToolBarItem(new BarButtonItem[]
-                        {m_BtnItem_CreatePurContract,m_BtnItem_JumpTheSelect}, OptionSwitch.Diasble);
+                        {m_BtnItem_CreatePurContract,m_BtnItem_JumpTheSelect}, OptionSwitch.ON);
                     }
                     else
                     {
                         ToolBarControlList["m_PMenu_PurContract"].ShowToolBarItem(new BarButtonItem[]
-                        {m_BtnItem_JumpTheSelect}, OptionSwitch.Diasble);
+                        {m_BtnItem_JumpTheSelect}, OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_PurContract"].ShowToolBarItem(new BarButtonItem[]
-                        {m_BtnItem_CreatePurContract}, OptionSwitch.Enable);
+                        {m_BtnItem_CreatePurContract}, OptionSwitch.OFF);
                     }
                 }
                 else
                 {
                     ToolBarControlList["m_PMenu_PurContract"].ShowToolBarItem(new BarButtonItem[] 
-                        {m_BtnItem_CreatePurContract,m_BtnItem_JumpTheSelect}, OptionSwitch.Enable);
+                        {m_BtnItem_CreatePurContract,m_BtnItem_JumpTheSelect}, OptionSwitch.OFF);
                     ToolBarControlList["m_PMenu_PurQuote"].ShowToolBarItem(new BarButtonItem[]
-                        {m_BtnItem_ReplySuggestion,m_BtnItem_QuotePriceToContract,m_BtnItem_PromoteQuotePrice}, OptionSwitch.Diasble);
+                        {m_BtnItem_ReplySuggestion,m_BtnItem_QuotePriceToContract,m_BtnItem_PromoteQuotePrice}, OptionSwitch.ON);
                     ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                        {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.Diasble);
+                        {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.ON);
                     ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[]
-                        {m_BtnItem_SelectProvider,m_BtnItem_RecordOwnerChanges}, OptionSwitch.Diasble);
+                        {m_BtnItem_SelectProvider,m_BtnItem_RecordOwnerChanges}, OptionSwitch.ON);
 
                     if (MainDataRow != null && System.Convert.ToString(MainDataRow["str_ToubID"]).Trim().Length > 0)
                     {
@@ -351,41 +351,41 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         {
                             case "1":
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_SubmitLookThrough}, OptionSwitch.Diasble);
+                                {m_BtnItem_SubmitLookThrough}, OptionSwitch.ON);
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.Enable);
+                                {m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_PurQuote"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.Enable);
+                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.OFF);
                                 break;
                             case "2":
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_SubmitLookThrough}, OptionSwitch.Enable);
+                                {m_BtnItem_SubmitLookThrough}, OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.Diasble);
+                                {m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.ON);
                                 ToolBarControlList["m_PMenu_PurQuote"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.Enable);
+                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.OFF);
                                 break;
                             case "3":
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough}, OptionSwitch.Enable);
+                                {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough}, OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_CancelLookThrough}, OptionSwitch.Diasble);
+                                {m_BtnItem_CancelLookThrough}, OptionSwitch.ON);
                                 ToolBarControlList["m_PMenu_PurQuote"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.Diasble);
+                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.ON);
                                 break;
                             case "0":
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.Enable);
+                                {m_BtnItem_SubmitLookThrough,m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_PurQuote"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.Enable);
+                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.OFF);
                                 break;
                             default:
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_SubmitLookThrough}, OptionSwitch.Diasble);
+                                {m_BtnItem_SubmitLookThrough}, OptionSwitch.ON);
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.Enable);
+                                {m_BtnItem_PassLookThrough,m_BtnItem_CancelLookThrough}, OptionSwitch.OFF);
                                 ToolBarControlList["m_PMenu_PurQuote"].ShowToolBarItem(new BarButtonItem[]
-                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.Enable);
+                                {m_BtnItem_QuotePriceToContract}, OptionSwitch.OFF);
                                 break;
                         }
                         // Reply-to-suggestion is enabled only when the suggestion ID is present
@@ -393,12 +393,12 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         if (MainDataRow["str_SugesstionID"] != DBNull.Value && System.Convert.ToString(MainDataRow["str_SugesstionID"]).Trim().Length == 0)
                         {
                             ToolBarControlList["m_PMenu_PurQuote"].ShowToolBarItem(new BarButtonItem[]
-                                    {m_BtnItem_ReplySuggestion}, OptionSwitch.Enable);
+                                    {m_BtnItem_ReplySuggestion}, OptionSwitch.OFF);
                         }
                         else
                         {
                             ToolBarControlList["m_PMenu_PurQuote"].ShowToolBarItem(new BarButtonItem[]
-                                    {m_BtnItem_ReplySuggestion}, OptionSwitch.Diasble);
+                                    {m_BtnItem_ReplySuggestion}, OptionSwitch.ON);
                         }
                         this.OnSetControlPower();
                     }
@@ -467,7 +467,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             try
             {
                 Pur_ContractMtlEditFrm pcmef = new Pur_ContractMtlEditFrm(dr, "Pur_ContractMTL",
-                       BaseFrm.EditType.NEW, new object[] { strSelectState, drMission });
+                       BaseFrm.EditType.Add, new object[] { strSelectState, drMission });
                 pcmef.MaximizeBox = false;
                 pcmef.MinimizeBox = false;
                 pcmef.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -803,7 +803,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             if (SecondSource.Position != -1)
             {
                 string[] strSomeFields = new string[] { "IID", "str_CompanyID", "str_ShangpID", "str_Shangpm", "str_Zhongwbm", "str_Hscode", "str_Guig", "str_Baoz" };
-                SelGoodViewFrm sgvf = new SelGoodViewFrm(SelectState.OnlySelect, "Base_Shangp", "str_Guifsp = 'standardization'",
+                SelGoodViewFrm sgvf = new SelGoodViewFrm(SelectState.Single, "Base_Shangp", "str_Guifsp = 'standardization'",
                     strSomeFields, "str_Shangpm", "str_Zhongwbm");
                 sgvf.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
                 sgvf.MaximizeBox = false;
@@ -854,13 +854,13 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 return;
             try
             {
-                DataSet ds = PurchaseFacaed.CommonGenerator.MyService.ReplyPurSuggestion
+                DataSet ds = CommonGenerator.MyService.ReplyPurSuggestion
                     (new string[]{MainDataRow["str_CompanyID"].ToString(),
                         MainDataRow["str_ToubID"].ToString(),SecondDataRow["str_ShangpID"].ToString(),
                         MainDataRow["str_SugesstionID"].ToString()},CommonBase.GA_CompanyID,CommonBase.GA_UserID);
                 CommonGenerator.ShowSoapMsg();
                 Pur_SuggestionEditFrm psef = new Pur_SuggestionEditFrm(MainDataRow, "Pur_Sugesstion",
-                    EditType.PERMIT, new object[] { "Pur_QuotePriceMtl", ds }, new string[] {MainDataRow["str_ProjectID"].ToString(),
+                    EditType.Edit, new object[] { "Pur_QuotePriceMtl", ds }, new string[] {MainDataRow["str_ProjectID"].ToString(),
                     MainDataRow["str_ToubID"].ToString()});
                 psef.MaximizeBox = false;
                 psef.MinimizeBox = false;
@@ -879,7 +879,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             if (JudgeMenuButtonState(true))
                 return;
             Pur_ContractMtlEditFrm pcmef =
-                new Pur_ContractMtlEditFrm(MainDataRow, "Pur_ContractMTL", EditType.NEW, new object[] { "Pur_QuotePriceMTL", SecondDataRow });
+                new Pur_ContractMtlEditFrm(MainDataRow, "Pur_ContractMTL", EditType.Add, new object[] { "Pur_QuotePriceMTL", SecondDataRow });
             pcmef.MaximizeBox = false;
             pcmef.MinimizeBox = false;
             pcmef.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -895,7 +895,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             if (JudgeMenuButtonState(true))
                 return;
             Pur_PromoteQuoteEditFrm ppqef =
-                new Pur_PromoteQuoteEditFrm(MainDataRow, "Pur_CuXiaoQuote", EditType.NEW, new object[] { "Pur_QuotePriceMTL", SecondDataRow });
+                new Pur_PromoteQuoteEditFrm(MainDataRow, "Pur_CuXiaoQuote", EditType.Add, new object[] { "Pur_QuotePriceMTL", SecondDataRow });
             ppqef.MaximizeBox = false;
             ppqef.MinimizeBox = false;
             ppqef.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -1107,7 +1107,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             if (JudgeMenuButtonState(true))
                 return;
             string[] strSomeFields = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
-            Pur_SendtoUserViewFrm sendUser = new Pur_SendtoUserViewFrm(SelectState.OnlySelect, "Sale_View_AssignUser", "str_Isywry = 'Y'", strSomeFields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
+            Pur_SendtoUserViewFrm sendUser = new Pur_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "str_Isywry = 'Y'", strSomeFields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
             sendUser.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);
             sendUser.MaximizeBox = false;
             sendUser.MinimizeBox = false;

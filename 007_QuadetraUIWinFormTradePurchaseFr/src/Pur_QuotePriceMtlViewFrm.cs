@@ -162,7 +162,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         {
             try
             {
-                Pur_ContractMtlEditFrm pcmEditFrm = new Pur_ContractMtlEditFrm(dr, "Pur_ContractMTL", EditType.AddNew, strSelectState, this.drMission);
+                Pur_ContractMtlEditFrm pcmEditFrm = new Pur_ContractMtlEditFrm(dr, "Pur_ContractMTL", EditType.Add, strSelectState, this.drMission);
                 pcmEditFrm.MaximizeBox = false;
                 pcmEditFrm.MinimizeBox = false;
                 pcmEditFrm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -393,7 +393,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         }
         private void Pur_QuotePriceMtlViewFrm_Add(object sender, CusEventArgs e)
         {
-            DefineEditForm(EditType.AddNew);
+            DefineEditForm(EditType.Add);
         }
         private void Pur_QuotePriceMtlViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
@@ -401,7 +401,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // Otherwise a normal edit is opened.
             if (strProID.Trim().Length > 0 && (this.drMission != null))
             {
-                DefineEditForm(EditType.Zhuanj);
+                DefineEditForm(EditType.Edit);
             }
             else
             {
@@ -455,7 +455,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         {
             // Builds the contract from the current quote, with the table name of the quote and its
             // detail row. This item is only on when the review state is "3".
-            Pur_ContractMtlEditFrm pcmEditFrm = new Pur_ContractMtlEditFrm(this.MainDataRow, "Pur_ContractMTL", EditType.AddNew, "Pur_QuotePriceMTL", this.SecondDataRow);
+            Pur_ContractMtlEditFrm pcmEditFrm = new Pur_ContractMtlEditFrm(this.MainDataRow, "Pur_ContractMTL", EditType.Add, "Pur_QuotePriceMTL", this.SecondDataRow);
             pcmEditFrm.MaximizeBox = false;
             pcmEditFrm.MinimizeBox = false;
             pcmEditFrm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -471,7 +471,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         private void m_BtnItem_PromoteQuotePrice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Same shape as the contract call, but it targets the promotional quote table.
-            Pur_PromoteQuoteEditFrm ppqEditFrm = new Pur_PromoteQuoteEditFrm(this.MainDataRow, "Pur_CuXiaoQuote", EditType.AddNew, "Pur_QuotePriceMTL", this.SecondDataRow);//创建促销报价界面
+            Pur_PromoteQuoteEditFrm ppqEditFrm = new Pur_PromoteQuoteEditFrm(this.MainDataRow, "Pur_CuXiaoQuote", EditType.Add, "Pur_QuotePriceMTL", this.SecondDataRow);//创建促销报价界面
             ppqEditFrm.MaximizeBox = false;
             ppqEditFrm.MinimizeBox = false;
             ppqEditFrm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -691,7 +691,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             //打开姓名浏览
             String[] fields = { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // Single selection from the user view, limited to rows where str_Isywry = 'Y'.
-            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.SingleSelect, "Sale_View_AssignUser", "str_Isywry = 'Y'", fields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
+            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "str_Isywry = 'Y'", fields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
             senduser.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);
             senduser.MaximizeBox = false;
             senduser.MinimizeBox = false;

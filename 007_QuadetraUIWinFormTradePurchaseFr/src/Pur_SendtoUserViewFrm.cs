@@ -263,7 +263,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 {
                     // In single-select mode a list holding one row takes no more; the user must
                     // remove or clear that row first.
-                    if (m_SelState == SelectState.SelectedSingle && m_dtTarget.Rows.Count >= 1)
+                    if (m_SelState == SelectState.Single && m_dtTarget.Rows.Count >= 1)
                         return;
 
                     DataRow dr = this.MainDataRow;
@@ -276,7 +276,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 }
                 else if (m_RG_Tran.SelectedIndex == 0)
                 {
-                    if (m_SelState == SelectState.SelectedSingle && n_dtTarget.Rows.Count >= 1)
+                    if (m_SelState == SelectState.Single && n_dtTarget.Rows.Count >= 1)
                         return;
 
                     DataRow dr = this.MainDataRow;
@@ -289,7 +289,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 
             else
             {
-                if (m_SelState == SelectState.SelectedSingle && m_dtTarget.Rows.Count >= 1)
+                if (m_SelState == SelectState.Single && m_dtTarget.Rows.Count >= 1)
                     return;
 
                 DataRow drV = this.MainDataRow;
@@ -430,7 +430,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         if ((e.AllowedEffect & DragDropEffects.Copy) == DragDropEffects.Copy)
                         {
                             //判断DataGrid中可见的数据内是否已经存在需要拖拽过来的数据
-                            if (m_SelState == SelectState.SelectedSingle && m_dtTarget.Rows.Count >= 1)
+                            if (m_SelState == SelectState.Single && m_dtTarget.Rows.Count >= 1)
                             {
                                 e.Effect = DragDropEffects.None;
                                 return;
@@ -466,7 +466,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     if ((e.AllowedEffect & DragDropEffects.Copy) == DragDropEffects.Copy)
                     {
                         //判断DataGrid中可见的数据内是否已经存在需要拖拽过来的数据
-                        if (m_SelState == SelectState.SelectedSingle && m_dtTarget.Rows.Count >= 1)
+                        if (m_SelState == SelectState.Single && m_dtTarget.Rows.Count >= 1)
                         {
                             e.Effect = DragDropEffects.None;
                             return;
@@ -501,7 +501,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         if ((e.AllowedEffect & DragDropEffects.Copy) == DragDropEffects.Copy)
                         {
                             //判断DataGrid中可见的数据内是否已经存在需要拖拽过来的数据
-                            if (m_SelState == SelectState.SelectedSingle && n_dtTarget.Rows.Count >= 1)
+                            if (m_SelState == SelectState.Single && n_dtTarget.Rows.Count >= 1)
                             {
                                 e.Effect = DragDropEffects.None;
                                 return;

@@ -512,7 +512,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.IsSaveTip = false;
             this.IsSwitchAll = true;
             this.Name = "Pur_SuggestionCustomerEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "查看客户要求";
             this.BindingMainSourceComplete += new Quadetra.UI.WinForm.BaseFrm.DelegateBindingMainSourceComplete(this.Pur_SugesstionCustomerEditFrm_BindingMainSourceComplete);
             this.Shown += new System.EventHandler(this.Pur_SugesstionCustomerEditFrm_Shown);

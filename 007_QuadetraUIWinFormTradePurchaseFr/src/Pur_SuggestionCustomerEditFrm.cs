@@ -86,7 +86,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // source with data.
             if (bsGetOther.DataSource != null)
             {
-                BindingDataColumnCtrl(m_Other_FlpMain11, "Base_Shangp", bsGetOther, BindingType.OtherUse, null);
+                BindingDataColumnCtrl(m_Other_FlpMain11, "Base_Shangp", bsGetOther, BindingType.BindingAndSetting, null);
             }
         }
         /// <summary>

@@ -1642,7 +1642,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.ClientSize = new System.Drawing.Size(792, 519);
             this.IsSwitchAll = true;
             this.Name = "Pur_SuggestionEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.None;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_PurSuggestionID"};

@@ -148,7 +148,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             {
 
                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                    BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                    BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
 
                 // Approval state codes: "1" submitted, "2" passed, "3" effective, "0" failed. Any
                 // other value, including empty, is treated as not yet submitted, so only Submit is
@@ -157,11 +157,11 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 {
                     case "1"://提交
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                       BarButtonItem[] { m_BtnItem_SubmitLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                       BarButtonItem[] { m_BtnItem_SubmitLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                        BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                        BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                         ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new
-                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
 
                         // The firm price is editable only in state "1" and in the default case.
                         // All other states lock it.
@@ -170,49 +170,49 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 
                     case "2": //通过
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                        BarButtonItem[] { m_BtnItem_SubmitLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                        BarButtonItem[] { m_BtnItem_SubmitLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                        BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                        BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
 
                         ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new
-                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                         m_Lk_str_FirmPrice.Properties.ReadOnly = true;
                         break;
 
                     case "3"://生效
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                        BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
-                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                        BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
+                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                         // In the effective state, Send Price Suggestion is shown only when the
                         // record has a suggestion ID.
                         if (Convert.ToString(this.MainDataRow["str_PurSuggestionID"]).Trim().Length == 0)
                         {
                             ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new
-                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                         }
                         else
                         {
                             ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new
-                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                         }
                         m_Lk_str_FirmPrice.Properties.ReadOnly = true;
                         break;
 
                     case "0":  //失败
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                        BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                        BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                         ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new
-                                       BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                                       BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                         m_Lk_str_FirmPrice.Properties.ReadOnly = true;
                         break;
 
                     default:
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                                        BarButtonItem[] { m_BtnItem_SubmitLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                                        BarButtonItem[] { m_BtnItem_SubmitLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                        BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                        BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                         ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new
-                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                                        BarButtonItem[] { m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                         m_Lk_str_FirmPrice.Properties.ReadOnly = false;
                         break;
 
@@ -223,7 +223,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 // Outside the editing state, only the approval items are hidden. The other menus
                 // keep whatever state they had before.
                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
             }
         }
 
@@ -240,23 +240,23 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 // Relation enquiry needs a product ID. Rows with an empty str_ShangpID hide it.
                 if (Convert.ToString(MainDataRow["str_ShangpID"]).Trim().Length == 0)
                 {
-                    ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                    ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                 }
                 else
                 {
-                    ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                    ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                 }
                 // New supplier enquiry and new supplier quote depend on str_ShangpID1, not on
                 // str_ShangpID.
                 if (Convert.ToString(MainDataRow["str_ShangpID1"]).Trim().Length == 0)
                 {
                     ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[]
-                    { this.m_BtnItem_NewSupplyerEnquiry, this.m_BtnItem_NewSupplyerQuote }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                    { this.m_BtnItem_NewSupplyerEnquiry, this.m_BtnItem_NewSupplyerQuote }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                 }
                 else
                 {
                     ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[]
-                   { this.m_BtnItem_NewSupplyerEnquiry, this.m_BtnItem_NewSupplyerQuote }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                   { this.m_BtnItem_NewSupplyerEnquiry, this.m_BtnItem_NewSupplyerQuote }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                 }
             }
             else
@@ -273,15 +273,15 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             if (MainDataRow != null && Convert.ToString(this.MainDataRow["str_PurSuggestionID"]).Trim().Length != 0)
             {
                 ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new
-                    BarButtonItem[] { this.m_BtnItem_ReturnPurHistotySuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                    BarButtonItem[] { this.m_BtnItem_ReturnPurHistotySuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                 //采购询价自由物料情况下，右键“相关采购询价”不可用
                 if (Convert.ToString(MainDataRow["str_ShangpID"]).Trim().Length == 0)
                 {
-                    ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_RelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                    ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_RelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                 }
                 else
                 {
-                    ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_RelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                    ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_RelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                 }
             }
             else
@@ -305,14 +305,14 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 {
                     ToolBarControlList.Enable = true;
                     ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
-                       BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                       BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                     ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new
-                    BarButtonItem[] { m_BtnItem_NewSupplyerEnquiry, m_BtnItem_NewSupplyerQuote, m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                    BarButtonItem[] { m_BtnItem_NewSupplyerEnquiry, m_BtnItem_NewSupplyerQuote, m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                     ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new
-                        BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
-                    ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_EndPurSuggetion, this.m_BtnItem_RecordOwnerChanges }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                        BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
+                    ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_EndPurSuggetion, this.m_BtnItem_RecordOwnerChanges }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                     ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new
-                        BarButtonItem[] { this.m_BtnItem_ReturnPurHistotySuggestion, this.m_BtnItem_RelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                        BarButtonItem[] { this.m_BtnItem_ReturnPurHistotySuggestion, this.m_BtnItem_RelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                     // This runs after the blanket show/hide calls above, so its per-record rules
                     // win. With no suggestion ID it disables the whole toolbar, overriding the
                     // Enable = true set above.
@@ -324,17 +324,17 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     ToolBarControlList.Enable = true;
                     ToolBarControlList["m_PMenu_PurHistorySuggestion"].ShowToolBarItem(new
                         BarButtonItem[] { m_BtnItem_ReturnPurHistotySuggestion, this.m_BtnItem_RelationEnquiry },
-                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Hide);
+                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF);
                     ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new
                         BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough },
-                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                     ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[]
-                    { m_BtnItem_NewSupplyerEnquiry, m_BtnItem_NewSupplyerQuote, m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                    { m_BtnItem_NewSupplyerEnquiry, m_BtnItem_NewSupplyerQuote, m_BtnItem_SendPriceSuggestion }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                     ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new
-                        BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                        BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
                     ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new
                         BarButtonItem[] { m_BtnItem_EndPurSuggetion, this.m_BtnItem_RecordOwnerChanges },
-                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Visible);
+                        Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON);
 
 
                     // This must follow the blanket Visible calls above, because it narrows them

@@ -353,7 +353,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     if (dsTemp != null && dsTemp.Tables.Contains("Base_Shangp"))
                     {
                         SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true,
-                            new BindingSourceArgs(m_Other_FlpMain11));
+                            new BindingSourceArgs(new FlowLayoutPanel[] { m_Other_FlpMain11 }));
                     }
                 }
             }
@@ -492,7 +492,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // current record.
             Pur_SuggestionCustomerEditFrm sceFrm = new Pur_SuggestionCustomerEditFrm(
                   "Pur_Sugesstion"
-                  , EditType.fishotSqlData
+                  , EditType.Edit
                   , MainSource
                   , BindingDataSourceList["Base_Shangp"]
                   , MainSource.Position

@@ -344,7 +344,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 										   };
 			// Multi selection lets the record be handed to several users at once; only users with
 			// str_Isywry = 'Y' are offered.
-			Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Multi,
+			Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Mult,
 				"Sale_View_AssignUser", "str_Isywry = 'Y'", sqllist,
 				"str_UserID", "str_UserName", "str_GroupName", false,
 				CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));

@@ -116,7 +116,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             {
                 // All three buttons are shown first, and each case below then hides the ones that
                 // do not apply to the current str_Shenhzt state.
-                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.Show);
+                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
                 // The str_Shenhzt values follow LkThrough. "1" means not submitted or cancelled,
                 // "2" means submitted and "3" means passed. Each state offers only the next legal
                 // step.
@@ -125,42 +125,42 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     // In state "1" the only step is to submit, and price suggestions stay hidden
                     // until the requirement is passed.
                     case "1":
-                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, OptionSwitch.Show);
-                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.OFF);
                         break;
                     // In state "2" the requirement is waiting for approval, so a reviewer can pass
                     // it or cancel it, but it cannot be submitted a second time.
                     case "2":
-                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.Show);
-                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
+                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.OFF);
                         break;
                     // In state "3" the only approval step left is cancel. A price suggestion can
                     // be sent only when the requirement has an ID.
                     case "3":
-                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough }, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough}, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough}, OptionSwitch.ON);
                         if (Convert.ToString(this.MainDataRow["str_PurSuggestionID"]).Trim().Length > 0)
-                            this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.Show);
+                            this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.ON);
                         else
-                            this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.Hide);
+                            this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.OFF);
                         break;
                     // State "0" hides every approval step.
                     case "0":
-                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.OFF);
                         break;
                     // Any other value, such as an empty string, is treated the same as state "1".
                     default:
-                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, OptionSwitch.Show);
-                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendPriceSuggestion }, OptionSwitch.OFF);
                         break;
                 }
             }
             else
-                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
+                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
         }
         /// <summary>
         /// 菜单与按钮可用性控制
@@ -178,15 +178,15 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     // Related enquiries are looked up by str_ShangpID, so the item is hidden when
                     // that ID is blank.
                     if (Convert.ToString(this.MainDataRow["str_ShangpID"]).Trim().Length != 0)
-                        this.ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, OptionSwitch.ON);
                     else
-                        this.ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_PurEnquiryFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PurRelationEnquiry }, OptionSwitch.OFF);
                     // Creating an enquiry or quote depends on a different column, str_ShangpID1,
                     // and not on str_ShangpID.
                     if (Convert.ToString(this.MainDataRow["str_ShangpID1"]).Trim().Length!=0)
-                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_NewSupplyerEnquiry, this.m_BtnItem_NewSupplyerQuote }, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_NewSupplyerEnquiry, this.m_BtnItem_NewSupplyerQuote }, OptionSwitch.ON);
                     else
-                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_NewSupplyerEnquiry, this.m_BtnItem_NewSupplyerQuote }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_PurSuggestionFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_NewSupplyerEnquiry, this.m_BtnItem_NewSupplyerQuote }, OptionSwitch.OFF);
 
                     // Permission checks run last, after the per-row visibility has been set.
                     this.OnSetControlPower();
@@ -671,7 +671,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                                               "str_EMail"};
             // Multiple users can be selected, drawn from the assignable-user view and limited to
             // rows with str_Isywry = 'Y'.
-            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Multiply, "Sale_View_AssignUser","str_Isywry = 'Y'", FieldList, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
+            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser","str_Isywry = 'Y'", FieldList, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
             senduser.SelectedDataEventHandle += new DelegateSelectedData(this.senduser_SelectedDataEventHandle);
             senduser.MaximizeBox = false;
             senduser.MinimizeBox = false;

@@ -4,6 +4,7 @@ using DevExpress.XtraEditors;
 using Quadetra.UI.WinForm.BaseFrm;
 using System.Data;
 using Quadetra.UI.WinForm.Trade.PurchaseFrm.PurchaseFacaed;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 using DevExpress.XtraBars;
 
 namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
@@ -77,7 +78,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         {
             string[] OutputColumns = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // The picker selects exactly one user and lists only rows where str_Isywry = 'Y'.
-            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.SelectOne, "Sale_View_AssignUser", "str_Isywry = 'Y'", OutputColumns, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
+            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "str_Isywry = 'Y'", OutputColumns, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
             // The handover itself runs in senduser_SelectedDataEventHandle once a user is chosen;
             // closing the dialog without choosing does nothing.
             senduser.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);

@@ -778,7 +778,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(696, 449);
             this.Name = "Pur_WebProviderQuoteEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.小于;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.ASC;
             this.Text = "网络供应商报价编辑";
             this.Load += new System.EventHandler(this.Pur_WebProviderQuoteEditFrm_Load);
             this.Shown += new System.EventHandler(this.Pur_WebProviderQuoteEditFrm_Shown);

@@ -73,7 +73,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         private void Pur_WebProviderQuoteViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
             // Double-clicking a row always opens the quote in browse mode.
-            this.DefineEditForm(EditType.Brose);
+            this.DefineEditForm(EditType.Browse);
         }
 
 
@@ -84,7 +84,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         {
             string[] strtmp = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // The picker allows several users and lists only rows where str_Isywry is 'Y'.
-            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.MultiSelect, "Sale_View_AssignUser", "str_Isywry = 'Y'", strtmp, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
+            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "str_Isywry = 'Y'", strtmp, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
             senduser.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);
             senduser.MaximizeBox = false;
             senduser.MinimizeBox = false;

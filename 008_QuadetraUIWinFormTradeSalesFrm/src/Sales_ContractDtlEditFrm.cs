@@ -363,7 +363,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // 
             this.dataValidate1.BaseCtrl = this.m_edt_num_Lirl;
             this.dataValidate1.TipLabel = this.m_lbl_num_Lirl;
-            this.dataValidate1.ValidateType = DataValidateType.Number;
+            this.dataValidate1.ValidateType = DataValidateType.NotNull;
             // 
             // m_edt_num_Lirl
             // 
@@ -1464,7 +1464,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.IsSaveTip = false;
             this.IsSwitchAll = true;
             this.Name = "Sales_ContractDtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "销售合同商品信息编辑";
             this.ValidateList.Add(this.dataValidate1);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Sales_ContractDtlEditFrm_FormClosing);
@@ -1591,8 +1591,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         /// <returns></returns>
         private string ConvertString(string strSource)
         {
-            // Returns "" when the text has no '.' or starts with it, so a whole number such as
-            // "12" prints as an empty field. It relies on the decimal separator being '.'.
+            // Text with no '.' or starting with it is returned as it is, so a whole number such as
+            // "12" prints as "12". It relies on the decimal separator being '.'.
             int sub = strSource.IndexOf('.');
             if (sub > 0)
             {
@@ -1620,7 +1620,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     return strSource.Substring(0, sub);
             }
             else
-                return "";
+                return strSource;
         }
         /// <summary>
         /// 将报表中控件值设置为传入进来的DataRow
@@ -1680,7 +1680,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             {
                 // Binds just the product name panel to the Base_Shangp table through bsGetLocal,
                 // apart from the main detail source.
-                PageDataBaseDetail.BindingDataColumnCtrl(m_Other_FlpMain13, "Base_Shangp", bsGetLocal, BindingType.Modify,null);
+                PageDataBaseDetail.BindingDataColumnCtrl(m_Other_FlpMain13, "Base_Shangp", bsGetLocal, BindingType.BindingAndSetting,null);
             }
         }
 

@@ -3,18 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Quadetra.UI.WinForm.BaseFrm;
-using Quadetra.UI.WinForm.BaseFrm.SupportingClass;
-using Quadetra.SERVICE.WebService;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
-using Quadetra.UI.WinForm.BaseFrm.DataConversion;
 using DevExpress.XtraEditors;
-using Quadetra.UI.WinForm.Report.Trade.Report;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 
 using System.Web.Services.Protocols;
-using Quadetra.SERVICE.WebService.Trade;
 
 
 namespace Quadetra.UI.WinForm.Trade.SalesFrm
@@ -306,7 +301,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // 
             this.dataValidate7.BaseCtrl = this.m_Lk_GDA_PortData;
             this.dataValidate7.TipLabel = this.m_lbl_str_Mudg;
-            this.dataValidate7.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.string_Null;
+            this.dataValidate7.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_Lk_GDA_PortData
             // 
@@ -335,7 +330,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.dataValidate8.BaseCtrl = this.m_edt_str_Shangpm;
             this.dataValidate8.TermlessValidate = true;
             this.dataValidate8.TipLabel = this.m_lbl_str_Shangpm;
-            this.dataValidate8.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.string_Null;
+            this.dataValidate8.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_edt_str_Shangpm
             // 
@@ -362,7 +357,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // 
             this.dataValidate9.BaseCtrl = this.m_edt_str_WaixhtName;
             this.dataValidate9.TipLabel = this.m_lbl_str_WaixhtName;
-            this.dataValidate9.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.string_Null;
+            this.dataValidate9.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_edt_str_WaixhtName
             // 
@@ -1742,7 +1737,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.ClientSize = new System.Drawing.Size(787, 543);
             this.IsSwitchAll = true;
             this.Name = "Sales_ContractMtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.排序;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_WaixhtID"};

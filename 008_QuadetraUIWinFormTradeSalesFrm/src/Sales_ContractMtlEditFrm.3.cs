@@ -34,7 +34,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             InitializeComponent();
         }
 
-        public Sales_ContractMtlEditFrm(DataRow dr, string strTableName, EditType editType, object[] myparams)
+        public Sales_ContractMtlEditFrm(DataRow dr, string strTableName, EditType editType, params object[] myparams)
             : base(strTableName, editType, myparams)
         {
             InitializeComponent();
@@ -93,48 +93,48 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     ToolBarControlList.Enable = true;
 
-                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.Show);
-                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendEmail }, OptionSwitch.Show);
+                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.ON);
+                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendEmail }, OptionSwitch.ON);
                     // The approval state picks which menu items show: "0" and "1" before submit,
                     // "2" submitted, "3" passed. Any other value is handled like "1".
                     switch (Convert.ToString(this.MainDataRow["str_Shenhzt"]).Trim())
                     {
                         case "0":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote }, OptionSwitch.Hidden);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.Show);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Hidden);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                             break;
                         case "1":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote }, OptionSwitch.Hidden);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.Show);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Hidden);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                             break;
                         case "2":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.Show);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough }, OptionSwitch.Hidden);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Show);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
                             // Once submitted or passed, the product name can no longer be edited.
                             this.m_edt_str_Shangpm.Enabled = false;
                             break;
                         case "3":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough }, OptionSwitch.Show);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough }, OptionSwitch.Hidden);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Show);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendEmail }, OptionSwitch.Hidden);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
                             this.m_edt_str_Shangpm.Enabled = false;
                             // In state "3", str_Effect "b" locks the record: Save and Delete are
                             // turned off, and SendTasks is offered only while no project id is
                             // set.
                             if (Convert.ToString(this.MainDataRow["str_Effect"]).Trim() == "b")
                             {
-                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.Show);
+                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.ON);
                                 if (Convert.ToString(this.MainDataRow["str_ProjectID"]).Trim().Length == 0)
                                 {
-                                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.Show);
+                                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.ON);
                                 }
                                 else
                                 {
-                                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.Hidden);
+                                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.OFF);
                                 }
                                 this.m_tsDelete.Enabled = false;
                                 this.m_tsSave.Enabled = false;
@@ -143,22 +143,22 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                             {
                                 if (Convert.ToString(this.MainDataRow["str_ProjectID"]).Trim().Length == 0)
                                 {
-                                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.Show);
+                                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.ON);
                                 }
                                 else
                                 {
-                                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.Hidden);
+                                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.OFF);
                                 }
-                                ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.Show);
+                                ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.ON);
                                 this.m_tsDelete.Enabled = true;
                                 this.m_tsSave.Enabled = true;
 
                             }
                             break;
                         default:
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote }, OptionSwitch.Hidden);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.Show);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Hidden);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                             break;
                     }
                     this.OnSetControlPower();
@@ -459,14 +459,14 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 
         #region 转换浮点数
         /// <summary>
-        /// 转换浮点数 xxx.000=>xxx xxx.100=>xxx.1 xxx.010=>xxx.01 没有小数点=>""
+        /// 转换浮点数 xxx.000=>xxx xxx.100=>xxx.1 xxx.010=>xxx.01 没有小数点=>原值
         /// </summary>
         /// <param name="strSource"></param>
         /// <returns></returns>
         private string ConvertString(string strSource)
         {
-            // DoubleStart must be above zero, so input with no dot, or a dot at the start, gives
-            // "".
+            // Input with no dot, or a dot at the start, is returned as it is (a whole number prints
+            // as written).
             int DoubleStart = strSource.IndexOf('.');
             if (DoubleStart > 0)
             {
@@ -488,7 +488,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 }
                 return strSource.Substring(0, DoubleStart);
             }
-            return "";
+            return strSource;
         }
         #endregion
 

@@ -147,12 +147,12 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 dsGetProduct.Tables.Add(CommonBase.CreateDataTable("Base_Shangp", new string[] { "str_ShangpID", "str_Shangpm" }, new string[] { "System.String", "System.String" }));
                 if (dsGetProduct != null && dsGetProduct.Tables.Contains("Base_Shangp"))
                 {
-                    SetOperatorBindingSource("Base_Shangp", dsGetProduct, "Base_Shangp", false, true, new BindingSourceArgs(this.m_Other_FlpOther11)); 
+                    SetOperatorBindingSource("Base_Shangp", dsGetProduct, "Base_Shangp", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { this.m_Other_FlpOther11 })); 
                 }
                 dsGetCustomer.Tables.Add(CommonBase.CreateDataTable("Sale_CustomerMTL", new string[] { "str_KehuID", "str_Name", "str_Email" }, new string[] { "System.String", "System.String", "System.String" }));
                 if (dsGetCustomer != null && dsGetCustomer.Tables.Contains("Sale_CustomerMTL"))
                 {
-                    SetOperatorBindingSource("Sale_CustomerMTL", dsGetCustomer, "Sale_CustomerMTL", false, true, new BindingSourceArgs(this.m_Other_FlpMain11)); 
+                    SetOperatorBindingSource("Sale_CustomerMTL", dsGetCustomer, "Sale_CustomerMTL", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { this.m_Other_FlpMain11 })); 
                 }
             }
             catch (Exception ex)
@@ -261,11 +261,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     {
                         if (dsTemp.Tables.Contains("Sale_CustomerMTL"))
                         {
-                            SetOperatorBindingSource("Sale_CustomerMTL", dsTemp, "Sale_CustomerMTL", false, true, new BindingSourceArgs(this.m_Other_FlpMain11)); 
+                            SetOperatorBindingSource("Sale_CustomerMTL", dsTemp, "Sale_CustomerMTL", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { this.m_Other_FlpMain11 })); 
                         }
                         if (dsTemp.Tables.Contains("Base_Shangp"))
                         {
-                            SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(this.m_Other_FlpOther11)); 
+                            SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { this.m_Other_FlpOther11 })); 
                         }                        
                        
                     }
@@ -416,7 +416,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             string[] tt = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // Only users whose str_Isywry flag is 'Y' are offered, and more than one can be
             // selected.
-            Sales_SendtoUserViewFrm senduser = new Sales_SendtoUserViewFrm(SelectState.MultiSelect, "Sale_View_AssignUser", "(str_Isywry = 'Y')", tt, "str_UserID", "str_UserName", "str_GroupName", true, CommonBase.LoadLocalLanguage("STR_Sales_Common_SendTask"));
+            Sales_SendtoUserViewFrm senduser = new Sales_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "(str_Isywry = 'Y')", tt, "str_UserID", "str_UserName", "str_GroupName", true, CommonBase.LoadLocalLanguage("STR_Sales_Common_SendTask"));
             senduser.SelectedDatasEventHandle += new DelegateSelectedDatas(senduser_SelectedDatasEventHandle);
             senduser.MaximizeBox = false;
             senduser.MinimizeBox = false;

@@ -40,7 +40,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             "str_GroupName",
             "str_EMail"};
             Sales_SendtoUserViewFrm sf = new Sales_SendtoUserViewFrm(
-                SelectState.SelectMore, "Sale_View_AssignUser", "(str_Isywry = 'Y')",
+                SelectState.Mult, "Sale_View_AssignUser", "(str_Isywry = 'Y')",
                 m_FieldInfos, "str_UserID", "str_UserName", "str_GroupName",false,
                 CommonBase.LoadLocalLanguage( "STR_Sales_Common_Update"));
             sf.SelectedDataEventHandle +=
@@ -117,7 +117,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             svf.FormBorderStyle = FormBorderStyle.Sizable;
             svf.StartPosition = FormStartPosition.CenterScreen;
             svf.ShowInTaskbar = false;
-            svf.SelectedCustomerDataEventHandle += new SelectedCustomerData(scmvf_SelectedCustomerDataEventHandle);
+            svf.SelectedCustomerDataEventHandle += new Sales_CustomerMtlViewFrm.SelectedCustomerData(scmvf_SelectedCustomerDataEventHandle);
             svf.ShowDialog();
         }
 
@@ -194,7 +194,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // customers that have an email address.
             mailFrm.IsWriteHistroy = true;
             mailFrm.AllowSelectAddressee = true;
-            mailFrm.SGVFrm = new SelGoodViewFrm(SelectState.SelctionISearch, "Sale_View_CustomerMtl_Win", "(str_Email is not null)", 
+            mailFrm.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Sale_View_CustomerMtl_Win", "(str_Email is not null)", 
                 new string[] { 
                     "IID",
                     "str_KehuID",
@@ -303,7 +303,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             "str_GroupName",
             "str_EMail"};
             Sales_SendtoUserViewFrm sf = new Sales_SendtoUserViewFrm(
-                SelectState.SelectMore, "Sale_View_AssignUser", "(str_Isywry = 'Y')",
+                SelectState.Mult, "Sale_View_AssignUser", "(str_Isywry = 'Y')",
                 m_FieldInfos, "str_UserID", "str_UserName", "str_GroupName",true,
                 CommonBase.LoadLocalLanguage("STR_Sales_Common_SendVerifyBill"));
             // Submit and resubmit subscribe to the multi-selection event. The owner change
@@ -341,7 +341,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             "str_GroupName",
             "str_EMail"};
             Sales_SendtoUserViewFrm sf = new Sales_SendtoUserViewFrm(
-                SelectState.SelectMore, "Sale_View_AssignUser", "(str_Isywry = 'Y')",
+                SelectState.Mult, "Sale_View_AssignUser", "(str_Isywry = 'Y')",
                 m_FieldInfos, "str_UserID", "str_UserName", "str_GroupName",true,
                 CommonBase.LoadLocalLanguage("STR_Sales_Common_ReSendVerifyBill"));
             sf.SelectedDatasEventHandle +=
@@ -563,7 +563,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     "str_Guig",
                     "str_Baoz"};
                 // Only goods whose str_Guifsp is 'standardization' are offered.
-                SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.SelectMore, "Base_Shangp",
+                SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Mult, "Base_Shangp",
                     "str_Guifsp = 'standardization'",
                     m_FieldInfos, "str_Shangpm", "str_Zhongwbm");
                     sf.SelectedGoodsDataEventHandle +=

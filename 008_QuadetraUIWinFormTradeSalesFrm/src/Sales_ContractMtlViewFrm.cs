@@ -102,8 +102,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 				if(MainDataRow!=null && Convert.ToString(MainDataRow["str_WaixhtID"]).Trim().Length!=0)
 				{
 					this.ToolBarControlList.Enable =true;	
-					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.Enable);
-					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendEmail},OptionSwitch.Enable);
+					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.ON);
+					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendEmail},OptionSwitch.ON);
 
 					// The review status codes match what LkThrough writes: cancel sets 1, submit
 					// sets 2 and pass sets 3. Status 0 and any unknown code both allow a first
@@ -111,39 +111,39 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 					switch(Convert.ToString(MainDataRow["str_Shenhzt"]).Trim())
 					{
 						case "0":
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote},OptionSwitch.Disable);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.Enable);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.Disable);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.OFF);
 							break;
 						case "1":
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote},OptionSwitch.Disable);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.Enable);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.Disable);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.OFF);
 							break;
 						case "2":
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.Enable);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_PassLookThrough},OptionSwitch.Disable);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.Enable);							
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_PassLookThrough},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.ON);							
 							break;
 						// Status 3 is passed review. Only here can email be blocked and delete or
 						// save be switched.
 						case "3":
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough},OptionSwitch.Enable);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_CancelLookThrough},OptionSwitch.Disable);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.Enable);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendEmail},OptionSwitch.Disable);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_CancelLookThrough},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendEmail},OptionSwitch.OFF);
 							// Effect "b" means the contract is in effect, so delete and save are
 							// locked. Tasks can then be sent only while no project ID is set.
 							if(Convert.ToString(MainDataRow["str_Effect"]).Trim()=="b")
 							{
-								this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.Enable);
+								this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.ON);
 								if(Convert.ToString(MainDataRow["str_ProjectID"]).Trim().Length==0)
 								{
-									this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.Enable);									
+									this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.ON);									
 								}
 								else
 								{
-									this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.Disable);	
+									this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.OFF);	
 								}
 								// Delete and save are changed only in the status 3 branch. Other
 								// statuses keep whatever state the last status 3 row left.
@@ -156,21 +156,21 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 								// effective is allowed only while no project ID is set.
 								if(Convert.ToString(MainDataRow["str_ProjectID"]).Trim().Length==0)
 								{
-									this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.Enable);
+									this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.ON);
 								}
 								else
 								{
-									this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.Disable);
+									this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.OFF);
 								}
-								this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.Enable);
+								this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.ON);
 								this.m_tsDelete.Enabled=true;
 								this.m_tsSave.Enabled=true;
 							}
 							break;
 						default:
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote},OptionSwitch.Disable);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.Enable);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.Disable);							
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.OFF);							
 							break;
 					}
 					// The permission settings are applied last, so they can still disable items
@@ -396,7 +396,6 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 			resources.ApplyResources(this.m_BtnItem_SendTasks, "m_BtnItem_SendTasks");
 			this.m_BtnItem_SendTasks.Id = 22;
 			this.m_BtnItem_SendTasks.Name = "m_BtnItem_SendTasks";
-			this.m_BtnItem_SendTasks.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_SendTasks_ItemClick);
 			// 
 			// m_BtnItem_AllProject
 			// 
@@ -603,8 +602,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		{
 			try
 			{
-				bool isSucc = this.CommonGenerator.MyService.MultiTableDelete(e.ChangedDataSet,new string[]{"Sale_ContractMTL","Sale_ContractDTL"},"str_WaixhtID");
-				this.CommonGenerator.ShowSoapMsg();
+				bool isSucc = CommonGenerator.MyService.MultiTableDelete(e.ChangedDataSet,new string[]{"Sale_ContractMTL","Sale_ContractDTL"},"str_WaixhtID");
+				CommonGenerator.ShowSoapMsg();
 				if(!isSucc)
 					e.Cancel =true;
 			}
@@ -638,7 +637,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		}
 		private void Sales_ContractMtlViewFrm_ShowEditForm(object sender, RowEventArgs e)
 		{
-			DefineEditForm(EditType.ENABLE_EDIT);
+			DefineEditForm(EditType.Edit);
 		}
 		/// <summary>
 		/// strEventHandle tells the shared selection callback which service call to make. It must
@@ -648,7 +647,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		{
 			strEventHandle="Task";
 			string[] personfilters = new string[]{"IID","str_CompanyID","str_UserID","str_UserName","str_Zhiw","str_GroupName","str_EMail"};
-			Sales_SendtoUserViewFrm MyPerson = new Sales_SendtoUserViewFrm(SelectState.ENABLE_SELECTED,
+			Sales_SendtoUserViewFrm MyPerson = new Sales_SendtoUserViewFrm(SelectState.Mult,
 				"Sale_View_AssignUser", "(str_Isywry = 'Y')", personfilters,
 				"str_UserID", "str_UserName", "str_GroupName",true,Quadetra.UI.WinForm.BaseFrm.CommonBase.LoadLocalLanguage("STR_Sales_Common_SendTask"));
 			MyPerson.SelectedDatasEventHandle += new DelegateSelectedDatas(this.senduser_SelectedDatasEventHandle);
@@ -680,19 +679,19 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 							switch(strEventHandle.Trim())
 							{
 								case "Task":
-									isSucc = this.CommonGenerator.MyService.ContractSendTask(new string[]{this.MainDataRow["str_CompanyID"].ToString(),this.MainDataRow["str_WaixhtID"].ToString(),this.SecondDataRow["str_ShangpID"].ToString()},CommonBase.GA_CompanyID,CommonBase.GA_UserID,e);
+									isSucc = CommonGenerator.MyService.ContractSendTask(new string[]{this.MainDataRow["str_CompanyID"].ToString(),this.MainDataRow["str_WaixhtID"].ToString(),this.SecondDataRow["str_ShangpID"].ToString()},CommonBase.GA_CompanyID,CommonBase.GA_UserID,e);
 									break;
 								case "Verify":
-									isSucc = this.CommonGenerator.MyService.ContractSendVerifyBill(new string[]{this.MainDataRow["str_CompanyID"].ToString(),this.MainDataRow["str_WaixhtID"].ToString(),this.SecondDataRow["str_ShangpID"].ToString()},CommonBase.GA_CompanyID,CommonBase.GA_UserID,e);
+									isSucc = CommonGenerator.MyService.ContractSendVerifyBill(new string[]{this.MainDataRow["str_CompanyID"].ToString(),this.MainDataRow["str_WaixhtID"].ToString(),this.SecondDataRow["str_ShangpID"].ToString()},CommonBase.GA_CompanyID,CommonBase.GA_UserID,e);
 									break;
 								// Resend review makes the same service call as send review. Only
 								// the dialog caption differs.
 								case "ReVerify":
-									isSucc = this.CommonGenerator.MyService.ContractSendVerifyBill(new string[]{this.MainDataRow["str_CompanyID"].ToString(),this.MainDataRow["str_WaixhtID"].ToString(),this.SecondDataRow["str_ShangpID"].ToString()},CommonBase.GA_CompanyID,CommonBase.GA_UserID,e);
+									isSucc = CommonGenerator.MyService.ContractSendVerifyBill(new string[]{this.MainDataRow["str_CompanyID"].ToString(),this.MainDataRow["str_WaixhtID"].ToString(),this.SecondDataRow["str_ShangpID"].ToString()},CommonBase.GA_CompanyID,CommonBase.GA_UserID,e);
 									break;
 							}
 					
-							this.CommonGenerator.ShowSoapMsg();							
+							CommonGenerator.ShowSoapMsg();							
 							if(!isSucc)
 								XtraMessageBox.Show(CommonBase.STR_OperatorFailure);
 							else
@@ -725,7 +724,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		private void m_BtnItem_RecordOwnerChanges_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{//记录转手
 			string[] personfilters = new string[]{"IID","str_CompanyID","str_UserID","str_UserName","str_Zhiw","str_GroupName","str_EMail"};
-			Sales_SendtoUserViewFrm MyPerson = new Sales_SendtoUserViewFrm(SelectState.ENABLE_SELECTED,
+			Sales_SendtoUserViewFrm MyPerson = new Sales_SendtoUserViewFrm(SelectState.Single,
 				"Sale_View_AssignUser", "(str_Isywry = 'Y')", personfilters,
 				"str_UserID", "str_UserName", "str_GroupName",false,Quadetra.UI.WinForm.BaseFrm.CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
 			MyPerson.SelectedDataEventHandle += new DelegateSelectedData(this.sf_SelectedUserEventHandle);
@@ -752,8 +751,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 					this.Cursor = Cursors.WaitCursor;
 					DataSet ds = new DataSet();
 					ds.Tables.Add(e.CurrentDataTable);
-					bool isSucc = this.CommonGenerator.MyService.OwnerChanges("Sale_ContractMTL",new string[]{MainDataRow["str_CompanyID"].ToString(),MainDataRow["str_WaixhtID"].ToString()},CommonBase.GA_UserID,ds);
-					this.CommonGenerator.ShowSoapMsg();
+					bool isSucc = CommonGenerator.MyService.OwnerChanges("Sale_ContractMTL",new string[]{MainDataRow["str_CompanyID"].ToString(),MainDataRow["str_WaixhtID"].ToString()},CommonBase.GA_UserID,ds);
+					CommonGenerator.ShowSoapMsg();
 					if(isSucc)
 					{
 						ReloadCurrentPage();
@@ -781,7 +780,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 			MyFrm.FormBorderStyle =System.Windows.Forms.FormBorderStyle.Sizable;
 			MyFrm.StartPosition =System.Windows.Forms.FormStartPosition.CenterScreen;
 			MyFrm.ShowInTaskbar = false;
-			MyFrm.SelectedCustomerDataEventHandle += new SelectedCustomerData(this.scmvf_SelectedCustomerDataEventHandle);			
+			MyFrm.SelectedCustomerDataEventHandle += new Sales_CustomerMtlViewFrm.SelectedCustomerData(this.scmvf_SelectedCustomerDataEventHandle);			
 			MyFrm.ShowDialog();
 		}
 		private void scmvf_SelectedCustomerDataEventHandle(DataRow e)
@@ -795,11 +794,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 					if(XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Sales_Common_ExecChange"),CommonBase.STR_Waring,MessageBoxButtons.YesNo)==DialogResult.Yes)
 					{
 						this.Cursor = Cursors.WaitCursor;
-						bool isSucc = this.CommonGenerator.MyService.ModifyTable("Sale_ContractMTL",
+						bool isSucc = CommonGenerator.MyService.ModifyTable("Sale_ContractMTL",
 							new string[]{"str_CompanyID","str_WaixhtID"},
 							new string[]{MainDataRow["str_CompanyID"].ToString(),MainDataRow["str_WaixhtID"].ToString()},
 							new string[]{"str_KehuID"},new string[]{e["str_KehuID"].ToString().Trim()});
-						this.CommonGenerator.ShowSoapMsg();
+						CommonGenerator.ShowSoapMsg();
 						if(isSucc)
 						{
 							ReloadCurrentPage();
@@ -831,7 +830,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 				"1006001",Convert.ToString(MainDataRow["str_WaixhtID"]).Trim());
 			mySendMail.IsWriteHistroy =true;
 			mySendMail.AllowSelectAddressee =true;
-			mySendMail.SGVFrm = new SelGoodViewFrm(SelectState.ENABLE_ADDRESSEE, "Sale_View_CustomerMtl_Win","(str_Email is not null)",new string[]{"IID","str_KehuID","str_Name","str_Email","str_Level","str_Lianxr"},"str_Level","str_Name");
+			mySendMail.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Sale_View_CustomerMtl_Win","(str_Email is not null)",new string[]{"IID","str_KehuID","str_Name","str_Email","str_Level","str_Lianxr"},"str_Level","str_Name");
 			mySendMail.SGVFrm.Purview=true;			
 			mySendMail.SelectAddressee +=new DelegateSelectAddress(smf_SelectAddressee);
 			mySendMail.ShowSelectLanguage =false;
@@ -899,7 +898,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		{
 			strEventHandle="Verify";
 			string[] personfilters = new string[]{"IID","str_CompanyID","str_UserID","str_UserName","str_Zhiw","str_GroupName","str_EMail"};
-			Sales_SendtoUserViewFrm MyPerson = new Sales_SendtoUserViewFrm(SelectState.ENABLE_SELECTED,"Sale_View_AssignUser", "(str_Isywry = 'Y')", personfilters,"str_UserID", "str_UserName", "str_GroupName",true,Quadetra.UI.WinForm.BaseFrm.CommonBase.LoadLocalLanguage("STR_Sales_Common_SendVerifyBill"));
+			Sales_SendtoUserViewFrm MyPerson = new Sales_SendtoUserViewFrm(SelectState.Mult,"Sale_View_AssignUser", "(str_Isywry = 'Y')", personfilters,"str_UserID", "str_UserName", "str_GroupName",true,Quadetra.UI.WinForm.BaseFrm.CommonBase.LoadLocalLanguage("STR_Sales_Common_SendVerifyBill"));
 			MyPerson.SelectedDatasEventHandle += new DelegateSelectedDatas(this.senduser_SelectedDatasEventHandle);
 			MyPerson.MaximizeBox =false;
 			MyPerson.MinimizeBox =false;
@@ -913,7 +912,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		{
 			strEventHandle="ReVerify";
 			string[] personfilters = new string[]{"IID","str_CompanyID","str_UserID","str_UserName","str_Zhiw","str_GroupName","str_EMail"};
-			Sales_SendtoUserViewFrm MyPerson = new Sales_SendtoUserViewFrm(SelectState.ENABLE_SELECTED,"Sale_View_AssignUser", "(str_Isywry = 'Y')", personfilters,"str_UserID", "str_UserName", "str_GroupName",true,Quadetra.UI.WinForm.BaseFrm.CommonBase.LoadLocalLanguage("STR_Sales_Common_ReSendVerifyBill"));
+			Sales_SendtoUserViewFrm MyPerson = new Sales_SendtoUserViewFrm(SelectState.Mult,"Sale_View_AssignUser", "(str_Isywry = 'Y')", personfilters,"str_UserID", "str_UserName", "str_GroupName",true,Quadetra.UI.WinForm.BaseFrm.CommonBase.LoadLocalLanguage("STR_Sales_Common_ReSendVerifyBill"));
 			MyPerson.SelectedDatasEventHandle += new DelegateSelectedDatas(this.senduser_SelectedDatasEventHandle);
 			MyPerson.MaximizeBox =false;
 			MyPerson.MinimizeBox =false;
@@ -931,10 +930,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		{
 			try
 			{
-				bool isSucc = this.CommonGenerator.MyService.LookThrough("Sale_ContractMTL","str_WaixhtID",
+				bool isSucc = CommonGenerator.MyService.LookThrough("Sale_ContractMTL","str_WaixhtID",
 					new string[]{MainDataRow["str_CompanyID"].ToString(),MainDataRow["str_WaixhtID"].ToString()},
 					CommonBase.GA_UserID,LookThroughType.Pass);
-				this.CommonGenerator.ShowSoapMsg();
+				CommonGenerator.ShowSoapMsg();
 				if(!isSucc)
 					XtraMessageBox.Show(CommonBase.STR_OperatorFailure);
 				else
@@ -958,10 +957,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		{
 			try
 			{
-				bool isSucc = this.CommonGenerator.MyService.LookThrough("Sale_ContractMTL","str_WaixhtID",
+				bool isSucc = CommonGenerator.MyService.LookThrough("Sale_ContractMTL","str_WaixhtID",
 					new string[]{MainDataRow["str_CompanyID"].ToString(),MainDataRow["str_WaixhtID"].ToString()},
 					CommonBase.GA_UserID,LookThroughType.Cancel);
-				this.CommonGenerator.ShowSoapMsg();
+				CommonGenerator.ShowSoapMsg();
 				if(!isSucc)
 					XtraMessageBox.Show(CommonBase.STR_OperatorFailure);
 				else
@@ -988,12 +987,12 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 				if(XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Sales_Common_EffectRecord"),CommonBase.STR_Prompt,MessageBoxButtons.YesNo)==DialogResult.Yes)			
 				{
 					this.Cursor = Cursors.WaitCursor;
-					bool isSucc = this.CommonGenerator.MyService.ModifyTables("Sale_ContractMTL",
+					bool isSucc = CommonGenerator.MyService.ModifyTables("Sale_ContractMTL",
 						new string[]{"str_CompanyID","str_WaixhtID"},
 						new string[]{MainDataRow["str_CompanyID"].ToString(),MainDataRow["str_WaixhtID"].ToString()},
 						new string[]{"str_Effect"},new string[]{"b"},
 						new string[]{SecondDataRow["str_ShangpID"].ToString(),"",CommonBase.GA_UserID});
-					this.CommonGenerator.ShowSoapMsg();
+					CommonGenerator.ShowSoapMsg();
 					if(isSucc)
 					{
 						ReloadCurrentPage();						
@@ -1025,11 +1024,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 				if(XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Sales_Common_CancelEffectRecord"),CommonBase.STR_Prompt,MessageBoxButtons.YesNo)==DialogResult.Yes)			
 				{
 					this.Cursor = Cursors.WaitCursor;
-					bool isSucc = this.CommonGenerator.MyService.ModifyTable("Sale_ContractMTL",
+					bool isSucc = CommonGenerator.MyService.ModifyTable("Sale_ContractMTL",
 						new string[]{"str_CompanyID","str_WaixhtID"},
 						new string[]{MainDataRow["str_CompanyID"].ToString(),MainDataRow["str_WaixhtID"].ToString()},
 						new string[]{"str_Effect"},new string[]{"a"});
-					this.CommonGenerator.ShowSoapMsg();
+					CommonGenerator.ShowSoapMsg();
 					if(isSucc)
 					{
 						ReloadCurrentPage();						

@@ -346,7 +346,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         {
             // The selector index decides which detail form opens. It must still match the list
             // that is currently loaded.
-            DefineEditForm(EditType.Browser, this.m_RadGrp_CustomerItems.SelectedIndex);
+            DefineEditForm(EditType.Browse, this.m_RadGrp_CustomerItems.SelectedIndex);
         }
 
         private void m_RadGrp_CustomerItems_SelectedIndexChanged(object sender, EventArgs e)

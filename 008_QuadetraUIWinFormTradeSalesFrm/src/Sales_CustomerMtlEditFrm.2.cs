@@ -103,7 +103,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		private void SelectProducts(string SelectWay)
 		{
 			string[] FieldArray=new string[]{"IID","str_CompanyID","str_ShangpID","str_Shangpm","str_Zhongwbm","str_Hscode","str_Guig","str_Baoz"};
-			Quadetra.UI.WinForm.BaseFrm.SelGoodViewFrm sf = new Quadetra.UI.WinForm.BaseFrm.SelGoodViewFrm(Quadetra.UI.WinForm.BaseFrm.SelectState.MutiCheck , "Base_Shangp", "str_Guifsp = 'standardization'", FieldArray, "str_Shangpm", "str_Zhongwbm");
+			Quadetra.UI.WinForm.BaseFrm.SelGoodViewFrm sf = new Quadetra.UI.WinForm.BaseFrm.SelGoodViewFrm(Quadetra.UI.WinForm.BaseFrm.SelectState.Mult , "Base_Shangp", "str_Guifsp = 'standardization'", FieldArray, "str_Shangpm", "str_Zhongwbm");
 			switch(SelectWay)
 			{
 				case "Jingyfw":sf.SelectedGoodsDataEventHandle+=new Quadetra.UI.WinForm.BaseFrm.DelegateSelectedGoodsData(sf_SelectedJingyfwGoodsDataEventHandle);break;

@@ -66,7 +66,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 			}
 			if (MainDataRow != null)
 			{
-				var frm = new Sales_EnquiryMtlEditFrm(MainDataRow, "Sale_KehxjMTL", EditType.AddNew, null);
+				var frm = new Sales_EnquiryMtlEditFrm(MainDataRow, "Sale_KehxjMTL", EditType.Add, null);
 				frm.MaximizeBox = false;
 				frm.MinimizeBox = false;
 				frm.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -89,7 +89,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 			}
 			if (MainDataRow != null)
 			{
-				var frm = new Sales_QuoteMtlEditFrm(MainDataRow, "Sale_QuoteMTL", EditType.AddNew, "Sale_CustomerMTL");
+				var frm = new Sales_QuoteMtlEditFrm(MainDataRow, "Sale_QuoteMTL", EditType.Add, "Sale_CustomerMTL");
 				frm.MaximizeBox = false;
 				frm.MinimizeBox = false;
 				frm.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -116,7 +116,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 			smf.IsWriteHistroy = false;
 			smf.AllowSelectAddressee = true;
 			// Only customers that have an email address are offered as extra recipients.
-			smf.SGVFrm = new SelGoodViewFrm(SelectState.Multi, "Sale_View_CustomerMtl_Win", "(str_Email is not null)", new string[]{"IID", "str_KehuID", "str_Name", "str_Email", "str_Level", "str_Lianxr"}, "str_Level", "str_Name");
+			smf.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Sale_View_CustomerMtl_Win", "(str_Email is not null)", new string[]{"IID", "str_KehuID", "str_Name", "str_Email", "str_Level", "str_Lianxr"}, "str_Level", "str_Name");
 			smf.SGVFrm.Purview = true;
 			smf.AllowSelectBill = false;
 			smf.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);
@@ -274,7 +274,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		{
 			if (MainDataRow != null)
 			{
-				var frm = new Sales_QuoteMtlEditFrm(MainDataRow, "Sale_QuoteMTL", EditType.AddNew, "CustomerToSuperiorQuote");
+				var frm = new Sales_QuoteMtlEditFrm(MainDataRow, "Sale_QuoteMTL", EditType.Add, "CustomerToSuperiorQuote");
 				frm.MaximizeBox = false;
 				frm.MinimizeBox = false;
 				frm.FormBorderStyle = FormBorderStyle.Fixed3D;

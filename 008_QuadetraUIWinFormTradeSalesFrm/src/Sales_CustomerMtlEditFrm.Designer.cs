@@ -299,7 +299,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm {
 			// dataValidate2
 			// 
 			this.dataValidate2.BaseCtrl = this.m_edt_str_Http;
-			this.dataValidate2.FormatType = Quadetra.UI.WinForm.BaseFrm.DataFormatType.Email;
+			this.dataValidate2.FormatType = Quadetra.UI.WinForm.BaseFrm.DataFormatType.IsEmail;
 			this.dataValidate2.TipLabel = this.m_lbl_str_Http;
 			// 
 			// m_edt_str_Http
@@ -1680,14 +1680,12 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm {
 			this.m_BtnItem_CustomerProject.Caption = "客户项目列表";
 			this.m_BtnItem_CustomerProject.Id = 16;
 			this.m_BtnItem_CustomerProject.Name = "m_BtnItem_CustomerProject";
-			this.m_BtnItem_CustomerProject.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_CustomerProject_ItemClick);
 			// 
 			// m_BtnItem_CopyProvider
 			// 
 			this.m_BtnItem_CopyProvider.Caption = "复制为供应商";
 			this.m_BtnItem_CopyProvider.Id = 14;
 			this.m_BtnItem_CopyProvider.Name = "m_BtnItem_CopyProvider";
-			this.m_BtnItem_CopyProvider.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_CopyProvider_ItemClick);
 			// 
 			// m_BtnItem_RecordOwnerChanges
 			// 
@@ -1713,7 +1711,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm {
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.ClientSize = new System.Drawing.Size(792, 503);
 			this.Name = "Sales_CustomerMtlEditFrm";
-			this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+			this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
 			this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_KehuID"};

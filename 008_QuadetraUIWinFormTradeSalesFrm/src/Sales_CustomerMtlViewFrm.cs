@@ -347,7 +347,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             smf.AllowSelectAddressee = true;
             // The address picker only lists customers with an email, using the same view as this
             // grid.
-            smf.SGVFrm = new SelGoodViewFrm(SelectState.Custum, "Sale_View_CustomerMtl_Win", "(str_Email is not null)", new string[] { "IID", "str_KehuID", "str_Name", "str_Email", "str_Level", "str_Lianxr" }, "str_Level", "str_Name");
+            smf.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Sale_View_CustomerMtl_Win", "(str_Email is not null)", new string[] { "IID", "str_KehuID", "str_Name", "str_Email", "str_Level", "str_Lianxr" }, "str_Level", "str_Name");
             smf.SGVFrm.Purview = true;
             smf.AllowSelectBill = false;
             smf.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);
@@ -446,7 +446,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         {
             string[] getFields = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // Only users flagged str_Isywry = 'Y' are offered, and several can be chosen at once.
-            Sales_SendtoUserViewFrm xmFrm = new Sales_SendtoUserViewFrm(SelectState.Multi, "Sale_View_AssignUser", "(str_Isywry = 'Y')", getFields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
+            Sales_SendtoUserViewFrm xmFrm = new Sales_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "(str_Isywry = 'Y')", getFields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
             xmFrm.SelectedDataEventHandle += new DelegateSelectedData(sf_SelectedUserEventHandle);
             xmFrm.MaximizeBox = false;
             xmFrm.MinimizeBox = false;

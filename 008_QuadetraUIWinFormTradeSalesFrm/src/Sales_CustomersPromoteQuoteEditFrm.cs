@@ -196,9 +196,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     // Creating a contract or an enquiry needs a product. A null or blank
                     // str_ShangpID hides both items, and any value shows them.
                     if (MainDataRow["str_ShangpID"] == DBNull.Value || Convert.ToString(MainDataRow["str_ShangpID"]).Trim().Length == 0)
-                        ToolBarControlList["m_PMenu_CustomersPromoteQuote"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { m_BtnItem_CreateContract, m_BtnItem_NewEnquiry }, OptionSwitch.Off);
+                        ToolBarControlList["m_PMenu_CustomersPromoteQuote"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { m_BtnItem_CreateContract, m_BtnItem_NewEnquiry }, OptionSwitch.OFF);
                     else
-                        ToolBarControlList["m_PMenu_CustomersPromoteQuote"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { m_BtnItem_CreateContract, m_BtnItem_NewEnquiry }, OptionSwitch.On);
+                        ToolBarControlList["m_PMenu_CustomersPromoteQuote"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { m_BtnItem_CreateContract, m_BtnItem_NewEnquiry }, OptionSwitch.ON);
                     // Permission rules are applied after the items are shown, so they can still
                     // restrict what the product check switched on.
                     OnSetControlPower();
@@ -519,7 +519,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     // The dialog is modal, so the quote row cannot change while the contract is
                     // being created from it.
-                    Sales_ContractMtlEditFrm cmef = new Sales_ContractMtlEditFrm(MainDataRow, "Sale_ContractMTL", EditType.AddNew, new object[] { "Sale_Cuxbj" });
+                    Sales_ContractMtlEditFrm cmef = new Sales_ContractMtlEditFrm(MainDataRow, "Sale_ContractMTL", EditType.Add, new object[] { "Sale_Cuxbj" });
                     cmef.MaximizeBox = false;
                     cmef.MinimizeBox = false;
                     cmef.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -550,7 +550,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 
                 // The enquiry editor receives the live MainDataRow and "Sale_Cuxbj" as its source
                 // table.
-                Sales_EnquiryMtlEditFrm enef = new Sales_EnquiryMtlEditFrm(MainDataRow, "Sale_KehxjMTL", EditType.AddNew, new object[] { "Sale_Cuxbj" });
+                Sales_EnquiryMtlEditFrm enef = new Sales_EnquiryMtlEditFrm(MainDataRow, "Sale_KehxjMTL", EditType.Add, new object[] { "Sale_Cuxbj" });
                 enef.MaximizeBox = false;
                 enef.MinimizeBox = false;
                 enef.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -1777,7 +1777,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(772, 528);
             this.Name = "Sales_CustomersPromoteQuoteEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "客户促销报价编辑";
             dataValidate1.BaseCtrl = this.n_Lk_GDA_PortData;
             this.ValidateList.Add(dataValidate1);

@@ -99,11 +99,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     {
                         // The menu is looked up by the name given in InitializeComponent; renaming
                         // the PopupMenu there breaks this lookup.
-                        this.ToolBarControlList["m_PMenu_CustomersPromoteQuote"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateContract, this.m_BtnItem_NewEnquiry }, OptionSwitch.False);
+                        this.ToolBarControlList["m_PMenu_CustomersPromoteQuote"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateContract, this.m_BtnItem_NewEnquiry }, OptionSwitch.OFF);
                     }
                     else
                     {
-                        this.ToolBarControlList["m_PMenu_CustomersPromoteQuote"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateContract, this.m_BtnItem_NewEnquiry }, OptionSwitch.True);
+                        this.ToolBarControlList["m_PMenu_CustomersPromoteQuote"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateContract, this.m_BtnItem_NewEnquiry }, OptionSwitch.ON);
                     }
 
                     // Permission rules are applied after the product check so they can still
@@ -223,7 +223,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 
         private void Sales_CustomersPromoteQuoteViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            DefineEditForm(EditType.Key_m_IRowOnlyColName);
+            DefineEditForm(EditType.Edit);
         }
 
         private void m_BtnItem_CreateContract_ItemClick(object sender, ItemClickEventArgs e)

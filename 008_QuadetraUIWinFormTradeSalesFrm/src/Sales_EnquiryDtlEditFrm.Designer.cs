@@ -790,7 +790,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.IsSaveTip = false;
             this.IsSwitchAll = true;
             this.Name = "Sales_EnquiryDtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_KehxjID",

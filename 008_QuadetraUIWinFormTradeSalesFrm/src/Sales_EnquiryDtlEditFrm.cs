@@ -58,7 +58,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // The related source may be unset, so product details are bound only when it has data.
             if (bsGetLocal.DataSource != null)
             {
-                BindingDataColumnCtrl(m_Other_FlpMain11, "Base_Shangp", bsGetLocal, BindingType.RelationBinding, null);
+                BindingDataColumnCtrl(m_Other_FlpMain11, "Base_Shangp", bsGetLocal, BindingType.BindingAndSetting, null);
             }
         }
     }

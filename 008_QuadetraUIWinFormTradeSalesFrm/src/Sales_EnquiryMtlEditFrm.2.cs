@@ -5,13 +5,10 @@ using DevExpress.XtraBars;
 using Quadetra.UI.WinForm.BaseFrm;
 using DevExpress.XtraEditors;
 using System.Data;
-using Quadetra.UI.WinForm.Trade.SalesFrm.BoxsHelp;
 using DevExpress.XtraEditors.Controls;
-using Quadetra.UI.WinForm.BaseFrm.BaseFacaed;
 using DevExpress.XtraGrid.Views.Grid;
 using Quadetra.UI.WinForm.Trade.SalesFrm.SalesFacaed;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
-using Quadetra.UI.WinForm.Trade.TradeFacaed;
 
 namespace Quadetra.UI.WinForm.Trade.SalesFrm
 {
@@ -370,14 +367,14 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 
                 if (dsGetProduct != null && dsGetProduct.Tables.Contains("Base_Shangp"))
                 {
-                    SetOperatorBindingSource("Base_Shangp", dsGetProduct, false, true, new BindingSourceArgs(m_Other_FlpOther11));
+                    SetOperatorBindingSource("Base_Shangp", dsGetProduct, false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpOther11 }));
                 }
                 DataTableCollection dtCustomer = dsGetCustomer.Tables;
                 dtCustomer.Add(CommonBase.CreateDataTable("Sale_CustomerMTL", new string[] { "str_KehuID", "str_Name" }, new string[] { "System.String", "System.String" }));
 
                 if (dsGetCustomer != null && dsGetCustomer.Tables.Contains("Sale_CustomerMTL"))
                 {
-                    SetOperatorBindingSource("Sale_CustomerMTL", dsGetCustomer, false, true, new BindingSourceArgs(m_Other_FlpMain13));
+                    SetOperatorBindingSource("Sale_CustomerMTL", dsGetCustomer, false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain13 }));
                 }
                 // Single quotes are doubled before the ID is placed in the SQL text. This keeps a
                 // quote inside the ID from ending the string literal.
@@ -570,11 +567,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     CommonBase.ShowSoapSystemMsg();
                     if (dsTemp != null && dsTemp.Tables.Contains("Base_Shangp"))
                     {
-                        SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(m_Other_FlpOther11));
+                        SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpOther11 }));
                     }
                     if (dsTemp != null && dsTemp.Tables.Contains("Sale_CustomerMTL"))
                     {
-                        SetOperatorBindingSource("Sale_CustomerMTL", dsTemp, "Sale_CustomerMTL", false, true, new BindingSourceArgs(m_Other_FlpMain13));
+                        SetOperatorBindingSource("Sale_CustomerMTL", dsTemp, "Sale_CustomerMTL", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain13 }));
                     }
                 }
             }
@@ -594,7 +591,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             if (this.SecondSource.Position != -1)
             {
                 string[] shQuery = new string[8] { "IID", "str_CompanyID", "str_ShangpID", "str_Shangpm", "str_Zhongwbm", "str_Hscode", "str_Guig", "str_Baoz" };
-                SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Adding, "Base_Shangp", "str_Guifsp = 'standardization'", shQuery, "str_Shangpm", "str_Zhongwbm");
+                SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Mult, "Base_Shangp", "str_Guifsp = 'standardization'", shQuery, "str_Shangpm", "str_Zhongwbm");
                 sf.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
                 sf.MaximizeBox = false;
                 sf.MinimizeBox = false;

@@ -14,7 +14,6 @@ using XPack = DevExpress.XtraPrinting;
 
 using Quadetra.UI.WinForm.BaseFrm;
 using Quadetra.UI.WinForm.Trade.SalesFrm.SalesFacaed;
-using Quadetra.UI.WinForm.Trade.SalesFrm.SalesPrint;
 namespace Quadetra.UI.WinForm.Trade.SalesFrm
 {
     /// <summary>
@@ -29,10 +28,13 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         /// </summary>
         private IContainer components;
 
+#if ENQUIRY_FIELDS_REPEAT
+        // A repeat of the field in Sales_EnquiryMtlEditFrm.Designer.cs: kept out of the build.
         /// <summary>
         /// 產品
         /// </summary>
         private DevExpress.XtraEditors.ButtonEdit m_edt_str_Shangpm;
+#endif
 
         #endregion
 
@@ -69,9 +71,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         private void m_Btn_Shangp_Click(object sender, EventArgs e)
         {
             // This dialog shares the form's own detail binding and product binding with
-            // EditType.Update. Edits made in it land directly on the rows this form shows.
+            // EditType.Edit. Edits made in it land directly on the rows this form shows.
             Sales_EnquiryDtlEditFrm frm = new Sales_EnquiryDtlEditFrm(
-                "Sale_KehxjDTL", EditType.Update, SecondSource,
+                "Sale_KehxjDTL", EditType.Edit, SecondSource,
                 BindingDataSourceList["Base_Shangp"], 0);
 
             frm.MaximizeBox = false;
@@ -99,10 +101,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             string[] str_Field = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName"
                 , "str_Zhiw", "str_GroupName","str_EMail" };
 
-            // SelectState.Update is used here, while the owner change below uses Append. Both list
+            // SelectState.Mult is used here, while the owner change below uses Append. Both list
             // only users where str_Isywry is 'Y'.
             Sales_SendtoUserViewFrm SSUVF =
-                new Sales_SendtoUserViewFrm(SelectState.Update, "Sale_View_AssignUser",
+                new Sales_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser",
                 "(str_Isywry = 'Y')",
                 str_Field, "str_UserID", "str_UserName", "str_GroupName",
                 false,
@@ -417,7 +419,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             SCMVF.FormBorderStyle = FormBorderStyle.Sizable;
             SCMVF.StartPosition = FormStartPosition.CenterScreen;
             SCMVF.ShowInTaskbar = false;
-            SCMVF.SelectedCustomerDataEventHandle += new SelectedCustomerData(scmvf_SelectedCustomerDataEventHandle);
+            SCMVF.SelectedCustomerDataEventHandle += new Sales_CustomerMtlViewFrm.SelectedCustomerData(scmvf_SelectedCustomerDataEventHandle);
             SCMVF.ShowDialog();
         }
 
@@ -496,7 +498,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     // detail row. The quotation form is opened in Append mode, so a new quotation
                     // is created from them.
                     Sales_QuoteMtlEditFrm CPDEF
-                        = new Sales_QuoteMtlEditFrm(MainDataRow, "Sale_QuoteMTL", EditType.Append, new object[] { "Sale_KehxjMTL", SecondDataRow });
+                        = new Sales_QuoteMtlEditFrm(MainDataRow, "Sale_QuoteMTL", EditType.Add, new object[] { "Sale_KehxjMTL", SecondDataRow });
                     CPDEF.MaximizeBox = false;
                     CPDEF.MinimizeBox = false;
                     CPDEF.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -530,7 +532,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 , "str_Zhiw", "str_GroupName","str_EMail" };
 
             Sales_SendtoUserViewFrm SSUVF =
-                new Sales_SendtoUserViewFrm(SelectState.Append, "Sale_View_AssignUser",
+                new Sales_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser",
                 "(str_Isywry = 'Y')",
                 str_Field, "str_UserID", "str_UserName", "str_GroupName",
                  false,

@@ -41,7 +41,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             //
             InitializeComponent();
         }
-        public Sales_EnquiryMtlEditFrm(System.Data.DataRow dr, string strTableName, EditType editType, object[] myparams) : base(strTableName, editType, myparams)
+        public Sales_EnquiryMtlEditFrm(System.Data.DataRow dr, string strTableName, EditType editType, params object[] myparams) : base(strTableName, editType, myparams)
         {
             InitializeComponent();
             if (myparams != null)
@@ -189,7 +189,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 // re-enquiry actions are offered, whatever the status.
                 if (strIsReEnquiry != "Sales_ReEnquiry")
                 {
-                    ToolBarControlList["m_PMenu_ReEnquiry"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PurReEnquiry, m_BtnItem_TranReEnquiry, m_BtnItem_PurTranReEnquiry }, OptionSwitch.Hide);
+                    ToolBarControlList["m_PMenu_ReEnquiry"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PurReEnquiry, m_BtnItem_TranReEnquiry, m_BtnItem_PurTranReEnquiry }, OptionSwitch.OFF);
                     if (MainDataRow != null && Convert.ToString(MainDataRow["str_KehxjID"]).Trim().Length != 0)
                     {
                         ToolBarControlList.Enable = true;
@@ -199,48 +199,48 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                             case "1":
                                 //询价报价提交状态的下一步应该是询价报价审核
                                 
-                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.Show);
-                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
-                                ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.Hide);
-                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.Show);
+                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
+                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                                ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.OFF);
+                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.ON);
                                 break;
                               case "2":
                                 //询价报价的审核阶段的步骤是通过、取消或者是退件
-                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.Hide);
-                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.Show);
-                                ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.Hide);
-                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.Hide);
+                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.OFF);
+                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
+                                ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.OFF);
+                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                                 break;
                               case "3":
                                 //转价格审核
-                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough }, OptionSwitch.Hide);
-                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CancelLookThrough }, OptionSwitch.Show);
+                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
+                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
                                 // Person-check approval is offered only when the current goods
                                 // line has a product and the enquiry has a project number.
                                 // Otherwise the action stays hidden.
                                 if (SecondDataRow != null && Convert.ToString(SecondDataRow["str_ShangpID"]).Trim().Length != 0 && Convert.ToString(MainDataRow["str_ProjectID"]).Trim().Length != 0)
                                 {
-                                    ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.Show);
+                                    ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.ON);
                                 }
                                 else
                                 {
-                                    ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.Hide);
+                                    ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.OFF);
                                 }
-                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.Hide);
+                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                                 break;
                               case "0":
                                 //价格审核完成状态
-                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
-                                ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.Hide);
-                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.Hide);
+                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough, m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                                ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.OFF);
+                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                                 break;
                               // Any status not listed here, including blank, is treated like
                               // status "1", so the enquiry can still be submitted for review.
                               default:
-                                  ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.Show);
-                                  ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
-                                ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.Hide);
-                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.Show);
+                                  ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
+                                  ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
+                                ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.OFF);
+                                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer }, OptionSwitch.ON);
                                 break;
                         }
                         // New lines can only be added once a customer is set on the enquiry.
@@ -264,10 +264,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 }
                 else
                 {
-                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_SubmitLookThrough }, OptionSwitch.Hide);
-                    ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.Hide);
-                    ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer, m_BtnItem_RecordOwnerChanges }, OptionSwitch.Hide);
-                    ToolBarControlList["m_PMenu_ReEnquiry"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PurReEnquiry, m_BtnItem_TranReEnquiry, m_BtnItem_PurTranReEnquiry }, OptionSwitch.Show);
+                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_CancelLookThrough, m_BtnItem_SubmitLookThrough }, OptionSwitch.OFF);
+                    ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PeopleCheckPass }, OptionSwitch.OFF);
+                    ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectCustomer, m_BtnItem_RecordOwnerChanges }, OptionSwitch.OFF);
+                    ToolBarControlList["m_PMenu_ReEnquiry"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PurReEnquiry, m_BtnItem_TranReEnquiry, m_BtnItem_PurTranReEnquiry }, OptionSwitch.ON);
                 }
             }
             catch (System.Exception ex)
@@ -379,6 +379,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         DataSet dsGetCustomer = new DataSet();
 
 
+#if ENQUIRY_FIELDS_REPEAT
+        // A repeat of the control fields that Sales_EnquiryMtlEditFrm.Designer.cs declares (and of
+        // components, declared in .3.cs): kept out of the build, the other copies are used.
         private System.ComponentModel.IContainer components = null;
         private XtraTabControl xtraTabControl1;
         private XtraTabPage xtraTabPage1;
@@ -478,6 +481,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         private DateEdit m_Dte_dat_Youxq;
         private Label m_lbl_str_Youxqx;
         private TextEdit m_edt_str_Youxqx;
+#endif
         #endregion
     }
 }

@@ -385,54 +385,54 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                             // Select Customer are offered. Pass and Cancel stay hidden until a
                             // submission exists.
                             case "1":
-                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, BaseFrm.OptionSwitch.Show);
-                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.Hide);
-                                this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.Hide);
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.Show);
+                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, BaseFrm.OptionSwitch.ON);
+                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.OFF);
+                                this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.OFF);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.ON);
                                 break;
                             // State "2" is the value LkThrough writes after a successful Up
                             // submission. The enquiry now awaits a decision, so only Pass and
                             // Cancel are offered, and the customer can no longer be changed here.
                             case "2":
-                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, BaseFrm.OptionSwitch.Hide);
-                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.Show);
-                                this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.Hide);
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.Hide);
+                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, BaseFrm.OptionSwitch.OFF);
+                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.ON);
+                                this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.OFF);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.OFF);
                                 break;
                             // State "3" is the value LkThrough writes after Pass. Only Cancel
                             // remains, which returns the enquiry to "1".
                             case "3":
-                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough }, BaseFrm.OptionSwitch.Hide);
-                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.Show);
+                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough }, BaseFrm.OptionSwitch.OFF);
+                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.ON);
                                 // The manager approval action needs a detail row with a product ID
                                 // and an enquiry with a project ID. Both values are sent to the
                                 // service in sf_SelectedUsersEventHandle, so the action stays
                                 // hidden while either is blank.
                                 if ((this.SecondDataRow != null) && (Convert.ToString(this.SecondDataRow["str_ShangpID"]).Trim().Length != 0) && Convert.ToString(this.MainDataRow["str_ProjectID"]).Trim().Length != 0)
                                 {
-                                    this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.Show);
+                                    this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.ON);
                                 }
                                 else
                                 {
-                                    this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.Hide);
+                                    this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.OFF);
                                 }
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.Hide);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.OFF);
                                 break;
                             // State "0" hides every review action and customer selection. From the
                             // buttons on this screen, such an enquiry cannot be moved to another
                             // stage.
                             case "0":
-                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.Hide);
-                                this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.Hide);
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.Hide);
+                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.OFF);
+                                this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.OFF);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.OFF);
                                 break;
                             // Any other value, including an empty or null state, is treated like
                             // "1". A new or unreviewed enquiry can therefore still be submitted.
                             default:
-                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, BaseFrm.OptionSwitch.Show);
-                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.Hide);
-                                this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.Hide);
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.Show);
+                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SubmitLookThrough }, BaseFrm.OptionSwitch.ON);
+                                this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, BaseFrm.OptionSwitch.OFF);
+                                this.ToolBarControlList["m_PMenu_EnquiryEditFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PeopleCheckPass }, BaseFrm.OptionSwitch.OFF);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, BaseFrm.OptionSwitch.ON);
                                 break;
                         }
                         //未指定客户时不可新增
@@ -661,7 +661,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             string[] showstring = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // Several users can be chosen, and only users flagged with str_Isywry = 'Y' are
             // listed. The selection comes back through sf_SelectedUsersEventHandle.
-            Sales_SendtoUserViewFrm salesendtouservf = new Sales_SendtoUserViewFrm(BaseFrm.SelectState.SelectMulti, "Sale_View_AssignUser", "(str_Isywry = 'Y')", showstring, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_DepApproval"));
+            Sales_SendtoUserViewFrm salesendtouservf = new Sales_SendtoUserViewFrm(BaseFrm.SelectState.Mult, "Sale_View_AssignUser", "(str_Isywry = 'Y')", showstring, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_DepApproval"));
             salesendtouservf.SelectedDataEventHandle += new DelegateSelectedData(sf_SelectedUsersEventHandle);
             salesendtouservf.MaximizeBox = false;
             salesendtouservf.MinimizeBox = false;
@@ -873,7 +873,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             salecmvf.FormBorderStyle = FormBorderStyle.Sizable;
             salecmvf.StartPosition = FormStartPosition.CenterScreen;
             salecmvf.ShowInTaskbar = false;
-            salecmvf.SelectedCustomerDataEventHandle += new SelectedCustomerData(scmvf_SelectedCustomerDataEventHandle);
+            salecmvf.SelectedCustomerDataEventHandle += new Sales_CustomerMtlViewFrm.SelectedCustomerData(scmvf_SelectedCustomerDataEventHandle);
             salecmvf.ShowDialog();
         }
 
@@ -956,7 +956,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         {
             string[] showstring = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // Only one user can be chosen here, because an enquiry gets a single new owner.
-            Sales_SendtoUserViewFrm salesendtouservf = new Sales_SendtoUserViewFrm(BaseFrm.SelectState.SelectSingle, "Sale_View_AssignUser", "(str_Isywry = 'Y')", showstring, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
+            Sales_SendtoUserViewFrm salesendtouservf = new Sales_SendtoUserViewFrm(BaseFrm.SelectState.Single, "Sale_View_AssignUser", "(str_Isywry = 'Y')", showstring, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
             salesendtouservf.SelectedDataEventHandle += new DelegateSelectedData(sf_SelectedUserEventHandle);
             salesendtouservf.MaximizeBox = false;
             salesendtouservf.MinimizeBox = false;

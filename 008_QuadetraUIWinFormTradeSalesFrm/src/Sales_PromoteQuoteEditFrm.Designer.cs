@@ -1497,7 +1497,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.ClientSize = new System.Drawing.Size(772, 528);
             this.IsSwitchAll = true;
             this.Name = "Sales_PromoteQuoteEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_CuxbjID"};

@@ -121,11 +121,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     // the quote has no product, and Print stays available.
                     if (MainDataRow["str_ShangpID"] == DBNull.Value || Convert.ToString(MainDataRow["str_ShangpID"]).Trim().Length == 0)
                     {
-                        ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectthenSend, m_BtnItem_AutoSendAll }, OptionSwitch.Non);
+                        ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectthenSend, m_BtnItem_AutoSendAll }, OptionSwitch.OFF);
                     }
                     else
                     {
-                        ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectthenSend, m_BtnItem_AutoSendAll }, OptionSwitch.Must);
+                        ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_SelectthenSend, m_BtnItem_AutoSendAll }, OptionSwitch.ON);
                     }
                     ///设置权限
                     OnSetControlPower();
@@ -398,7 +398,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     // When the load fails, the product binding keeps its previous data.
                     if (dsTemp != null && dsTemp.Tables.Contains("Base_Shangp"))
                     {
-                        SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(m_Other_FlpMain11));
+                        SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain11 }));
                     }
                 }
             }
@@ -486,7 +486,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 
                 if (dsGetProduct != null && dsGetProduct.Tables.Contains("Base_Shangp"))
                 {
-                    SetOperatorBindingSource("Base_Shangp", dsGetProduct, "Base_Shangp", false, true, new BindingSourceArgs(m_Other_FlpMain11));
+                    SetOperatorBindingSource("Base_Shangp", dsGetProduct, "Base_Shangp", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain11 }));
                 }
             }
             catch (Exception ExceptionDescribe)
@@ -526,7 +526,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 return;
             }
             //载入客户物料
-            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Must, "Sale_View_CustomerMtl_Win", string.Format("(str_CompanyID = '{0}' AND (str_UserID ='{1}' OR str_UserID in (SELECT str_UserID FROM Sys_DefShare WHERE str_ShareToUserID = '{1}')))", QuoteSqlValue(CommonBase.GA_CompanyID), QuoteSqlValue(CommonBase.GA_UserID)), null, "str_Level", "str_KehuID");
+            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Mult, "Sale_View_CustomerMtl_Win", string.Format("(str_CompanyID = '{0}' AND (str_UserID ='{1}' OR str_UserID in (SELECT str_UserID FROM Sys_DefShare WHERE str_ShareToUserID = '{1}')))", QuoteSqlValue(CommonBase.GA_CompanyID), QuoteSqlValue(CommonBase.GA_UserID)), null, "str_Level", "str_KehuID");
             sf.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
             sf.MaximizeBox = false;
             sf.MinimizeBox = false;

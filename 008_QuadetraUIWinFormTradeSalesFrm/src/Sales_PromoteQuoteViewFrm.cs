@@ -78,20 +78,20 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     this.ToolBarControlList.Enable = true;
 
-                    // Both send buttons are turned on only when str_ShangpID is DBNull or blank,
-                    // and turned off for any row that carries one; Print is not part of either
-                    // list.
+                    // Both send buttons build customer quotes for a product: they are turned off while
+                    // str_ShangpID is DBNull or blank and on for a row that carries one, as in the
+                    // edit form; Print is not part of either list.
                     if (this.MainDataRow["str_ShangpID"] == DBNull.Value || Convert.ToString(this.MainDataRow["str_ShangpID"]).Trim().Length == 0)
                     {
                         this.ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(
                         new BarButtonItem[] { this.m_BtnItem_SelectthenSend, 
-                                              this.m_BtnItem_AutoSendAll }, OptionSwitch.Ok);
+                                              this.m_BtnItem_AutoSendAll }, OptionSwitch.OFF);
                     }
                     else
                     {
                         this.ToolBarControlList["m_PMenu_PromoteQuote"].ShowToolBarItem(
                         new BarButtonItem[] { this.m_BtnItem_SelectthenSend,
-                                              this.m_BtnItem_AutoSendAll }, OptionSwitch.Cancle);
+                                              this.m_BtnItem_AutoSendAll }, OptionSwitch.ON);
                     }
 
                     // Permissions are applied after the send buttons are toggled, so the rights
@@ -196,7 +196,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         private void m_BtnItem_SelectthenSend_ItemClick(object sender, ItemClickEventArgs e)
         {
            //选择客户FRM
-            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Muti, "Sale_View_CustomerMtl_Win",
+            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Mult, "Sale_View_CustomerMtl_Win",
                                       string.Format("(str_CompanyID = '{0}' AND (str_UserID ='{1}' OR str_UserID in (SELECT str_UserID FROM Sys_DefShare WHERE str_ShareToUserID = '{1}')))",
                                       Convert.ToString(CommonBase.GA_CompanyID).Replace("'", "''"), Convert.ToString(CommonBase.GA_UserID).Replace("'", "''")), null, "str_Level", "str_KehuID");
             // The handler runs when the dialog returns its selection; a cancelled selection is

@@ -185,9 +185,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     if (Convert.ToString(MainDataRow["str_Cuxyqzt"]).Trim() != "1")
                     {
                         if (MainDataRow["str_CaigcxbjID"] == DBNull.Value || Convert.ToString(MainDataRow["str_CaigcxbjID"]).Trim().Length == 0)
-                            ToolBarControlList[m_PMenu_PromoteSuggestion.Name].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromoteQuote }, OptionSwitch.Show);
+                            ToolBarControlList[m_PMenu_PromoteSuggestion.Name].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromoteQuote }, OptionSwitch.ON);
                         else
-                            ToolBarControlList[m_PMenu_PromoteSuggestion.Name].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromoteQuote }, OptionSwitch.Hide);
+                            ToolBarControlList[m_PMenu_PromoteSuggestion.Name].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromoteQuote }, OptionSwitch.OFF);
                         // Status "2" additionally hides the Delete button. It is not restored here
                         // when moving to a row with another status.
                         if (Convert.ToString(MainDataRow["str_Cuxyqzt"]).Trim() == "2")
@@ -197,7 +197,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     }
                     else
                     {
-                        ToolBarControlList[m_PMenu_PromoteSuggestion.Name].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromoteQuote, m_BtnItem_EndPromoteSuggestion }, OptionSwitch.Show);
+                        ToolBarControlList[m_PMenu_PromoteSuggestion.Name].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromoteQuote, m_BtnItem_EndPromoteSuggestion }, OptionSwitch.ON);
                     }
                     // Permission rules run last so they can override the visibility set above.
                     this.OnSetControlPower();
@@ -350,7 +350,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     // product-name panel (m_Other_FlpMain11) is simply left unbound.
                     if (dsTemp != null && dsTemp.Tables.Contains("Base_Shangp"))
                     {
-                        SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(m_Other_FlpMain11));
+                        SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain11 }));
                     }
                 }
             }
@@ -416,7 +416,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // The selection is filtered to freight requests for this row's purchase quote. Single
             // quotes are doubled so the value stays one string literal inside the filter
             // expression.
-            SelGoodViewFrm salesModify = new SelGoodViewFrm(SelectState.单选, "Tran_Yunsyq", string.Format("str_CaigcxbjID = '{0}'", MainDataRow["str_CaigcxbjID"].ToString().Replace("'", "''")), strShowField, "str_YunsyqID", "str_Qiyg");
+            SelGoodViewFrm salesModify = new SelGoodViewFrm(SelectState.Single, "Tran_Yunsyq", string.Format("str_CaigcxbjID = '{0}'", MainDataRow["str_CaigcxbjID"].ToString().Replace("'", "''")), strShowField, "str_YunsyqID", "str_Qiyg");
             salesModify.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
             salesModify.MaximizeBox = false;
             salesModify.MinimizeBox = false;
@@ -455,7 +455,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     // The quote editor receives the current request row to build a "Sale_Cuxbj"
                     // record from it. Sale_CuxSuggestion is passed as the source table name.
-                    Sales_PromoteQuoteEditFrm salesModify = new Sales_PromoteQuoteEditFrm(MainDataRow, "Sale_Cuxbj", EditType.编辑, new object[] { "Sale_CuxSuggestion" });
+                    Sales_PromoteQuoteEditFrm salesModify = new Sales_PromoteQuoteEditFrm(MainDataRow, "Sale_Cuxbj", EditType.Add, new object[] { "Sale_CuxSuggestion" });
                     salesModify.MaximizeBox = false;
                     salesModify.MinimizeBox = false;
                     salesModify.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -495,11 +495,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     {
 
 
-                        // After the server update succeeds, the row is dropped from both local
-                        // tables instead of being reloaded, so the closed request leaves this
-                        // screen's list.
+                        // After the server update succeeds, the row is dropped from the local table
+                        // instead of being reloaded, so the closed request leaves this screen's list
+                        // (the form has no detail table).
                         MainDataTable.Rows.Remove(MainDataRow);
-                        SecondDataTable.Rows.Remove(SecondDataRow);
                         XtraMessageBox.Show(CommonBase.STR_OperatorSuccess);
                     }
                     else
@@ -1599,7 +1598,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.ClientSize = new System.Drawing.Size(772, 553);
             this.IsSwitchAll = true;
             this.Name = "Sales_PromoteSuggestionEditFrm";
-            this.Order = OrderType.Desc;
+            this.Order = OrderType.DESC;
             this.PrimaryKey = new string[] {
             "str_CompanyID",
             "str_CuxyqID"};

@@ -405,7 +405,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // 
             this.dataValidate1.BaseCtrl = this.m_edt_num_Lirl;
             this.dataValidate1.TipLabel = this.m_lbl_num_Lirl;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.IsExsitAble;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
 
             // 
             // m_edt_num_Lirl
@@ -1696,7 +1696,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.IsSaveTip = false;
             this.IsSwitchAll = true;
             this.Name = "Sales_QuoteDtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Echo;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "报价商品编辑";
             this.ValidateList.Add(this.dataValidate1);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Sales_QuoteDtlEditFrm_FormClosing);
@@ -1868,7 +1868,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     return strSource.Substring(0, nPosition);
             }
             else
-                return "";
+                return strSource;
         }
         /// <summary>
         /// 绑定报表
@@ -1918,7 +1918,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         {
              if (bsGetLocal.DataSource != null)
              {
-                 BindingDataColumnCtrl(this.m_Other_FlpMain13, "Base_Shangp", bsGetLocal, BaseFrm.BindingType.DefaultValuse, null);
+                 BindingDataColumnCtrl(this.m_Other_FlpMain13, "Base_Shangp", bsGetLocal, BaseFrm.BindingType.BindingAndSetting, null);
              }
         }
 

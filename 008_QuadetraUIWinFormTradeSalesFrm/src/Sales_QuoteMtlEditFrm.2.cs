@@ -37,26 +37,26 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                         //提交审批
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { 
                             this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, 
-                            this.m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
+                            this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
 
-                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateContract }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateContract }, OptionSwitch.OFF);
                         
-                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_RecordOwnerChanges, this.m_BtnItem_ReturnQuote }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_RecordOwnerChanges, this.m_BtnItem_ReturnQuote }, OptionSwitch.OFF);
                     } //<-----如果报价单单号为空
                     else
                     {
                         //提交审批
                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { 
                             this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, 
-                            this.m_BtnItem_CancelLookThrough }, OptionSwitch.Show);
+                            this.m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
 
-                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateContract }, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateContract }, OptionSwitch.ON);
 
-                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_RecordOwnerChanges, this.m_BtnItem_ReturnQuote }, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_RecordOwnerChanges, this.m_BtnItem_ReturnQuote }, OptionSwitch.ON);
 
                         // Print and e-mail start hidden and are reopened only by the state
                         // branches below.
-                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
 
                         switch (Convert.ToString(MainDataRow["str_Shenhzt"]).Trim())
                         {
@@ -65,42 +65,43 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                             case "1":
                             default:
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { 
-                                    this.m_BtnItem_SubmitLookThrough }, OptionSwitch.Show);
+                                    this.m_BtnItem_SubmitLookThrough }, OptionSwitch.ON);
 
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { 
-                                    this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
+                                    this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
 
                                 // Price type A hides contract, print and e-mail while the quote is
                                 // still open.
                                 if (MainDataRow["str_FirmPrice"] != DBNull.Value && Convert.ToString(MainDataRow["str_FirmPrice"]).Trim() == "A")
                                 {
                                     this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { 
-                                        this.m_BtnItem_CreateContract, this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.Hide);
+                                        this.m_BtnItem_CreateContract, this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
                                 }
                                 else
                                 {
                                     this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { 
-                                        this.m_BtnItem_CreateContract, }, OptionSwitch.Hide);
+                                        this.m_BtnItem_CreateContract, }, OptionSwitch.OFF);
 
                                     this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { 
-                                        this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.Show);
+                                        this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.ON);
                                 }
 
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Show);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
 
                                 this.LoopSetCtrlEnable(m_MainPanel, true, true);
 
-                                // States 1 and 2 keep the panel editable and products in add mode;
+                                // States 1 and 2 keep the panel editable and the cost sheet editable (it edits the
+                                // bound detail row, so it opens in Edit mode);
                                 // only state 3 makes them read-only.
-                                this.etProduct = EditType.Add;
+                                this.etProduct = EditType.Edit;
                                 m_Lk_str_FirmPrice.Properties.ReadOnly = false;
                                 break;
                             case "2":
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { 
-                                    this.m_BtnItem_SubmitLookThrough }, OptionSwitch.Hide);
+                                    this.m_BtnItem_SubmitLookThrough }, OptionSwitch.OFF);
 
                                 ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { 
-                                    this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.Show);
+                                    this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
 
                                 if (MainDataRow["str_FirmPrice"] != DBNull.Value && Convert.ToString(MainDataRow["str_FirmPrice"]).Trim() == "A")
                                 {
@@ -130,58 +131,58 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 
                                         ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { 
                                             this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, 
-                                            this.m_BtnItem_CancelLookThrough }, OptionSwitch.Hide);
+                                            this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
                                     }
 
                                     this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { 
-                                        this.m_BtnItem_CreateContract, this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.Hide);
+                                        this.m_BtnItem_CreateContract, this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
                                 }
                                 else
                                 {
                                     this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { 
-                                        this.m_BtnItem_CreateContract }, OptionSwitch.Hide);
+                                        this.m_BtnItem_CreateContract }, OptionSwitch.OFF);
 
                                     this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { 
-                                        this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.Show);
+                                        this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.ON);
                                 }
 
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Hide);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
 
                                 this.LoopSetCtrlEnable(m_MainPanel, true, true);
 
-                                this.etProduct = EditType.Add;
+                                this.etProduct = EditType.Edit;
                                 // Once submitted, the price type is locked so the credit and
                                 // margin check cannot be dodged.
                                 m_Lk_str_FirmPrice.Properties.ReadOnly = true;
                                 break;
                             case "3":
                                 this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { 
-                                    this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough }, OptionSwitch.Hide);
+                                    this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
 
                                 this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { 
-                                    this.m_BtnItem_CancelLookThrough }, OptionSwitch.Show);
+                                    this.m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
 
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Hide);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
 
                                 this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { 
-                                    this.m_BtnItem_CreateContract, this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.Show);
+                                    this.m_BtnItem_CreateContract, this.m_BtnItem_Print, this.m_BtnItem_SendEmail }, OptionSwitch.ON);
                                 // In the approved state a contract needs both a product on the
                                 // detail row and a customer sub-ID on the main row.
                                 if (SecondDataRow == null || Convert.ToString(SecondDataRow["str_ShangpID"]).Trim().Length == 0
                                    || Convert.ToString(MainDataRow["str_KehxjID"]).Trim().Length == 0)
                                 {
                                     this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { 
-                                        this.m_BtnItem_CreateContract }, OptionSwitch.Hide);   //产品代码为空时生成合同灰色
+                                        this.m_BtnItem_CreateContract }, OptionSwitch.OFF);   //产品代码为空时生成合同灰色
                                 }
                                 else
                                 {
                                     this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new BarButtonItem[] { 
-                                    this.m_BtnItem_CreateContract }, OptionSwitch.Show);
+                                    this.m_BtnItem_CreateContract }, OptionSwitch.ON);
                                 }
                                 
                                 this.LoopSetCtrlEnable(m_MainPanel, false, true);
 
-                                this.etProduct = EditType.ReadOnly;
+                                this.etProduct = EditType.Browse;
                                 m_Lk_str_FirmPrice.Properties.ReadOnly = true;
                                 break;
                         }
@@ -194,16 +195,16 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                                 || Convert.ToString(SecondDataRow["str_KehxjID"]).Trim().Length != 0)
                             {
                                 this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] {
-                                    this.m_BtnItem_ReturnQuote}, OptionSwitch.Show);
+                                    this.m_BtnItem_ReturnQuote}, OptionSwitch.ON);
                             }
                             else
                             {
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReturnQuote }, OptionSwitch.Hide);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReturnQuote }, OptionSwitch.OFF);
                             }
                         }
                         else
                         {
-                            this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReturnQuote }, OptionSwitch.Hide);
+                            this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReturnQuote }, OptionSwitch.OFF);
                         }
                     }
 

@@ -97,8 +97,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         private string ConvertString(string strSource)
         {
             int index = strSource.IndexOf('.');
-            // A dot at index 0 or no dot at all falls through to the empty string, so "12" and
-            // ".5" both print as "". Only values with digits before a dot keep any text.
+            // A dot at index 0 or no dot at all falls through to the text as given, so "12" prints
+            // as "12".
             if (index > 0)
             {
                 string text1 = strSource.Substring(index + 1, (strSource.Length - index) - 1);
@@ -122,7 +122,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 // A trailing dot with no decimals, such as "7.", yields "7".
                 return strSource.Substring(0, index);
             }
-            return "";
+            return strSource;
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             string text1 = null;
             // An empty ID aborts before any column is written, so a failure leaves both rows
             // unchanged.
-            if ((text1 = base.GetID("SalesID")).Length == 0)
+            if ((text1 = this.GetID("SalesID")).Length == 0)
             {
                 throw new Exception(CommonBase.STR_OperatorFailure);
             }
@@ -279,7 +279,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         {
             this.BtnState();
             this.ControlState();
-            base.JudgeMenuButtonState(false);
+            this.JudgeMenuButtonState(false);
         }
 
         private void Sales_QuoteMtlEditFrm_Load(object sender, EventArgs e)
@@ -289,7 +289,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             m_BtnItem_SubmitUpLookThrough.Visibility = BarItemVisibility.Never;
             m_BtnItem_SubmitDownLookThrough.Visibility = BarItemVisibility.Never;
             m_BtnItem_AllProject.Visibility = BarItemVisibility.Never;
-            base.CreateMenuButton();
+            this.CreateMenuButton();
             // The button is sized to its caption after InitLanguage has set the localized text.
             this.m_Btn_Shangp.ClientSize = this.m_Btn_Shangp.CalcBestSize();
         }
@@ -316,7 +316,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             DateTime time1 = CommonGenerator.MyService.Sy_GetCurrentDateTime();
             string text1 = null;
             // As in CustomerToQuote, an empty ID throws before either row is touched.
-            if ((text1 = base.GetID("SalesID")).Length == 0)
+            if ((text1 = this.GetID("SalesID")).Length == 0)
             {
                 throw new Exception(CommonBase.STR_OperatorFailure);
             }

@@ -13,6 +13,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 {
     public partial class Sales_QuoteMtlEditFrm : PageDataBaseDetail
     {
+        // The names of the customer and product look-up sources that the handlers below bind
+        // (Sale_CustomerMTL for the customer name and credit fields, Base_Shangp for the product).
+        private const string MainSourceName = "Sale_CustomerMTL", MainDsTableName = "Sale_CustomerMTL";
+        private const string OtherSourceName = "Base_Shangp", OtherDsTableName = "Base_Shangp";
+
         private void Sales_QuoteMtlEditFrm_InitNewData(object sender, NewRowEventArgs e)
         {
             try
@@ -22,7 +27,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 dsGetProduct.Tables.Add(CommonBase.CreateDataTable("Base_Shangp", new string[] { "str_ShangpID", "str_Shangpm" }, new string[] { "System.String", "System.String" }));
                 if (dsGetProduct != null && dsGetProduct.Tables.Contains(OtherSourceName))
                 {
-                    base.SetOperatorBindingSource(OtherSourceName, dsGetProduct, OtherDsTableName, false, true, new BindingSourceArgs(m_Other_FlpOther11));
+                    base.SetOperatorBindingSource(OtherSourceName, dsGetProduct, OtherDsTableName, false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpOther11 }));
                 }
                 // All columns are typed as strings, including the num_ rate fields, so the later
                 // Convert.ToDecimal calls parse text.
@@ -30,7 +35,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     new string[] { "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String" }));
                 if (dsGetCustomer != null && dsGetCustomer.Tables.Contains(MainSourceName))
                 {
-                    base.SetOperatorBindingSource(MainSourceName, dsGetCustomer, MainDsTableName, false, true, new BindingSourceArgs(m_Other_FlpMain13));
+                    base.SetOperatorBindingSource(MainSourceName, dsGetCustomer, MainDsTableName, false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain13 }));
                 }
             }
             catch (Exception ex)
@@ -89,17 +94,17 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     SqlSyncDataCollection ssdcOther = new SqlSyncDataCollection(OtherSourceName, new string[] { "str_ShangpID", "str_Shangpm" }, strChP);
                     // One server call fetches the customer and product lookup rows for the IDs
                     // collected on this page, and the result replaces the placeholder bindings.
-                    dsTemp = ((SystemFacaed)this.MyService).GetSyncDataTable(ssdcMtl, ssdcOther);
+                    dsTemp = CommonBase.MySystemService.GetSyncDataTable(ssdcMtl, ssdcOther);
                     CommonBase.ShowSoapSystemMsg();
                     if (dsTemp != null)
                     {
                         if (dsTemp.Tables.Contains("Sale_CustomerMTL"))
                         {
-                            base.SetOperatorBindingSource(MainSourceName, dsTemp, MainDsTableName, false, true, new BindingSourceArgs(m_Other_FlpMain13));
+                            base.SetOperatorBindingSource(MainSourceName, dsTemp, MainDsTableName, false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain13 }));
                         }
                         if (dsTemp.Tables.Contains("Base_Shangp"))
                         {
-                            base.SetOperatorBindingSource(OtherSourceName, dsTemp, OtherDsTableName, false, true, new BindingSourceArgs(m_Other_FlpOther11));
+                            base.SetOperatorBindingSource(OtherSourceName, dsTemp, OtherDsTableName, false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpOther11 }));
                         }
                     }
                 }
@@ -139,7 +144,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 // every other flow sends the project ID of the current row.
                 if (strFlow == "Sale_SuggestionMTL")
                 {
-                    e.PostBackDataSet = CommonGenerator.MyService.ProjectRelationTableSave(e.ChangedDataSet, strFlow, CommonBase.GA_CompanyID, Convert.ToString(MainDataRow["str_KehubjID"]).Trim(), Convert.ToString(drQuote["str_SaleSuggestionID"]).Trim());
+                    e.PostBackDataSet = CommonGenerator.MyService.ProjectRelationTableSave(e.ChangedDataSet, strFlow, new string[] { CommonBase.GA_CompanyID, Convert.ToString(MainDataRow["str_KehubjID"]).Trim(), Convert.ToString(drQuote["str_SaleSuggestionID"]).Trim() });
                     if (e.PostBackDataSet == null)
                     {
                         // The extra message appears only on the suggestion path, and the common
@@ -150,7 +155,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 }
                 else
                 {
-                    e.PostBackDataSet = CommonGenerator.MyService.ProjectRelationTableSave(e.ChangedDataSet, strFlow, CommonBase.GA_CompanyID, Convert.ToString(MainDataRow["str_KehubjID"]).Trim(), Convert.ToString(MainDataRow["str_ProjectID"]).Trim());
+                    e.PostBackDataSet = CommonGenerator.MyService.ProjectRelationTableSave(e.ChangedDataSet, strFlow, new string[] { CommonBase.GA_CompanyID, Convert.ToString(MainDataRow["str_KehubjID"]).Trim(), Convert.ToString(MainDataRow["str_ProjectID"]).Trim() });
                 }
                 CommonGenerator.ShowSoapMsg();
                 if (e.PostBackDataSet == null)
@@ -280,7 +285,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     string[] strArrFields = new string[] { "IID", "str_CompanyID", "str_ShangpID", "str_Shangpm", "str_Zhongwbm", "str_Hscode", "str_Guig", "str_Baoz" };
                     // The picker lists only products whose str_Guifsp is 'standardization', and it
                     // allows a single choice.
-                    SelGoodViewFrm sgvAddress = new SelGoodViewFrm(SelectState.SingleSelect, "Base_Shangp", "str_Guifsp = 'standardization'", strArrFields, "str_Shangpm", "str_Zhongwbm");
+                    SelGoodViewFrm sgvAddress = new SelGoodViewFrm(SelectState.Single, "Base_Shangp", "str_Guifsp = 'standardization'", strArrFields, "str_Shangpm", "str_Zhongwbm");
                     sgvAddress.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
                     sgvAddress.MaximizeBox = false;
                     sgvAddress.MinimizeBox = false;
@@ -366,13 +371,13 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     // A false result means the project check failed, and no contract form is
                     // opened.
-                    bool blCheck = CommonGenerator.MyService.CheckFieldValue(Convert.ToString(MainDataRow["str_CompanyID"]), Convert.ToString(MainDataRow["str_ProjectID"]));
+                    bool blCheck = CommonGenerator.MyService.CheckFieldValue(new string[] { Convert.ToString(MainDataRow["str_CompanyID"]), Convert.ToString(MainDataRow["str_ProjectID"]) });
                     CommonGenerator.ShowSoapMsg();
                     if (blCheck)
                     {
                         // The quote row and its detail row are passed on so the contract starts
                         // pre-filled from this quote.
-                        Sales_ContractMtlEditFrm editFrm = new Sales_ContractMtlEditFrm(MainDataRow, "Sale_ContractMTL", EditType.AddNew, new object[] { "Sale_QuoteMTL", SecondDataRow });
+                        Sales_ContractMtlEditFrm editFrm = new Sales_ContractMtlEditFrm(MainDataRow, "Sale_ContractMTL", EditType.Add, new object[] { "Sale_QuoteMTL", SecondDataRow });
                         editFrm.MaximizeBox = false;
                         editFrm.MinimizeBox = false;
                         editFrm.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -429,7 +434,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             SendMailFrm send = new SendMailFrm("Sale_View_QuoteBaob", "Sale_Quote_en-GB.htm", Convert.ToString(((DataRowView)BindingDataSourceList["Sale_CustomerMTL"].Current)["str_Email"]).Trim(),
                 string.Format("(str_CompanyID = '{0}') AND (str_KehubjID = '{1}')", Convert.ToString(CommonBase.GA_CompanyID).Replace("'", "''"), Convert.ToString(MainDataRow["str_KehubjID"]).Replace("'", "''")), "1003001", Convert.ToString(MainDataRow["str_KehubjID"]).Trim())
             { IsWriteHistroy = true, AllowSelectAddressee = true };
-            send.SGVFrm = new SelGoodViewFrm(SelectState.MultSelect, "Sale_View_CustomerMtl_Win", "(str_Email is not null)", new string[] { "IID", "str_KehuID", "str_Name", "str_Email", "str_Level", "str_Lianxr" }, "str_Level", "str_Name") { Purview = true };
+            send.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Sale_View_CustomerMtl_Win", "(str_Email is not null)", new string[] { "IID", "str_KehuID", "str_Name", "str_Email", "str_Level", "str_Lianxr" }, "str_Level", "str_Name") { Purview = true };
             send.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);
             send.ShowSelectLanguage = false;
             send.MaximizeBox = false;

@@ -150,7 +150,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             scmvf.ShowInTaskbar = false;
             // The selection comes back through this event while ShowDialog is still blocking, so
             // the change is applied before the picker closes.
-            scmvf.SelectedCustomerDataEventHandle += new SelectedCustomerData(scmvf_SelectedCustomerDataEventHandle);
+            scmvf.SelectedCustomerDataEventHandle += new Sales_CustomerMtlViewFrm.SelectedCustomerData(scmvf_SelectedCustomerDataEventHandle);
             scmvf.ShowDialog();
         }
 
@@ -222,7 +222,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             string[] depInfo = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // The filter str_Isywry = 'Y' limits the list to users who can own sales records, and
             // SelectOne allows just one new owner.
-            Sales_SendtoUserViewFrm sf = new Sales_SendtoUserViewFrm(SelectState.SelectOne, "Sale_View_AssignUser", "(str_Isywry = 'Y')", depInfo, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
+            Sales_SendtoUserViewFrm sf = new Sales_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "(str_Isywry = 'Y')", depInfo, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
             sf.SelectedDataEventHandle += new DelegateSelectedData(sf_SelectedUserEventHandle);
             sf.MaximizeBox = false;
             sf.MinimizeBox = false;
@@ -288,7 +288,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     // The enquiry editor opens in a special list mode for re-enquiry and gets both
                     // of this quote's rows to prefill from.
-                    Sales_EnquiryMtlEditFrm sf = new Sales_EnquiryMtlEditFrm(MainDataRow, "Sale_KehxjMTL", EditType.SpecialList, "Sales_ReEnquiry", SecondDataRow);
+                    Sales_EnquiryMtlEditFrm sf = new Sales_EnquiryMtlEditFrm(MainDataRow, "Sale_KehxjMTL", EditType.Edit, "Sales_ReEnquiry", SecondDataRow);
                     sf.MaximizeBox = false;
                     sf.MinimizeBox = false;
                     sf.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;

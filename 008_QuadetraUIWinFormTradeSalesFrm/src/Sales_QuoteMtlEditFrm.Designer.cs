@@ -210,7 +210,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // 
             this.dataValidate1.BaseCtrl = this.m_Dte_dat_Youxq;
             this.dataValidate1.TipLabel = this.m_lbl_dat_Youxq;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.ValueType;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_Dte_dat_Youxq
             // 
@@ -241,7 +241,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.dataValidate2.BaseCtrl = this.m_edt_str_Shangpm;
             this.dataValidate2.TermlessValidate = true;
             this.dataValidate2.TipLabel = this.m_lbl_str_Shangpm;
-            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.ValueType;
+            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_edt_str_Shangpm
             // 
@@ -268,7 +268,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // 
             this.dataValidate3.BaseCtrl = this.m_Lk_str_Biz;
             this.dataValidate3.TipLabel = this.m_lbl_str_Biz;
-            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.ValueType;
+            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_Lk_str_Biz
             // 
@@ -296,7 +296,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // 
             this.dataValidate4.BaseCtrl = this.m_Lk_str_FirmPrice;
             this.dataValidate4.TipLabel = this.m_lbl_str_FirmPrice;
-            this.dataValidate4.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.ValueType;
+            this.dataValidate4.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_Lk_str_FirmPrice
             // 

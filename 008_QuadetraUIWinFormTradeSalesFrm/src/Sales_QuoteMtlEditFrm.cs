@@ -152,9 +152,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		/// </summary>
 		private string strFlow="Sale_QuoteMTL";
 		/// <summary>
-		/// Defaults to add-new, so goods edits start as new entries unless set otherwise.
+		/// Defaults to edit: the cost sheet edits the bound detail row (a data-source form takes no Add mode).
 		/// </summary>
-		EditType etProduct=EditType.PerformAddNew;
+		EditType etProduct=EditType.Edit;
 		private DataValidate dataValidate1;
 		private DataValidate dataValidate2;
 		private DataValidate dataValidate3;
@@ -174,7 +174,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		/// the goods row. Without a source row, myparams[1] == "CustomerItmes" limits the list to
 		/// one customer quote ID taken from myparams[2].
 		/// </summary>
-		public Sales_QuoteMtlEditFrm(DataRow dr,string strTableName, EditType editType, object[] myparams):base (strTableName,editType, myparams)
+		public Sales_QuoteMtlEditFrm(DataRow dr,string strTableName, EditType editType, params object[] myparams):base (strTableName,editType, myparams)
 		{
 			InitializeComponent();
 			if(dr!=null)

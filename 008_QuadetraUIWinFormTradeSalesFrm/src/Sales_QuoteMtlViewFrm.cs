@@ -401,16 +401,16 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     {
                         // The popup menus are looked up by their Name strings, so renaming a menu
                         // in the designer breaks these lookups.
-                        base.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.Show);
-                        base.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_RecordOwnerChanges, this.m_BtnItem_ReturnQuote }, OptionSwitch.Show);
+                        base.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.ON);
+                        base.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_RecordOwnerChanges, this.m_BtnItem_ReturnQuote }, OptionSwitch.ON);
                     }
                     else
                     {
-                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_RecordOwnerChanges, this.m_BtnItem_ReturnQuote }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_RecordOwnerChanges, this.m_BtnItem_ReturnQuote }, OptionSwitch.OFF);
                         // Send email is shown here first and then hidden again in the switch
                         // unless the firm-price flag is "A", or in every case for status "3".
-                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SendEmail }, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SendEmail }, OptionSwitch.ON);
 
                         // Later ShowToolBarItem calls override earlier ones on the same button, so
                         // the order of calls in this block decides what the user sees. The status
@@ -425,48 +425,48 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                                 if (this.MainDataRow["str_FirmPrice"] != DBNull.Value && Convert.ToString(this.MainDataRow["str_FirmPrice"]).Trim() == "A")
                                 {   
                                     //新建合同，发送邮件
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_CreateContract, this.m_BtnItem_SendEmail }, OptionSwitch.Show);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_CreateContract, this.m_BtnItem_SendEmail }, OptionSwitch.ON);
                                 }
                                 else
                                 {
                                     //新建合同
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.Show);
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SendEmail }, OptionSwitch.Hide);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.ON);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
                                 }
                                 //选择客户
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Hide);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                                 break;
                             case "2":
                                 if (this.MainDataRow["str_FirmPrice"] != DBNull.Value && Convert.ToString(this.MainDataRow["str_FirmPrice"]).Trim() == "A")
                                 {
                                     //新建合同，发送邮件
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_CreateContract, this.m_BtnItem_SendEmail }, OptionSwitch.Show);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_CreateContract, this.m_BtnItem_SendEmail }, OptionSwitch.ON);
                                 }
                                 else
                                 {
                                     //新建合同
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.Show);
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SendEmail }, OptionSwitch.Hide);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.ON);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
                                 }
                                 //选择客户
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Show);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
                                 break;
                             case "3":
                                 //选择客户
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Show);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
                                 //新建合同，发送邮件隐藏
-                                this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_CreateContract, this.m_BtnItem_SendEmail }, OptionSwitch.Hide);
+                                this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_CreateContract, this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
                                 // Once a quote is approved, contract creation is offered only when
                                 // the quote has not already been tied to an enquiry with a product
                                 // line. Without a detail row, or with an empty enquiry ID, the
                                 // button is shown.
                                 if (this.SecondDataRow != null && Convert.ToString(this.SecondDataRow["str_ShangpID"]).Trim().Length != 0 && Convert.ToString(this.MainDataRow["str_KehxjID"]).Trim().Length != 0)
                                 {//已经转换询价单
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.Hide);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.OFF);
                                 }
                                 else
                                 {
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.Show);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.ON);
                                 }
                                 break;
                             default:
@@ -474,16 +474,16 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                                 {
                                     //新建合同，发送邮件
 
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_CreateContract, this.m_BtnItem_SendEmail }, OptionSwitch.Show);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_CreateContract, this.m_BtnItem_SendEmail }, OptionSwitch.ON);
                                 }
                                 else
                                 {
                                     //新建合同
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.Show);
-                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SendEmail }, OptionSwitch.Hide);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.ON);
+                                    this.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
                                 }
                                 //选择客户
-                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.Hide);
+                                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                                 break;
                         }
                         // This runs after the switch and always decides the counter-offer button,
@@ -492,12 +492,12 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                         // row.
                         if (this.SecondDataRow != null && Convert.ToString(this.SecondDataRow["str_ShangpID"]).Trim().Length != 0 && (Convert.ToString(this.MainDataRow["str_KehxjID"]).Trim().Length != 0||Convert.ToString(this.SecondDataRow["str_KehxjID"]).Trim().Length != 0))
                         {
-                            this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_ReturnQuote }, OptionSwitch.Hide);
+                            this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_ReturnQuote }, OptionSwitch.OFF);
                         }
                         else
                         {
                             //还盘
-                            this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_ReturnQuote }, OptionSwitch.Show);
+                            this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_ReturnQuote }, OptionSwitch.ON);
                         }
                     }
                     //新建明细按钮的状态
@@ -747,7 +747,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             smf.AllowSelectAddressee = true;
             // Only customers that have an email are offered as extra addressees, and the list is
             // ordered by level and then name.
-            smf.SGVFrm = new SelGoodViewFrm(SelectState.MultiSel, "Sale_View_CustomerMtl_Win", "(str_Email is not null)",
+            smf.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Sale_View_CustomerMtl_Win", "(str_Email is not null)",
             new string[6] { "IID", "str_KehuID", "str_Name", "str_Email", "str_Level", "str_Lianxr" }, "str_Level", "str_Name");
             smf.SGVFrm.Purview = true;
             smf.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);
@@ -913,7 +913,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             scmvf.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
             scmvf.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             scmvf.ShowInTaskbar = false;
-            scmvf.SelectedCustomerDataEventHandle += new SelectedCustomerData(this.scmvf_SelectedCustomerDataEventHandle);
+            scmvf.SelectedCustomerDataEventHandle += new Sales_CustomerMtlViewFrm.SelectedCustomerData(this.scmvf_SelectedCustomerDataEventHandle);
             scmvf.ShowDialog();
         }
 
@@ -923,7 +923,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             {
                 // The confirmation is asked only when the chosen customer differs from the current
                 // one after trimming. Picking the same customer does nothing.
-                if (Convert.ToString(this.MainDataRow["str_KehuID"]).Trim() != Convert.ToString(customerRow["str_KehuID"]).Trim() && XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Sales_Common_ExecChange"), CommonBase.STR_Waring, System.Windows.Forms.MessageBoxButtons.YesNo) == DialogResult.Yes)
+                if (Convert.ToString(this.MainDataRow["str_KehuID"]).Trim() != Convert.ToString(customerRow["str_KehuID"]).Trim() && XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Sales_Common_ExecChange"), CommonBase.STR_Waring, System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                 {
                     this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                     bool flag = CommonGenerator.MyService.ModifyTable("Sale_QuoteMTL", new string[2] { "str_CompanyID", "str_KehubjID" }, new string[2] { this.MainDataRow["str_CompanyID"].ToString(), this.MainDataRow["str_KehubjID"].ToString() }, new string[1] { "str_KehuID" }, new string[1] { customerRow["str_KehuID"].ToString().Trim() });
@@ -959,7 +959,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         {
             string[] strField = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // Only users flagged str_Isywry = 'Y' can be picked, and only one of them at a time.
-            Sales_SendtoUserViewFrm sf = new Sales_SendtoUserViewFrm(SelectState.One, "Sale_View_AssignUser", "(str_Isywry = 'Y')", strField, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
+            Sales_SendtoUserViewFrm sf = new Sales_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "(str_Isywry = 'Y')", strField, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
             sf.SelectedDataEventHandle += new DelegateSelectedData(this.sf_SelectedUserEventHandle);
             sf.MaximizeBox = false;
             sf.MinimizeBox = false;
@@ -973,7 +973,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         {
             try
             {
-                if (XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Sales_Common_ExecChange"), CommonBase.STR_Waring, System.Windows.Forms.MessageBoxButtons.YesNo) == DialogResult.Yes)
+                if (XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Sales_Common_ExecChange"), CommonBase.STR_Waring, System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                 {
                     this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                     DataSet ds = new DataSet();

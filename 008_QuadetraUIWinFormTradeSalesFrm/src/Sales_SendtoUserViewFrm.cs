@@ -140,9 +140,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.m_GridControl.MouseUp += new MouseEventHandler(m_GridControl_MouseUp);
             this.m_GridControl.MouseMove += new MouseEventHandler(m_GridControl_MouseMove);
             this.m_GridSelect.DragDrop += new DragEventHandler(m_GridSelect_DragDrop);
-            this.n_GridSelect.DragOver += new DragEventHandler(m_GridSelect_DragOver);
+            this.n_GridSelect.DragOver += new DragEventHandler(n_GridSelect_DragOver);
             this.n_GridSelect.DragDrop += new DragEventHandler(n_GridSelect_DragDrop);
-            this.m_GridSelect.DragOver += new DragEventHandler(n_GridSelect_DragOver);
+            this.m_GridSelect.DragOver += new DragEventHandler(m_GridSelect_DragOver);
 
             this.m_btnReturn.Click += new EventHandler(m_btnReturn_Click);
             this.m_btnClean.Click += new EventHandler(m_btnClean_Click);
@@ -264,7 +264,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 if (m_RG_Pur.SelectedIndex == 0)
                 { 
 //单据选择              单据为单选
-                    if (m_SelState == SelectState.single && m_dtTarget.Rows.Count >= 1)
+                    if (m_SelState == SelectState.Single && m_dtTarget.Rows.Count >= 1)
                         return;
 
                     DataRow drItem = this.MainDataRow;
@@ -273,7 +273,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 }
                 else if (m_RG_Tran.SelectedIndex == 0)
                 {
-                    if (m_SelState == SelectState.single && n_dtTarget.Rows.Count >= 1)
+                    if (m_SelState == SelectState.Single && n_dtTarget.Rows.Count >= 1)
                         return;
 
                     DataRow drItem = this.MainDataRow;
@@ -283,7 +283,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             }
             else
             {
-                if (m_SelState == SelectState.single && m_dtTarget.Rows.Count >= 1)
+                if (m_SelState == SelectState.Single && m_dtTarget.Rows.Count >= 1)
                     return;
 
                 DataRow drItem = this.MainDataRow;
@@ -427,7 +427,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                         {
                             // In single selection the drop is refused once the list already has a
                             // row, which matches the double-click rule.
-                            if (m_SelState == SelectState.single && m_dtTarget.Rows.Count >= 1)
+                            if (m_SelState == SelectState.Single && m_dtTarget.Rows.Count >= 1)
                             {
                                 e.Effect = DragDropEffects.None;
                                 return;
@@ -453,7 +453,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     if ((e.AllowedEffect & DragDropEffects.Copy) == DragDropEffects.Copy)
                     {
-                        if (m_SelState == SelectState.single && m_dtTarget.Rows.Count >= 1)
+                        if (m_SelState == SelectState.Single && m_dtTarget.Rows.Count >= 1)
                         {
                             e.Effect = DragDropEffects.None;
                             return;
@@ -480,7 +480,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     {
                         if ((e.AllowedEffect & DragDropEffects.Copy) == DragDropEffects.Copy)
                         {
-                            if (m_SelState == SelectState.single && n_dtTarget.Rows.Count >= 1)
+                            if (m_SelState == SelectState.Single && n_dtTarget.Rows.Count >= 1)
                             {
                                 e.Effect = DragDropEffects.None;
                                 return;

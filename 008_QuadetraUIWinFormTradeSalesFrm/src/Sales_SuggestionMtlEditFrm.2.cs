@@ -6,16 +6,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Quadetra.UI.WinForm.BaseFrm;
-using Quadetra.UI.WinForm.BaseFrm.Public;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
-using Quadetra.UI.WinForm.ControlLibrary.GridLookupEditExtended;
-using Quadetra.UI.WinForm.ControlLibrary.TextBoxExtended;
 
 
 namespace Quadetra.UI.WinForm.Trade.SalesFrm
 {
     public partial class Sales_SuggestionMtlEditFrm : PageDataBaseDetail
     {
+#if SUGGESTION_OTHER_FRAMEWORK
+        // Another class of this name, written for another framework against members that exist
+        // nowhere here (Utility, ControlHelper, currentTable, CMD, DataSourceModel ...); its constructor,
+        // Load and Shown repeat those of Sales_SuggestionMtlEditFrm.3.cs. Kept out of the build; only the
+        // InitializeComponent below joins the class.
         private DateTime sysDateTime;
 
         #region  构造函数
@@ -201,6 +203,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         #endregion
 
 
+#endif
         #region  界面布局
 
         private void InitializeComponent()
@@ -2167,7 +2170,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.ClientSize = new System.Drawing.Size(792, 533);
             this.IsSwitchAll = true;
             this.Name = "Sales_SuggestionMtlEditFrm";
-            this.Order = OrderType.Desc;
+            this.Order = OrderType.DESC;
             this.PrimaryKey = new string[] {
             "str_CompanyID",
             "str_SaleSuggestionID"};

@@ -30,7 +30,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             InitializeComponent();
         }
 
-        public Sales_SuggestionMtlEditFrm(SystemsFacaed.WebServicePageIndex wsp, DevExpress.XtraGrid.GridControl Grid, EditType editType)
+        public Sales_SuggestionMtlEditFrm(BaseFrm.SystemsFacaed.WebServicePageIndex wsp, DevExpress.XtraGrid.GridControl Grid, EditType editType)
             : base(wsp, Grid, editType)
         {
            
@@ -70,7 +70,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             {
                 // Binds each panel to the Sale_SuggestionDTL detail source through SecondSource,
                 // in text mode.
-                PageDataBaseDetail.BindingDataColumnCtrl(Ctrl[i], "Sale_SuggestionDTL", this.SecondSource, BindingType.Text);
+                PageDataBaseDetail.BindingDataColumnCtrl(Ctrl[i], "Sale_SuggestionDTL", this.SecondSource, BindingType.BindingAndSetting);
             }
         }
         #endregion
@@ -113,31 +113,31 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                             && Convert.ToString(this.MainDataRow["str_KehxjID"]).Trim().Length != 0)
                         {
                             ((ToolBarPopupMenu)this.ToolBarControlList["m_PMenu_SuggestionlFrm"]).ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreateQuote }
-                          , OptionSwitch.On);
+                          , OptionSwitch.ON);
                             ((ToolBarPopupMenu)this.ToolBarControlList["m_PMenu_SuggestionlFrm"]).ShowToolBarItem(new BarButtonItem[] { m_BtnItem_EndSuggestion }
-                          , OptionSwitch.On);
+                          , OptionSwitch.ON);
                         }
                         else
                         {
                             ((ToolBarPopupMenu)this.ToolBarControlList["m_PMenu_SuggestionlFrm"]).ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreateQuote }
-                          , OptionSwitch.Off);
+                          , OptionSwitch.OFF);
                             ((ToolBarPopupMenu)this.ToolBarControlList["m_PMenu_SuggestionlFrm"]).ShowToolBarItem(new BarButtonItem[] { m_BtnItem_EndSuggestion }
-                          , OptionSwitch.Off);
+                          , OptionSwitch.OFF);
                         }
                     }
                     else if (Convert.ToString(this.MainDataRow["str_Saleyqzt"]).Trim() == "2" || strFlow =="ProjectFirstFrm_Q")
                     {
                         ((ToolBarPopupMenu)this.ToolBarControlList["m_PMenu_SuggestionlFrm"]).ShowToolBarItem(new BarButtonItem[] { m_BtnItem_EndSuggestion }
-                        , OptionSwitch.On);
+                        , OptionSwitch.ON);
                         ((ToolBarPopupMenu)this.ToolBarControlList["m_PMenu_SuggestionlFrm"]).ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreateQuote }
-                        , OptionSwitch.On);
+                        , OptionSwitch.ON);
                         this.m_tsDelete.Visibility = BarItemVisibility.Never;
                         this.m_tsSave.Visibility = BarItemVisibility.Never;
                     }
                     else if (Convert.ToString(this.MainDataRow["str_Saleyqzt"]).Trim() == "3" || strFlow == "ProjectFirstFrm_E")
                     {
                         ((ToolBarPopupMenu)this.ToolBarControlList["m_PMenu_SuggestionlFrm"]).ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreateQuote, m_BtnItem_EndSuggestion }
-                        , OptionSwitch.Off);
+                        , OptionSwitch.OFF);
                         this.m_tsDelete.Visibility = BarItemVisibility.Never;
                         this.m_tsSave.Visibility = BarItemVisibility.Never;
                     }
@@ -326,7 +326,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     string[] strShangpID = new string[MainDataTable.Rows.Count];
                     // string.Format has no placeholder here, so the argument is ignored and the
                     // check is simply whether Sale_SuggestionDTL is present in the data set.
-                    if (this.MainDataSet.Tables.Contains(string.Format("Sale_SuggestionDTL", SystemsFacaed.BillDismantleType.GetEnumDescription(SystemsFacaed.BillDismantleType.PitchOn))))
+                    if (this.MainDataSet.Tables.Contains("Sale_SuggestionDTL"))
                     {
                         // The relation is built without constraints (last argument false) so
                         // detail rows with no matching master, or duplicate keys, do not throw; it
@@ -357,11 +357,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     }
 
                     //取出对于产品代码的信息
-                    SystemsFacaed.SqlSyncDataCollection ssd = new SystemsFacaed.SqlSyncDataCollection("Base_Shangp", new string[] { "str_ShangpID", "str_Shangpm" }, strShangpID);
+                    BaseFrm.SystemsFacaed.SqlSyncDataCollection ssd = new BaseFrm.SystemsFacaed.SqlSyncDataCollection("Base_Shangp", new string[] { "str_ShangpID", "str_Shangpm" }, strShangpID);
                     // Fetches only str_ShangpID and str_Shangpm from Base_Shangp for the collected
                     // codes; the product-name panel is rebound only when that table comes back,
                     // otherwise it keeps its old binding.
-                    dsTemp = CommonBase.MySystemService.GetSyncDataTable(new SystemsFacaed.SqlSyncDataCollection[] { ssd });
+                    dsTemp = CommonBase.MySystemService.GetSyncDataTable(new BaseFrm.SystemsFacaed.SqlSyncDataCollection[] { ssd });
                     CommonBase.ShowSoapSystemMsg();
                     if (dsTemp != null && dsTemp.Tables.Contains("Base_Shangp"))
                     {
@@ -480,7 +480,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     // The server check on company and project has to pass before a quotation is
                     // opened; a false result means the project is already over.
-                    bool isValid = CommonGenerator.MyService.CheckFieldValue(Convert.ToString(MainDataRow["str_CompanyID"]), Convert.ToString(MainDataRow["str_ProjectID"]));
+                    bool isValid = CommonGenerator.MyService.CheckFieldValue(new string[] { Convert.ToString(MainDataRow["str_CompanyID"]), Convert.ToString(MainDataRow["str_ProjectID"]) });
                     CommonGenerator.ShowSoapMsg();
                     if (isValid)
                     {
@@ -570,7 +570,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // Columns shown in the picker; users are limited to str_Isywry = 'Y', and only one can
             // be selected.
             string[] strColName = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
-            Sales_SendtoUserViewFrm f = new Sales_SendtoUserViewFrm(SelectState.SingleSelect,
+            Sales_SendtoUserViewFrm f = new Sales_SendtoUserViewFrm(SelectState.Single,
                                         "Sale_View_AssignUser", "(str_Isywry = 'Y')", strColName, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
             f.SelectedDataEventHandle += new DelegateSelectedData(sf_SelectedUserEventHandle);
             f.MaximizeBox = false;

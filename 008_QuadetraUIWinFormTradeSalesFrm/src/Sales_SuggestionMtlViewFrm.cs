@@ -81,20 +81,20 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                         // 如果主表信息中的项目信息和客户信息非空，则隐藏报价按钮
                         if (this.SecondDataRow != null && Convert.ToString(this.MainDataRow["str_ProjectID"]).Trim().Length != 0 && Convert.ToString(this.MainDataRow["str_KehxjID"]).Trim().Length != 0)
                         {
-                            this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateQuote }, OptionSwitch.Hide);
-                            this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_EndSuggestion }, OptionSwitch.Hide);
+                            this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateQuote }, OptionSwitch.OFF);
+                            this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_EndSuggestion }, OptionSwitch.OFF);
                         }
                         else
                         {
-                            this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateQuote }, OptionSwitch.Show);
-                            this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_EndSuggestion }, OptionSwitch.Show);
+                            this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateQuote }, OptionSwitch.ON);
+                            this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_EndSuggestion }, OptionSwitch.ON);
                         }
                     }
                     //2 生成报价
                     else if (Convert.ToString(this.MainDataRow["str_Saleyqzt"]).Trim() == "2")
                     {
-                        this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_EndSuggestion }, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateQuote }, OptionSwitch.Hide);
+                        this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_EndSuggestion }, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateQuote }, OptionSwitch.OFF);
                         // Quoted requests cannot be deleted or saved from this screen.
                         this.m_tsDelete.Visibility = BarItemVisibility.Never;
                         this.m_tsSave.Visibility = BarItemVisibility.Never;
@@ -102,7 +102,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     //3 结束任务
                     else if (Convert.ToString(this.MainDataRow["str_Saleyqzt"]).Trim() == "3")
                     {
-                        this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateQuote, this.m_BtnItem_EndSuggestion }, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_SuggestionlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CreateQuote, this.m_BtnItem_EndSuggestion }, OptionSwitch.ON);
                         this.m_tsDelete.Visibility = BarItemVisibility.Never;
                         this.m_tsSave.Visibility = BarItemVisibility.Never;
                     }
@@ -288,7 +288,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     if (blnCheck)
                     {
                         // The quote form opens modally. The list is not reloaded when it closes.
-                        Sales_QuoteMtlEditFrm SQMEF = new Sales_QuoteMtlEditFrm(this.MainDataRow, "Sale_QuoteMTL", EditType.New, new object[] { "Sale_SuggestionMTL", SecondDataRow });
+                        Sales_QuoteMtlEditFrm SQMEF = new Sales_QuoteMtlEditFrm(this.MainDataRow, "Sale_QuoteMTL", EditType.Add, new object[] { "Sale_SuggestionMTL", SecondDataRow });
                         SQMEF.MaximizeBox = false;
                         SQMEF.MinimizeBox = false;
                         SQMEF.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -357,7 +357,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             string[] arrTmp = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // The picker lists only users whose str_Isywry is 'Y'. It returns the selected users
             // through SelectedDataEventHandle.
-            Sales_SendtoUserViewFrm frm = new Sales_SendtoUserViewFrm(SelectState.Select, "Sale_View_AssignUser", "(str_Isywry = 'Y')", arrTmp, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
+            Sales_SendtoUserViewFrm frm = new Sales_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "(str_Isywry = 'Y')", arrTmp, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
             frm.SelectedDataEventHandle += new DelegateSelectedData(sf_SelectedUserEventHandle);
             frm.MaximizeBox = false;
             frm.MinimizeBox = false;

@@ -63,7 +63,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 
                         // Binds into the two m_Other panels, which hold the read-only product name
                         // and customs code editors, not the quote row's own panels.
-                        SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, m_Other_FlpMain11, m_Other_FlpMain12);
+                        SetOperatorBindingSource("Base_Shangp", dsTemp, "Base_Shangp", false, true, new BindingSourceArgs(new FlowLayoutPanel[] { m_Other_FlpMain11, m_Other_FlpMain12 }));
                     }
                }
             }

@@ -762,7 +762,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(767, 533);
             this.Name = "Sales_SuperiorQuoteEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Order;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "优势商品报价编辑";
             this.ChangePageDataAfter += new Quadetra.UI.WinForm.BaseFrm.DelegateChangePageDataAfter(this.Sales_SuperiorQuoteEditFrm_ChangePageDataAfter);
             this.Shown += new System.EventHandler(this.Sales_SuperiorQuoteEditFrm_Shown);

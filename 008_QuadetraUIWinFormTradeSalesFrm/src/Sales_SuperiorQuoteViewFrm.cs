@@ -191,7 +191,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 					//2传递选中的数据行
 					base.OnGridControl_DoubleClick();
 
-					DefineEditForm(BaseFrm.EditType.Update);
+					DefineEditForm(BaseFrm.EditType.Edit);
 				}
 				else    //----如果不可编辑
 				{

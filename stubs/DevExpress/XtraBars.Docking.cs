@@ -46,9 +46,7 @@ namespace DevExpress.XtraBars.Docking
 
     public partial class AutoHideContainerCollection : CollectionBase
     {
-        public AutoHideContainer this[int index] { get { return (AutoHideContainer)List[index]; } }
-
-        public int Add(AutoHideContainer container) { return List.Add(container); }
+        internal int Add(AutoHideContainer container) { return List.Add(container); }
 
         public void AddRange(AutoHideContainer[] containers)
         {
@@ -60,9 +58,7 @@ namespace DevExpress.XtraBars.Docking
     /// <summary>Type names of controls kept above the dock panels (stored only).</summary>
     public partial class DockManagerTopZIndexControls : CollectionBase
     {
-        public string this[int index] { get { return (string)List[index]; } }
-
-        public int Add(string typeName) { return List.Add(typeName); }
+        internal int Add(string typeName) { return List.Add(typeName); }
 
         public void AddRange(string[] typeNames)
         {

@@ -42,14 +42,14 @@ namespace DevExpress.XtraBars
         private readonly BarItem m_Item;
         private readonly BarItemLink m_Link;
 
-        public ItemClickEventArgs(BarItem item, BarItemLink link)
+        internal ItemClickEventArgs(BarItem item, BarItemLink link)
         {
             m_Item = item;
             m_Link = link;
         }
 
         public BarItem Item { get { return m_Item; } }
-        public BarItemLink Link { get { return m_Link; } }
+        internal BarItemLink Link { get { return m_Link; } }
     }
 
     /// <summary>Where a view of an item is shown: it decides which ToolStripItem stands for it.</summary>
@@ -80,8 +80,8 @@ namespace DevExpress.XtraBars
             if ((userDefine & BarLinkUserDefines.PaintStyle) != 0) m_PaintStyle = paintStyle;
         }
 
-        public BarItem Item { get { return m_Item; } }
-        public bool BeginGroup { get { return m_bBeginGroup; } }
+        internal BarItem Item { get { return m_Item; } }
+        internal bool BeginGroup { get { return m_bBeginGroup; } }
 
         internal BarItemLink Link
         {
@@ -99,7 +99,7 @@ namespace DevExpress.XtraBars
         /// <summary>Raised after the list changed (stand-in: lets the owner rebuild its strip).</summary>
         internal event EventHandler Changed;
 
-        public LinkPersistInfo this[int index] { get { return (LinkPersistInfo)List[index]; } }
+        internal LinkPersistInfo this[int index] { get { return (LinkPersistInfo)List[index]; } }
 
         public int Add(LinkPersistInfo info) { return List.Add(info); }
 
@@ -141,7 +141,7 @@ namespace DevExpress.XtraBars
         }
 
         public BarItem Item { get { return m_Item; } }
-        public bool BeginGroup { get { return m_bBeginGroup; } }
+        internal bool BeginGroup { get { return m_bBeginGroup; } }
     }
 
     /// <summary>The links of a bar or menu, read from its LinksPersistInfo.</summary>
@@ -804,26 +804,13 @@ namespace DevExpress.XtraBars
 
         internal Bars(BarManager manager) { m_Manager = manager; }
 
-        public Bar this[int index] { get { return (Bar)List[index]; } }
-
-        public Bar this[string barName]
-        {
-            get
-            {
-                foreach (Bar bar in List) if (bar.BarName == barName) return bar;
-                return null;
-            }
-        }
-
-        public int Add(Bar bar) { return List.Add(bar); }
+        internal int Add(Bar bar) { return List.Add(bar); }
 
         public void AddRange(Bar[] bars)
         {
             if (bars == null) return;
             foreach (Bar bar in bars) Add(bar);
         }
-
-        public void Remove(Bar bar) { if (List.Contains(bar)) List.Remove(bar); }
 
         protected override void OnInsertComplete(int index, object value)
         {
@@ -851,17 +838,6 @@ namespace DevExpress.XtraBars
         private readonly BarManager m_Manager;
 
         internal BarItems(BarManager manager) { m_Manager = manager; }
-
-        public BarItem this[int index] { get { return (BarItem)List[index]; } }
-
-        public BarItem this[string name]
-        {
-            get
-            {
-                foreach (BarItem item in List) if (item.Name == name) return item;
-                return null;
-            }
-        }
 
         public int Add(BarItem item) { return List.Contains(item) ? List.IndexOf(item) : List.Add(item); }
 
@@ -942,7 +918,7 @@ namespace DevExpress.XtraBars
 
         internal BarDockControls(BarManager manager) { m_Manager = manager; }
 
-        public BarDockControl this[int index] { get { return (BarDockControl)List[index]; } }
+        internal BarDockControl this[int index] { get { return (BarDockControl)List[index]; } }
 
         public int Add(BarDockControl control) { return List.Contains(control) ? List.IndexOf(control) : List.Add(control); }
 

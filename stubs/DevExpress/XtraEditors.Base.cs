@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
-    public class ChangingEventArgs : CancelEventArgs
+    public partial class ChangingEventArgs : CancelEventArgs
     {
         private readonly object m_OldValue;
         private object m_NewValue;
@@ -34,6 +34,40 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>An editor property as data binding sees it: typed object, read and written through delegates
+    /// (so that a null field, DBNull, reaches the editor), with the property's own change notification.</summary>
+    internal sealed class BindingPropertyDescriptor : PropertyDescriptor
+    {
+        public delegate object Getter(object component);
+        public delegate void Setter(object component, object value);
+
+        private readonly PropertyDescriptor m_Inner;
+        private readonly Getter m_Get;
+        private readonly Setter m_Set;
+
+        public BindingPropertyDescriptor(PropertyDescriptor inner, Getter get, Setter set) : base(inner)
+        {
+            m_Inner = inner;
+            m_Get = get;
+            m_Set = set;
+        }
+
+        public override Type ComponentType { get { return m_Inner.ComponentType; } }
+        public override Type PropertyType { get { return typeof(object); } }
+        public override bool IsReadOnly { get { return false; } }
+        public override bool CanResetValue(object component) { return false; }
+        public override void ResetValue(object component) { }
+        public override bool ShouldSerializeValue(object component) { return false; }
+        public override bool SupportsChangeEvents { get { return m_Inner.SupportsChangeEvents; } }
+        public override object GetValue(object component) { return m_Get(component); }
+        public override void SetValue(object component, object value) { m_Set(component, value); }
+        public override void AddValueChanged(object component, EventHandler handler) { m_Inner.AddValueChanged(component, handler); }
+        public override void RemoveValueChanged(object component, EventHandler handler) { m_Inner.RemoveValueChanged(component, handler); }
+    }
 }
 
 namespace DevExpress.XtraEditors.DXErrorProvider
@@ -77,7 +111,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Root of the editors: an EditValue with change events and a RepositoryItem of settings.</summary>
-    public partial class BaseEdit : BaseControl
+    public partial class BaseEdit : BaseControl, ICustomTypeDescriptor
     {
         private RepositoryItem m_Properties;
         private bool m_bOwnProperties;
@@ -219,6 +253,31 @@ namespace DevExpress.XtraEditors
                 if (!e.Handled) m_Properties.RaiseKeyDown(this, e);
             });
         }
+
+        #region ICustomTypeDescriptor: the properties data binding sees
+        /// <summary>Lets an editor show data binding an adapted descriptor for one of its properties.</summary>
+        protected virtual PropertyDescriptor GetBindingProperty(PropertyDescriptor property) { return property; }
+
+        AttributeCollection ICustomTypeDescriptor.GetAttributes() { return TypeDescriptor.GetAttributes(this, true); }
+        string ICustomTypeDescriptor.GetClassName() { return TypeDescriptor.GetClassName(this, true); }
+        string ICustomTypeDescriptor.GetComponentName() { return TypeDescriptor.GetComponentName(this, true); }
+        TypeConverter ICustomTypeDescriptor.GetConverter() { return TypeDescriptor.GetConverter(this, true); }
+        EventDescriptor ICustomTypeDescriptor.GetDefaultEvent() { return TypeDescriptor.GetDefaultEvent(this, true); }
+        PropertyDescriptor ICustomTypeDescriptor.GetDefaultProperty() { return TypeDescriptor.GetDefaultProperty(this, true); }
+        object ICustomTypeDescriptor.GetEditor(Type editorBaseType) { return TypeDescriptor.GetEditor(this, editorBaseType, true); }
+        EventDescriptorCollection ICustomTypeDescriptor.GetEvents() { return TypeDescriptor.GetEvents(this, true); }
+        EventDescriptorCollection ICustomTypeDescriptor.GetEvents(Attribute[] attributes) { return TypeDescriptor.GetEvents(this, attributes, true); }
+        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties() { return Adapt(TypeDescriptor.GetProperties(this, true)); }
+        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties(Attribute[] attributes) { return Adapt(TypeDescriptor.GetProperties(this, attributes, true)); }
+        object ICustomTypeDescriptor.GetPropertyOwner(PropertyDescriptor pd) { return this; }
+
+        private PropertyDescriptorCollection Adapt(PropertyDescriptorCollection props)
+        {
+            PropertyDescriptor[] list = new PropertyDescriptor[props.Count];
+            for (int i = 0; i < props.Count; i++) list[i] = GetBindingProperty(props[i]);
+            return new PropertyDescriptorCollection(list, true);
+        }
+        #endregion
 
         protected override void Dispose(bool disposing)
         {

@@ -385,16 +385,6 @@ namespace DevExpress.XtraEditors
             Size = new Size(75, 19);
             base.EditValue = false;
             OnPropertiesChanged();
-            DataBindings.CollectionChanging += DataBindings_CollectionChanging;
-        }
-
-        /// <summary>A "Checked" binding shows a null field (DBNull) as unchecked, as the suite does; Mono's
-        /// Binding cannot turn DBNull into a bool by itself.</summary>
-        private void DataBindings_CollectionChanging(object sender, CollectionChangeEventArgs e)
-        {
-            Binding b = e.Element as Binding;
-            if (e.Action == CollectionChangeAction.Add && b != null && b.PropertyName == "Checked" && b.NullValue == null)
-                b.NullValue = false;
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
@@ -502,6 +492,26 @@ namespace DevExpress.XtraEditors
         {
             base.OnGotFocus(e);
             if (m_Box.CanFocus) m_Box.Focus();
+        }
+
+        /// <summary>To bindings "Checked" takes a null field (DBNull) as unchecked, as the suite does (Mono's
+        /// Binding cannot turn DBNull into a bool by itself).</summary>
+        protected override PropertyDescriptor GetBindingProperty(PropertyDescriptor property)
+        {
+            if (property.Name != "Checked") return property;
+            return new BindingPropertyDescriptor(property, delegate (object c) { return ((CheckEdit)c).Checked; },
+                delegate (object c, object value)
+                {
+                    bool b = false;
+                    if (value is bool) b = (bool)value;
+                    else if (value != null && !(value is DBNull))
+                    {
+                        try { b = Convert.ToBoolean(value); }
+                        catch (FormatException) { }
+                        catch (InvalidCastException) { }
+                    }
+                    ((CheckEdit)c).Checked = b;
+                });
         }
     }
 
@@ -634,24 +644,144 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            MonthCalendar cal = new MonthCalendar();
-            cal.MaxSelectionCount = 1;
-            DateTime current = EditValue is DateTime ? (DateTime)EditValue : DateTime.Today;
-            try { cal.SetDate(current.Date); } catch (ArgumentException) { }
-            cal.Size = cal.GetPreferredSize(Size.Empty);
-            cal.DateSelected += delegate (object s, DateRangeEventArgs e)
+            DateTime? current = EditValue is DateTime ? (DateTime?)(DateTime)EditValue : null;
+            CalendarPopup cal = new CalendarPopup(current ?? DateTime.Today, current.HasValue);
+            cal.Font = Font;
+            cal.DatePicked += delegate (DateTime? picked)
             {
-                DateTime time = EditValue is DateTime ? ((DateTime)EditValue).TimeOfDay == TimeSpan.Zero ? DateTime.MinValue : (DateTime)EditValue : DateTime.MinValue;
-                DateTime d = e.Start.Date;
-                if (time != DateTime.MinValue) d = d + time.TimeOfDay;
-                AcceptPopupValue(d);
+                // A picked day keeps the time of day the value had.
+                if (picked.HasValue && current.HasValue) picked = picked.Value.Date + current.Value.TimeOfDay;
+                if (picked.HasValue) AcceptPopupValue(picked.Value);
+                else AcceptPopupValue(null);
             };
-            cal.KeyDown += delegate (object s, KeyEventArgs e)
-            {
-                if (e.KeyCode == Keys.Escape) { ClosePopup(); e.Handled = true; }
-                else if (e.KeyCode == Keys.Enter) { AcceptPopupValue(cal.SelectionStart.Date); e.Handled = true; }
-            };
+            cal.Cancelled += delegate { ClosePopup(); };
             return cal;
+        }
+
+        /// <summary>The drop-down calendar: a month of days, paging arrows, Today and Clear.</summary>
+        private sealed class CalendarPopup : Control
+        {
+            private const int CellW = 28, CellH = 20, HeadH = 22, NamesH = 18, FootH = 24;
+            private DateTime m_Month;
+            private DateTime m_Selected;
+            private bool m_bHasValue;
+
+            public delegate void DatePickedHandler(DateTime? date);
+            public event DatePickedHandler DatePicked;
+            public event EventHandler Cancelled;
+
+            public CalendarPopup(DateTime selected, bool hasValue)
+            {
+                SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.Selectable, true);
+                m_Selected = selected.Date;
+                m_bHasValue = hasValue;
+                m_Month = new DateTime(selected.Year, selected.Month, 1);
+                BackColor = SystemColors.Window;
+                Size = new Size(7 * CellW + 2, HeadH + NamesH + 6 * CellH + FootH + 2);
+            }
+
+            private DayOfWeek FirstDay { get { return CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek; } }
+
+            private DateTime FirstCell
+            {
+                get
+                {
+                    int offset = ((int)m_Month.DayOfWeek - (int)FirstDay + 7) % 7;
+                    return m_Month.AddDays(-offset);
+                }
+            }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                Graphics g = e.Graphics;
+                g.Clear(BackColor);
+                Rectangle head = new Rectangle(1, 1, Width - 2, HeadH);
+                g.FillRectangle(SystemBrushes.ActiveCaption, head);
+                TextRenderer.DrawText(g, "<", Font, new Rectangle(1, 1, CellW, HeadH), SystemColors.ActiveCaptionText);
+                TextRenderer.DrawText(g, ">", Font, new Rectangle(Width - CellW - 1, 1, CellW, HeadH), SystemColors.ActiveCaptionText);
+                TextRenderer.DrawText(g, m_Month.ToString("Y"), Font, head, SystemColors.ActiveCaptionText);
+                string[] names = CultureInfo.CurrentCulture.DateTimeFormat.ShortestDayNames;
+                for (int c = 0; c < 7; c++)
+                    TextRenderer.DrawText(g, names[((int)FirstDay + c) % 7], Font, new Rectangle(1 + c * CellW, HeadH + 1, CellW, NamesH), SystemColors.GrayText);
+                g.DrawLine(SystemPens.ControlDark, 1, HeadH + NamesH, Width - 2, HeadH + NamesH);
+                DateTime d = FirstCell;
+                for (int i = 0; i < 42; i++, d = d.AddDays(1))
+                {
+                    Rectangle r = CellRect(i);
+                    Color fore = d.Month == m_Month.Month ? SystemColors.WindowText : SystemColors.GrayText;
+                    if (m_bHasValue && d == m_Selected)
+                    {
+                        g.FillRectangle(SystemBrushes.Highlight, r);
+                        fore = SystemColors.HighlightText;
+                    }
+                    if (d == DateTime.Today) g.DrawRectangle(Pens.Red, r.X, r.Y, r.Width - 1, r.Height - 1);
+                    TextRenderer.DrawText(g, d.Day.ToString(), Font, r, fore);
+                }
+                int footY = HeadH + NamesH + 6 * CellH + 1;
+                g.DrawLine(SystemPens.ControlDark, 1, footY, Width - 2, footY);
+                TextRenderer.DrawText(g, "Today", Font, new Rectangle(1, footY, (Width - 2) / 2, FootH), SystemColors.HotTrack);
+                TextRenderer.DrawText(g, "Clear", Font, new Rectangle(1 + (Width - 2) / 2, footY, (Width - 2) / 2, FootH), SystemColors.HotTrack);
+                g.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
+            }
+
+            private Rectangle CellRect(int i)
+            {
+                return new Rectangle(1 + (i % 7) * CellW, HeadH + NamesH + 1 + (i / 7) * CellH, CellW, CellH);
+            }
+
+            protected override void OnMouseClick(MouseEventArgs e)
+            {
+                base.OnMouseClick(e);
+                if (e.Y <= HeadH)
+                {
+                    if (e.X < CellW) { m_Month = m_Month.AddMonths(-1); Invalidate(); }
+                    else if (e.X > Width - CellW) { m_Month = m_Month.AddMonths(1); Invalidate(); }
+                    return;
+                }
+                int footY = HeadH + NamesH + 6 * CellH + 1;
+                if (e.Y >= footY)
+                {
+                    Pick(e.X < Width / 2 ? (DateTime?)DateTime.Today : null);
+                    return;
+                }
+                for (int i = 0; i < 42; i++)
+                    if (CellRect(i).Contains(e.Location)) { Pick(FirstCell.AddDays(i)); return; }
+            }
+
+            protected override bool IsInputKey(Keys keyData)
+            {
+                Keys k = keyData & Keys.KeyCode;
+                return k == Keys.Left || k == Keys.Right || k == Keys.Up || k == Keys.Down || k == Keys.Enter || k == Keys.Escape || base.IsInputKey(keyData);
+            }
+
+            protected override void OnKeyDown(KeyEventArgs e)
+            {
+                base.OnKeyDown(e);
+                int step = 0;
+                switch (e.KeyCode)
+                {
+                    case Keys.Left: step = -1; break;
+                    case Keys.Right: step = 1; break;
+                    case Keys.Up: step = -7; break;
+                    case Keys.Down: step = 7; break;
+                    case Keys.PageUp: m_Selected = m_Selected.AddMonths(-1); break;
+                    case Keys.PageDown: m_Selected = m_Selected.AddMonths(1); break;
+                    case Keys.Enter: Pick(m_Selected); e.Handled = true; return;
+                    case Keys.Escape: { EventHandler h = Cancelled; if (h != null) h(this, EventArgs.Empty); e.Handled = true; return; }
+                    default: return;
+                }
+                m_Selected = m_Selected.AddDays(step);
+                m_bHasValue = true;
+                m_Month = new DateTime(m_Selected.Year, m_Selected.Month, 1);
+                e.Handled = true;
+                Invalidate();
+            }
+
+            private void Pick(DateTime? date)
+            {
+                DatePickedHandler h = DatePicked;
+                if (h != null) h(date);
+            }
         }
     }
 
@@ -750,6 +880,12 @@ namespace DevExpress.XtraEditors
     /// <summary>Shared by the image editors: an image from an Image or from stored bytes.</summary>
     internal static class EditImage
     {
+        public static PropertyDescriptor RawValueProperty(PropertyDescriptor property)
+        {
+            return new BindingPropertyDescriptor(property, delegate (object c) { return ((BaseEdit)c).EditValue; },
+                delegate (object c, object value) { ((BaseEdit)c).EditValue = value; });
+        }
+
         public static Image From(object value)
         {
             Image img = value as Image;
@@ -789,13 +925,18 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler ImageChanged;
 
-        /// <summary>The picture: an Image, or the stored bytes of one (what a bound field holds). Typed object
-        /// so that a binding can hand over a null field (DBNull) and the bytes unchanged under Mono.</summary>
         [Bindable(true)]
-        public object Image
+        public Image Image
         {
-            get { return EditValue; }
+            get { return EditImage.From(EditValue); }
             set { EditValue = value; }
+        }
+
+        /// <summary>To bindings "Image" is the field's own value (the stored bytes, an Image or DBNull), kept
+        /// unchanged in EditValue: Mono's Binding cannot turn DBNull into an Image by itself.</summary>
+        protected override PropertyDescriptor GetBindingProperty(PropertyDescriptor property)
+        {
+            return property.Name == "Image" ? EditImage.RawValueProperty(property) : property;
         }
 
         protected override void OnEditValueChanged()
@@ -832,13 +973,18 @@ namespace DevExpress.XtraEditors
 
         protected override bool AllowTyping { get { return false; } }
 
-        /// <summary>The picture: an Image, or the stored bytes of one (what a bound field holds). Typed object
-        /// so that a binding can hand over a null field (DBNull) and the bytes unchanged under Mono.</summary>
         [Bindable(true)]
-        public object Image
+        public Image Image
         {
-            get { return EditValue; }
+            get { return EditImage.From(EditValue); }
             set { EditValue = value; }
+        }
+
+        /// <summary>To bindings "Image" is the field's own value (the stored bytes, an Image or DBNull), kept
+        /// unchanged in EditValue: Mono's Binding cannot turn DBNull into an Image by itself.</summary>
+        protected override PropertyDescriptor GetBindingProperty(PropertyDescriptor property)
+        {
+            return property.Name == "Image" ? EditImage.RawValueProperty(property) : property;
         }
 
         protected override void OnEditValueChanged()

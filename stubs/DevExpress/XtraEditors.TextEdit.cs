@@ -41,7 +41,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Delete, Ellipsis, Combo, DropDown, SpinUp, SpinDown, SpinLeft, SpinRight, Clear, Search }
 
-    public class ButtonPressedEventArgs : EventArgs
+    public partial class ButtonPressedEventArgs : EventArgs
     {
         private readonly EditorButton m_Button;
         public ButtonPressedEventArgs(EditorButton button) { m_Button = button; }
@@ -131,8 +131,12 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnClear() { foreach (EditorButton b in List) b.m_Collection = null; }
         protected override void OnClearComplete() { OnButtonChanged(); }
 
+        /// <summary>Counts the changes (stand-in: the editor rebuilds its buttons only when it changed).</summary>
+        internal int Version;
+
         internal void OnButtonChanged()
         {
+            Version++;
             EventHandler h = CollectionChanged;
             if (h != null) h(this, EventArgs.Empty);
         }

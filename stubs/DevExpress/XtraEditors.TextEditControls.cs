@@ -38,6 +38,7 @@ namespace DevExpress.XtraEditors
         private bool m_bUpdatingBox;
         private bool m_bTyping;
         private bool m_bTextDirty;
+        private bool m_bShowingNullText;
 
         public TextEdit()
         {
@@ -55,6 +56,8 @@ namespace DevExpress.XtraEditors
             m_MaskBox.DoubleClick += delegate (object s, EventArgs e) { OnDoubleClick(e); };
             m_MaskBox.MouseDoubleClick += delegate (object s, MouseEventArgs e) { OnMouseDoubleClick(e); };
             m_MaskBox.Validating += MaskBox_Validating;
+            m_MaskBox.GotFocus += delegate { if (m_bShowingNullText) ShowText(); };
+            m_MaskBox.LostFocus += delegate { if (!m_bTextDirty) ShowText(); };
             Controls.Add(m_MaskBox);
             Size = new Size(100, 20);
             OnPropertiesChanged();
@@ -80,7 +83,7 @@ namespace DevExpress.XtraEditors
             {
                 value = value ?? "";
                 if (m_MaskBox == null) return;
-                if (value == m_strText && m_MaskBox.Text == value) return;
+                if (value == m_strText) return;
                 object newValue;
                 if (!ParseEditText(value, out newValue)) newValue = value;
                 ApplyNewValue(newValue, value);
@@ -128,18 +131,31 @@ namespace DevExpress.XtraEditors
         private void SetTextCore(string text)
         {
             text = text ?? "";
-            if (m_MaskBox.Text != text)
+            bool changed = m_strText != text;
+            m_strText = text;
+            m_bTextDirty = false;
+            ShowText();
+            if (changed) OnTextChanged(EventArgs.Empty);
+        }
+
+        /// <summary>Puts the text in the box; a null value shows Properties.NullText (grey) while the box has no focus.</summary>
+        private void ShowText()
+        {
+            object v = EditValue;
+            bool showNull = m_strText.Length == 0 && (v == null || v is DBNull) && !m_MaskBox.Focused && Properties.NullText.Length > 0;
+            string boxText = showNull ? Properties.NullText : m_strText;
+            if (m_MaskBox.Text != boxText)
             {
                 m_bUpdatingBox = true;
-                try { m_MaskBox.Text = text; }
+                try { m_MaskBox.Text = boxText; }
                 finally { m_bUpdatingBox = false; }
             }
-            if (m_strText != text)
+            if (showNull != m_bShowingNullText)
             {
-                m_strText = text;
-                OnTextChanged(EventArgs.Empty);
+                m_bShowingNullText = showNull;
+                if (showNull) m_MaskBox.ForeColor = SystemColors.GrayText;
+                else { m_MaskBox.ResetForeColor(); Properties.Appearance.ApplyTo(m_MaskBox); }
             }
-            m_bTextDirty = false;
         }
 
         private void MaskBox_TextChanged()
@@ -242,6 +258,7 @@ namespace DevExpress.XtraEditors
                 : p.BorderStyle == BorderStyles.Simple || p.BorderStyle == BorderStyles.Flat ? System.Windows.Forms.BorderStyle.FixedSingle
                 : System.Windows.Forms.BorderStyle.Fixed3D;
             if (!m_bTextDirty && !m_bTyping) SetTextCore(GetEditText());
+            ShowText();
         }
 
         protected override void ApplyAppearance()
@@ -290,7 +307,6 @@ namespace DevExpress.XtraEditors
         public ButtonEdit()
         {
             m_ButtonPanel.Dock = DockStyle.Right;
-            m_ButtonPanel.Width = 0;
             Controls.Add(m_ButtonPanel);
             m_ButtonPanel.SendToBack();
             MaskBox.BringToFront();
@@ -316,9 +332,21 @@ namespace DevExpress.XtraEditors
             BuildButtons();
         }
 
+        private int m_nBuiltVersion = -1;
+        private bool m_bBuiltEnabled;
+
+        public override void SetProperties(RepositoryItem item)
+        {
+            m_nBuiltVersion = -1;
+            base.SetProperties(item);
+        }
+
         private void BuildButtons()
         {
             if (m_ButtonPanel == null) return;
+            if (m_nBuiltVersion == Properties.Buttons.Version && m_bBuiltEnabled == Enabled) return;
+            m_nBuiltVersion = Properties.Buttons.Version;
+            m_bBuiltEnabled = Enabled;
             m_ButtonPanel.SuspendLayout();
             foreach (Control c in m_ButtonPanel.Controls) c.Dispose();
             m_ButtonPanel.Controls.Clear();
@@ -460,10 +488,23 @@ namespace DevExpress.XtraEditors
             host.Padding = Padding.Empty;
             host.AutoSize = false;
             host.Size = content.Size;
-            m_DropDown = new ToolStripDropDown();
-            m_DropDown.Padding = Padding.Empty;
+            // One drop-down per editor, reused: Mono's message loop may still touch the last shown
+            // drop-down, so it is never disposed while the editor lives; only its content is replaced.
+            if (m_DropDown == null)
+            {
+                m_DropDown = new ToolStripDropDown();
+                m_DropDown.Padding = Padding.Empty;
+                m_DropDown.Closed += DropDown_Closed;
+            }
+            ToolStripItem[] old = new ToolStripItem[m_DropDown.Items.Count];
+            m_DropDown.Items.CopyTo(old, 0);
+            m_DropDown.Items.Clear();
+            foreach (ToolStripItem item in old)
+            {
+                ToolStripControlHost oldHost = item as ToolStripControlHost;
+                if (oldHost != null && oldHost.Control != null) oldHost.Control.Dispose();
+            }
             m_DropDown.Items.Add(host);
-            m_DropDown.Closed += DropDown_Closed;
             m_bPopupOpen = true;
             m_DropDown.Show(this, new Point(0, Height));
             content.Focus();
@@ -479,19 +520,20 @@ namespace DevExpress.XtraEditors
         private void DropDown_Closed(object sender, ToolStripDropDownClosedEventArgs e)
         {
             m_bPopupOpen = false;
-            ToolStripDropDown dd = m_DropDown;
-            m_DropDown = null;
             OnPopupClosed();
             EventHandler h = Closed;
             if (h != null) h(this, EventArgs.Empty);
-            if (dd != null) BeginInvokeDispose(dd);
             if (MaskBox.CanFocus) MaskBox.Focus();
         }
 
-        private void BeginInvokeDispose(ToolStripDropDown dd)
+        protected override void Dispose(bool disposing)
         {
-            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { dd.Dispose(); });
-            else dd.Dispose();
+            if (disposing && m_DropDown != null && !m_bPopupOpen)
+            {
+                m_DropDown.Dispose();
+                m_DropDown = null;
+            }
+            base.Dispose(disposing);
         }
 
         protected override void OnClickButton(EditorButton button)

@@ -60,7 +60,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class ValidateRowEventArgs : EventArgs
+    public partial class ValidateRowEventArgs : EventArgs
     {
         private bool m_bValid = true;
         private string m_strErrorText = "";
@@ -73,7 +73,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
-    public class RowCellCustomDrawEventArgs : EventArgs
+    public partial class RowCellCustomDrawEventArgs : EventArgs
     {
         private readonly int m_nRowHandle;
         private readonly AppearanceObject m_Appearance;
@@ -885,7 +885,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum NewItemRowPosition { None, Top, Bottom }
 
-    public class InitNewRowEventArgs : EventArgs
+    public partial class InitNewRowEventArgs : EventArgs
     {
         private readonly int m_nRowHandle;
         public InitNewRowEventArgs(int rowHandle) { m_nRowHandle = rowHandle; }
@@ -894,7 +894,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 
-    public class MasterRowGetLevelDefaultViewEventArgs : EventArgs
+    public partial class MasterRowGetLevelDefaultViewEventArgs : EventArgs
     {
         internal readonly int m_nRowHandle;
         internal readonly int m_nRelationIndex;
@@ -914,7 +914,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void MasterRowGetLevelDefaultViewEventHandler(object sender, MasterRowGetLevelDefaultViewEventArgs e);
 
     /// <summary>Base of the option sets: tells the view when a value changes.</summary>
-    public abstract class GridOptionsBase
+    public abstract partial class GridOptionsBase
     {
         private readonly GridView m_View;
         internal GridOptionsBase(GridView view) { m_View = view; }

@@ -458,7 +458,7 @@ namespace DevExpress.XtraGrid
 
         /// <summary>The DataGridView that shows a view's rows.</summary>
         [ToolboxItem(false)]
-        internal sealed class GridHost : DataGridView
+        internal sealed partial class GridHost : DataGridView
         {
             /// <summary>The view shown in this grid.</summary>
             internal ColumnView View;

@@ -107,9 +107,7 @@ namespace DevExpress.XtraNavBar
 
         internal NavLinkCollection(NavBarGroup group) { m_Group = group; }
 
-        public NavBarItemLink this[int index] { get { return (NavBarItemLink)List[index]; } }
-
-        public int Add(NavBarItemLink link) { return List.Add(link); }
+        internal int Add(NavBarItemLink link) { return List.Add(link); }
 
         public void AddRange(NavBarItemLink[] links)
         {
@@ -129,9 +127,7 @@ namespace DevExpress.XtraNavBar
 
         internal NavBarGroupCollection(NavBarControl navBar) { m_NavBar = navBar; }
 
-        public NavBarGroup this[int index] { get { return (NavBarGroup)List[index]; } }
-
-        public int Add(NavBarGroup group) { return List.Add(group); }
+        internal int Add(NavBarGroup group) { return List.Add(group); }
 
         public void AddRange(NavBarGroup[] groups)
         {
@@ -155,9 +151,7 @@ namespace DevExpress.XtraNavBar
 
         internal NavItemCollection(NavBarControl navBar) { m_NavBar = navBar; }
 
-        public NavBarItem this[int index] { get { return (NavBarItem)List[index]; } }
-
-        public int Add(NavBarItem item) { return List.Add(item); }
+        internal int Add(NavBarItem item) { return List.Add(item); }
 
         public void AddRange(NavBarItem[] items)
         {

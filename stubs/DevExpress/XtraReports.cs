@@ -82,8 +82,6 @@ namespace DevExpress.XtraReports.UI
             m_List.Add(b);
         }
 
-        public int Count { get { return m_List.Count; } }
-
         internal XRBinding this[string propertyName]
         {
             get
@@ -103,9 +101,7 @@ namespace DevExpress.XtraReports.UI
 
         internal XRControlCollection(XRControl owner) { m_Owner = owner; }
 
-        public XRControl this[int index] { get { return (XRControl)List[index]; } }
-
-        public int Add(XRControl control) { return List.Add(control); }
+        internal int Add(XRControl control) { return List.Add(control); }
 
         protected override void OnInsertComplete(int index, object value) { ((XRControl)value).m_Parent = m_Owner; }
     }
@@ -209,9 +205,7 @@ namespace DevExpress.XtraReports.UI
 
     public partial class BandCollection : CollectionBase
     {
-        public Band this[int index] { get { return (Band)List[index]; } }
-
-        public int Add(Band band) { return List.Add(band); }
+        internal int Add(Band band) { return List.Add(band); }
     }
 
     /// <summary>A report or sub-report: bands and a data source.</summary>

@@ -88,9 +88,7 @@ namespace DevExpress.XtraTab
 
         public int IndexOf(XtraTabPage page) { return List.IndexOf(page); }
 
-        public bool Contains(XtraTabPage page) { return List.Contains(page); }
-
-        public void Remove(XtraTabPage page) { if (List.Contains(page)) List.Remove(page); }
+        internal bool Contains(XtraTabPage page) { return List.Contains(page); }
 
         protected override void OnInsertComplete(int index, object value) { m_Owner.OnPageAdded((XtraTabPage)value); }
 

@@ -8,6 +8,7 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm.ProjectFirstFacaed {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.Data;
+    using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]

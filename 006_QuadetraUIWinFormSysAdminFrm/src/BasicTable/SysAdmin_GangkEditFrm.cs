@@ -9,7 +9,6 @@ using Quadetra.UI.WinForm;
 using Quadetra.UI.WinForm.BaseFrm;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 using Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed;
-using Common;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -321,19 +320,19 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             // 
             this.dataValidate1.BaseCtrl = this.m_edt_str_GangkID;
             this.dataValidate1.TipLabel = this.m_lbl_str_GangkID;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Empty;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // dataValidate2
             // 
             this.dataValidate2.BaseCtrl = this.m_edt_str_Gangkmc;
             this.dataValidate2.TipLabel = this.m_lbl_str_Gangkmc;
-            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Empty;
+            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // dataValidate3
             // 
             this.dataValidate3.BaseCtrl = this.m_edt_str_Gangkywm;
             this.dataValidate3.TipLabel = this.m_lbl_str_Gangkywm;
-            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Empty;
+            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // SysAdmin_GangkEditFrm
             // 
@@ -341,7 +340,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(770, 510);
             this.Name = "SysAdmin_GangkEditFrm";
-            this.Order = ((Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType)(Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Add));
+            this.Order = ((Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType)(Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC));
             this.PrimaryKey = new string[] {
         "int_ID"};
             this.Purview = false;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 
 using Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed;
 using Quadetra.UI.WinForm.BaseFrm;
-using Quadetra.UI.WinForm.CommonToolsLibary;
 
 using DevExpress.XtraEditors;
 
@@ -159,7 +158,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             {
                 // The edit form gets this grid control and the EDIT mode, so it works on the
                 // grid's rows.
-                SysAdmin_GangkEditFrm pageDataBaseDetail = new SysAdmin_GangkEditFrm(WPI,m_GridControl,EditType.EDIT);
+                SysAdmin_GangkEditFrm pageDataBaseDetail = new SysAdmin_GangkEditFrm(WPI,m_GridControl,EditType.Edit);
                 pageDataBaseDetail.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
                 pageDataBaseDetail.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm);
                 // The edit form joins the same MDI parent as this form, so it opens alongside it
@@ -192,7 +191,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
         {
             // Add opens the same edit form in ADD mode and needs no data check, so it also works
             // on an empty grid.
-            SysAdmin_GangkEditFrm pageDataBaseDetail = new SysAdmin_GangkEditFrm(WPI,m_GridControl,EditType.ADD);
+            SysAdmin_GangkEditFrm pageDataBaseDetail = new SysAdmin_GangkEditFrm(WPI,m_GridControl,EditType.Add);
             pageDataBaseDetail.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
             pageDataBaseDetail.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm);
             pageDataBaseDetail.MdiParent = this.MdiParent;

@@ -36,7 +36,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             InitializeComponent();
         }
 
-        public SysAdmin_GuojEditFrm(SystemsFacaed.WebServicePageIndex wsp, DevExpress.XtraGrid.GridControl Grid, EditType editType)
+        public SysAdmin_GuojEditFrm(BaseFrm.SystemsFacaed.WebServicePageIndex wsp, DevExpress.XtraGrid.GridControl Grid, EditType editType)
             : base(wsp, Grid, editType)
         {
             InitializeComponent();
@@ -355,19 +355,19 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             // 
             this.dataValidate1.BaseCtrl = this.m_edt_str_GuojID;
             this.dataValidate1.TipLabel = this.m_lbl_str_GuojID;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Rule;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // dataValidate2
             // 
             this.dataValidate2.BaseCtrl = this.m_edt_str_Guojzwm;
             this.dataValidate2.TipLabel = this.m_lbl_str_Guojzwm;
-            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Rule;
+            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // dataValidate3
             // 
             this.dataValidate3.BaseCtrl = this.m_edt_str_GuojYwm;
             this.dataValidate3.TipLabel = this.m_lbl_str_GuojYwm;
-            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Rule;
+            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // SysAdmin_GuojEditFrm
             // 
@@ -375,7 +375,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(772, 483);
             this.Name = "SysAdmin_GuojEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "int_ID"};
             this.Purview = false;

@@ -1636,13 +1636,13 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             // 
             this.dataValidate1.BaseCtrl = this.m_edt_str_ShangpID;
             this.dataValidate1.TipLabel = this.m_lbl_str_ShangpID;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.String;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // dataValidate2
             // 
             this.dataValidate2.BaseCtrl = this.m_edt_str_Shangpm;
             this.dataValidate2.TipLabel = this.m_lbl_str_Shangpm;
-            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.String;
+            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_PMenu_AssignChpjl
             // 
@@ -1699,7 +1699,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             this.ClientSize = new System.Drawing.Size(760, 518);
             this.IsSwitchAll = true;
             this.Name = "SysAdmin_ShangpEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.int_ID;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "int_ID"};
             this.RelatingTableName = new string[] {
@@ -1971,7 +1971,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             // The picker lists Sys_User rows filtered by str_Isywry = 'Y', showing the
             // MHeadingField columns. The result comes back through sf_SelectedChpjlEventHandle
             // before ShowDialog returns.
-            SelGoodViewFrm f1 = new SelGoodViewFrm(SelectState.MultiSelect, "Sys_User", "str_Isywry = 'Y'"
+            SelGoodViewFrm f1 = new SelGoodViewFrm(SelectState.Mult, "Sys_User", "str_Isywry = 'Y'"
                 , MHeadingField, "str_UserID", "str_EMail");
             f1.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedChpjlEventHandle);
             f1.MaximizeBox = false;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 
 using Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed;
 using Quadetra.UI.WinForm.BaseFrm;
-using Quadetra.UI.WinForm.CommonToolsLibary;
 
 using DevExpress.XtraEditors;
 
@@ -160,7 +159,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             // double-click.
             if (IsSourceData())
             {
-                SysAdmin_ShangpEditFrm pageDataBaseDetail = new SysAdmin_ShangpEditFrm(WPI, m_GridControl, EditType.EDIT);
+                SysAdmin_ShangpEditFrm pageDataBaseDetail = new SysAdmin_ShangpEditFrm(WPI, m_GridControl, EditType.Edit);
                 pageDataBaseDetail.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
                 pageDataBaseDetail.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm);
                 pageDataBaseDetail.MdiParent = this.MdiParent;
@@ -171,7 +170,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
         private void SysAdmin_ShangpViewFrm_Add(object sender, CusEventArgs e)
         {
             // ADD mode opens the edit form on the same grid even when it holds no rows.
-            SysAdmin_ShangpEditFrm pageDataBaseDetail = new SysAdmin_ShangpEditFrm(WPI, m_GridControl, EditType.ADD);
+            SysAdmin_ShangpEditFrm pageDataBaseDetail = new SysAdmin_ShangpEditFrm(WPI, m_GridControl, EditType.Add);
             pageDataBaseDetail.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
             pageDataBaseDetail.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm);
             pageDataBaseDetail.MdiParent = this.MdiParent;

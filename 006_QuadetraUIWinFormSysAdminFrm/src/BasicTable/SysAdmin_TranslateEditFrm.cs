@@ -286,7 +286,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
             this.EnableDelete = false;
             this.IID = "num_languageID";
             this.Name = "SysAdmin_TranslateEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_companyID",
         "num_languageID"};

@@ -62,7 +62,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
         {
             if (IsSourceData())
             {
-                DefineEditForm(EditType.EDIT);
+                DefineEditForm(EditType.Edit);
             }
         }
 

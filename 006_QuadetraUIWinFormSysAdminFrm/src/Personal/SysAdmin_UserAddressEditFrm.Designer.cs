@@ -778,7 +778,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.Personal
             this.EnableAdd = false;
             this.EnableDelete = false;
             this.Name = "SysAdmin_UserAddressEditFrm";
-            this.Order = OrderType.Asc;
+            this.Order = OrderType.ASC;
             this.PrimaryKey = new string[] {
         "str_FaxTitle"};
             this.Purview = false;

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using Quadetra.UI.WinForm.BaseFrm;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 using System.Data;
-using Quadetra.UI.CommonTools;
 
 namespace Quadetra.UI.WinForm.SysAdminFrm.Personal
 {
@@ -14,7 +13,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.Personal
     /// </summary>
     public partial class SysAdmin_UserAddressEditFrm : BaseFrm.PageDataBaseDetail
     {
-        public SysAdmin_UserAddressEditFrm() : base("Sys_UserAddr", EditType.Other, null) { InitializeComponent(); }
+        public SysAdmin_UserAddressEditFrm() : base("Sys_UserAddr", EditType.Edit, null) { InitializeComponent(); }
 
         protected override void Init()
         {
@@ -52,7 +51,8 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.Personal
                 // The edit count goes up before the save call. A null or empty value converts to
                 // 0, so the first save stores 1.
                 MainDataRow["int_Jilxgcs"] = Convert.ToInt32(MainDataRow["int_Jilxgcs"]) + 1; //修改次数
-                e.PostBackDataSet = CommonGenerator.MyService.MultiTableSaveTran(e.ChangedDataSet);
+                // The change set is taken again here: e.ChangedDataSet was copied before the stamps above.
+                e.PostBackDataSet = CommonGenerator.MyService.MultiTableSaveTran(MainDataSet.GetChanges());
                 CommonGenerator.ShowSoapMsg();
                 if (e.PostBackDataSet == null)
                 {

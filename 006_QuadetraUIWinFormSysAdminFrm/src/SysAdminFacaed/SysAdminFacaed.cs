@@ -9,6 +9,9 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed
     using System.Web.Services.Description;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    // The data classes (WebServicePageIndex, SqlCollection, Reservation, WebServiceSOAP, ...) are
+    // 001's; this part's own copies in Reference.cs stay out of the build.
+    using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 
     [DebuggerStepThrough, GeneratedCode("System.Web.Services", "2.0.50727.42"), DesignerCategory("code"), XmlInclude(typeof(PageIndex)), WebServiceBinding(Name="SysAdminFacaedSoap", Namespace="http://quadetra.net")]
     public class SysAdminFacaed : SoapHttpClientProtocol

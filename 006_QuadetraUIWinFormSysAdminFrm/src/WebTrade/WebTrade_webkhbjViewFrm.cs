@@ -41,7 +41,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.WebTrade
         protected override void InitLanguage()
         {
             base.InitLanguage();
-            this.Text = CommonBase.LoadLocalLanguage("WebTrade_webcgyqkhbjViewFrm_Name");
+            this.Text = CommonBase.LoadLocalLanguage("WebTrade_webkhbjViewFrm_Name");
             // Caption is replaced from the language table, so the designer text is only a
             // fallback.
             m_btn_assign.Caption = CommonBase.LoadLocalLanguage("WebTrade_webnetkhxjViewFrm_m_btn_assign");//分配
@@ -82,7 +82,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.WebTrade
             string[] columnsnames = { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_GroupID", "str_Gangw", "str_Zhiw", "str_EMail" };
             // Offers only users flagged as salespeople (str_Isywry = 'Y'); str_UserID is the key
             // the assignment handler reads back.
-            SelGoodViewFrm vs = new SelGoodViewFrm(SelectState.Select, "Sys_User", "str_Isywry = 'Y'", columnsnames, "str_UserID", "str_EMail");
+            SelGoodViewFrm vs = new SelGoodViewFrm(SelectState.Single, "Sys_User", "str_Isywry = 'Y'", columnsnames, "str_UserID", "str_EMail");
 
             vs.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedChpjlEventHandle);
             vs.MaximizeBox = false;

@@ -6,6 +6,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm.SalesFacaed {
     using System;
     using System.Xml.Serialization;
     using System.Data;
+    // The data classes (WebServicePageIndex, SqlCollection, Reservation, WebServiceSOAP, ...) are 001's.
+    using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

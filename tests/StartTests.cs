@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Web.Security;
+using System.Windows.Forms;
+using Quadetra.UI.WinForm.BaseFrm;
+using Quadetra.UI.WinForm.MainFrm;
+using Xunit;
+
+namespace Quadetra.Tests
+{
+    /// <summary>
+    /// The start (011 Login, 002 main window) against the server stand-in, through the programs' own classes:
+    /// log in, forgot password, login settings, the menus' form types, the screen lock, the bylaw group rename.
+    /// </summary>
+    [Collection("Client")]
+    public class StartTests
+    {
+        private readonly ClientFixture m_Client;
+
+        public StartTests(ClientFixture client)
+        {
+            m_Client = client;
+        }
+
+        private static object Field(object o, string strName)
+        {
+            return o.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Click(object o, string strHandler)
+        {
+            o.GetType().GetMethod(strHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
+        }
+
+        private static Configuration Config()
+        {
+            return ConfigurationManager.OpenExeConfiguration(Path.Combine(Environment.CurrentDirectory, "Quadetra.UI.WinForm.MainFrm.exe"));
+        }
+
+        [Fact]
+        public void TheLoginWindowMailsAForgottenPasswordAndLogsInOnlyWithTheRightOne()
+        {
+            // One login window for both jobs: a second one in the same process would find the first
+            // one's single-instance mutex and end the process, as a second Login.exe does.
+            string strOld = (string)m_Client.Server.Host.Db.Scalar("SELECT str_PassWord FROM Sys_User WHERE str_UserID = @p0", "TEST");
+            using (var frm = new Login.frm_Login())
+            {
+                var user = (DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtUserName");
+                var pw = (DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtPW");
+                try
+                {
+                    // Forgot password: a new password goes by mail to the user's address, and only it logs in.
+                    user.Text = "TEST";
+                    Assert.Equal(new[] { "一封包含登录信息的邮件已经发送到test@mail.example" },
+                        ClientFixture.CloseMessages(() => Click(frm, "m_btnRestorePW_Click")));
+                    string strMail = Directory.GetFiles(Path.Combine(m_Client.Server.Folder, "Outbox"), "*.eml")
+                        .Select(File.ReadAllText).Last(s => s.Contains("User TEST"));
+                    string strNew = strMail.Substring(strMail.LastIndexOf(' ') + 1).Trim();
+                    string strKey = "";
+                    Assert.NotNull(Login.CommonGenerator.MyService.QuadeTraX("0000000", "TEST", FormsAuthentication.HashPasswordForStoringInConfigFile("test", "MD5"), "zh-CN", ref strKey, null));
+                    Assert.Null(Login.CommonGenerator.MyService.QuadeTraX("0000000", "TEST", FormsAuthentication.HashPasswordForStoringInConfigFile(strNew, "MD5"), "zh-CN", ref strKey, null));
+                }
+                finally
+                {
+                    m_Client.Server.Host.Db.Execute("UPDATE Sys_User SET str_PassWord = @p0 WHERE str_UserID = @p1", strOld, "TEST");
+                }
+
+                user.Text = "";
+                pw.Text = "admin";
+                Assert.Equal(new[] { "用户名不能为空!" }, ClientFixture.CloseMessages(() => Click(frm, "m_btnOK_Click")));
+
+                user.Text = "ADMIN";
+                pw.Text = " ";
+                Assert.Equal(new[] { "密码不能为空!" }, ClientFixture.CloseMessages(() => Click(frm, "m_btnOK_Click")));
+
+                pw.Text = "wrong";
+                List<string> wrong = ClientFixture.CloseMessages(() => Click(frm, "m_btnOK_Click"));
+                Assert.Single(wrong);
+                Assert.Contains("密码", wrong[0]);
+
+                // The right password passes QuadeTraX, the session keys are written to the shared config
+                // and the main program is started with the password hash (here an empty stand-in file, so
+                // the start itself fails after the login).
+                pw.Text = "admin";
+                List<string> right = ClientFixture.CloseMessages(() => Click(frm, "m_btnOK_Click"));
+                Assert.DoesNotContain(wrong[0], right);
+                Assert.Equal(FormsAuthentication.HashPasswordForStoringInConfigFile("admin", "MD5"), Field(frm, "strMD5"));
+                Assert.Equal("ADMIN", Config().AppSettings.Settings["UserName"].Value);
+                Assert.Equal("zh-CN", Config().AppSettings.Settings["Language"].Value);
+            }
+        }
+
+        [Fact]
+        public void LoginSettingsMoveEveryServiceToTheNewHostAndTheLoginServiceFollows()
+        {
+            Dictionary<string, string> before = Config().AppSettings.Settings.AllKeys.Where(k => k.Contains("ServiceURL"))
+                .ToDictionary(k => k, k => Config().AppSettings.Settings[k].Value);
+            try
+            {
+                using (var frm = new Login.SetFrm(new System.Drawing.Point(0, 0), "zh-CN", "0000000", "ADMIN"))
+                {
+                    Click(frm, "SetFrm_Load");
+                    Assert.Equal("127.0.0.1", ((DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtHost")).Text);
+                    ((DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtHost")).Text = "server.example";
+                    ((DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtPort")).Text = "81";
+                    Click(frm, "m_btnOK_Click");
+                    Assert.Equal(DialogResult.OK, frm.DialogResult);
+                }
+                foreach (KeyValuePair<string, string> kv in before)
+                {
+                    string[] parts = kv.Value.Split('/');
+                    parts[2] = "server.example:81";
+                    Assert.Equal(string.Join("/", parts), Config().AppSettings.Settings[kv.Key].Value);
+                }
+                Login.CommonGenerator.MyService = null;
+                Assert.StartsWith("http://server.example:81/", Login.CommonGenerator.MyService.Url);
+            }
+            finally
+            {
+                Configuration config = Config();
+                foreach (KeyValuePair<string, string> kv in before)
+                    config.AppSettings.Settings[kv.Key].Value = kv.Value;
+                config.Save();
+                Login.CommonGenerator.MyService = null;
+            }
+        }
+
+        [Fact]
+        public void EveryMenuRowOfTheMainWindowNamesAFormOfItsAssemblyUnderItsClassName()
+        {
+            // Main opens str_WebPage with Type.GetType + Activator.CreateInstance and finds an open copy by
+            // Form.Name = the class name cut from str_WebPage; the main window's own forms must all resolve.
+            DataTable main = CommonBase.MySystemService.Sy_GetMainMenu(CommonBase.GA_CompanyID, CommonBase.GA_UserID, null).Tables[0];
+            DataTable left = CommonBase.MySystemService.Sy_GetLeftMenu(CommonBase.GA_CompanyID, CommonBase.GA_UserID, null).Tables[0];
+            Assert.Equal(typeof(int), main.Columns["int_ItemId"].DataType);
+            Assert.Contains(main.Rows.Cast<DataRow>(), r => r["int_ParentItemId"] is DBNull);
+            var pages = main.Rows.Cast<DataRow>().Concat(left.Rows.Cast<DataRow>())
+                .Select(r => r["str_WebPage"].ToString()).Where(s => s.EndsWith(",Quadetra.UI.WinForm.MainFrm")).Distinct().ToList();
+            Assert.NotEmpty(pages);
+            foreach (string strWebPage in pages)
+            {
+                Type t = Type.GetType(strWebPage);
+                Assert.True(t != null, strWebPage);
+                string strName = strWebPage.Substring(0, strWebPage.LastIndexOf(","));
+                strName = strName.Substring(strName.LastIndexOf(".") + 1);
+                using (var frm = (Form)Activator.CreateInstance(t))
+                    Assert.Equal(strName, frm.Name);
+            }
+        }
+
+        [Fact]
+        public void TheScreenLockOpensOnlyWithTheLoggedInUsersPassword()
+        {
+            using (var frm = new RunProtect())
+            {
+                var pw = (DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtUserX");
+                pw.Text = "wrong";
+                Click(frm, "m_btnOK_Click");
+                Assert.False((bool)Field(frm, "m_bOK"));
+                pw.Text = "admin";
+                Click(frm, "m_btnOK_Click");
+                Assert.True((bool)Field(frm, "m_bOK"));
+            }
+        }
+
+        [Fact]
+        public void RenamingABylawGroupRenamesItOnTheServerAndRefusesAnExistingName()
+        {
+            CommonBase.MySystemService.Sy_BylawAddNew("ADMIN", "en-GB", "Finance", "Travel.txt", "FI-001", new byte[] { 65 });
+            var renamed = new List<string>();
+            using (var frm = new HumanResource_RenameDocumentFrm("Finance"))
+            {
+                frm.RC_ReNameEventHandle += (o, n) => renamed.Add(o + ">" + n);
+                var name = (DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtNewGroupName");
+                name.Text = "Personnel";
+                List<string> refused = ClientFixture.CloseMessages(() => Click(frm, "m_BtnOK_Click"));
+                Assert.Single(refused);
+                Assert.Empty(renamed);
+                name.Text = "Accounts";
+                Assert.Empty(ClientFixture.CloseMessages(() => Click(frm, "m_BtnOK_Click")));
+            }
+            Assert.Equal(new[] { "Finance>Accounts" }, renamed);
+            DataTable groups = CommonBase.MySystemService.GetCustomTableData("SELECT str_Suosml FROM Guizzd_renszhd GROUP BY str_Suosml", null).Tables[0];
+            Assert.Contains(groups.Rows.Cast<DataRow>(), r => (string)r[0] == "Accounts");
+            Assert.DoesNotContain(groups.Rows.Cast<DataRow>(), r => (string)r[0] == "Finance");
+        }
+    }
+}
