@@ -178,6 +178,7 @@ namespace Quadetra.Tests
                     Assert.Equal("2", Db("SELECT str_Rate FROM Base_Pro WHERE str_ProjectID = 'T-EDIT'"));
                     Assert.NotNull(Db("SELECT dat_Endrq FROM Base_Pro WHERE str_ProjectID = 'T-EDIT'"));
                     Assert.Equal("2", Current(edit)["str_Rate"]);
+                    Assert.Equal("2", Field<LookUpEdit>(edit, "m_Lk_str_Rate").EditValue);
                     edit.Close();
                 }
                 list.Close();

@@ -122,10 +122,6 @@ namespace Quadetra.Tests
                 using (var edit = Application.OpenForms.OfType<Pur_SuggestionEditFrm>().Single())
                 {
                     Assert.Equal("PS2026-001", Current(edit)["str_PurSuggestionID"]);
-                    // 001 hides Save for good when a form applies rights while it binds (before OnLoadAfter tags the
-                    // built-in buttons), as this window does; until 001 is mended the test shows the button as the
-                    // base does after its rights check.
-                    edit.EnableSave = true;
                     Current(edit)["str_Jiagbhqs"] = "N";
                     Current(edit)["txt_Beiz2"] = "Price held until March";
                     // A firm-price requirement (str_Shipxp 'A') needs its purchase terms: the first one missing is named.
@@ -157,12 +153,18 @@ namespace Quadetra.Tests
                 {
                     string strID = Convert.ToString(Current(edit)["str_GongysID"]);
                     Assert.NotEqual("", strID);
-                    edit.EnableSave = true; // see Requirement_EditedInItsWindow_Saves
                     Current(edit)["str_Gongsmc"] = "Qingdao Valve Co.";
                     Current(edit)["str_Email"] = "sales@qdvalve.example";
                     Assert.Empty(Click(edit, "OnSaveItemClick"));
                     Assert.Equal("Qingdao Valve Co.", Db("SELECT str_Gongsmc FROM Pur_View_Provider_Win WHERE str_GongysID = @p0", strID));
                     Assert.Equal("ADMIN", Db("SELECT str_UserID FROM Pur_Provider WHERE str_GongysID = @p0", strID));
+                    // Business scope: products picked from the goods list are kept with the supplier.
+                    var goods = new DataTable("Base_Shangp");
+                    goods.Columns.Add("str_ShangpID"); goods.Columns.Add("str_Shangpm");
+                    goods.Rows.Add("SP0002", "Copper wire");
+                    Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "sf_SelectedJingyfwGoodsDataEventHandle", new TableEventArgs(goods, "Current"))));
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    Assert.Equal("Copper wire", Db("SELECT str_Chanpm FROM Pur_View_Providerjyfw_Win WHERE str_GongysID = @p0 AND str_ChanpID = 'SP0002'", strID));
                     edit.Close();
                 }
                 list.Close();
@@ -328,12 +330,13 @@ namespace Quadetra.Tests
             DataRow s = reply.Tables["Pur_Sugesstion"].Rows[0];
             Assert.Equal(new object[] { "PS2026-001", 9.4m, 9400m, "CNSHA", "Sch 40" }, new[] { s["str_PurSuggestionID"], s["num_Danj"], s["num_Zongj"], s["str_Qiyg1"], s["str_Guig1"] });
             Assert.Equal("Steel pipe", reply.Tables["Base_Shangp"].Rows[0]["str_Shangpm"]);
-            // The requirement form saves the answer and marks the quote best in one call.
-            s["str_Fasjyzt"] = "2";
-            var save = new DataSet();
-            DataTable dt = reply.Tables["Pur_Sugesstion"].Copy();
+            // The requirement form copies the answer into its own row, then saves it and marks the quote best in one call.
+            DataTable dt = CommonBase.MySystemService.GetMoreDataTable(new[] { new SqlCollection { TableName = "Pur_Sugesstion", Filter = "str_PurSuggestionID = 'PS2026-001'" } }).Tables[0];
             dt.PrimaryKey = new[] { dt.Columns["IID"] };
-            save.Tables.Add(dt);
+            foreach (string f in new[] { "num_Danj", "num_Zongj", "str_Qiyg1", "str_Guig1" })
+                dt.Rows[0][f] = s[f];
+            dt.Rows[0]["str_Fasjyzt"] = "2";
+            DataSet save = dt.DataSet;
             Assert.NotNull(Pur.ModifyTables("Pur_QuotePriceMTL", new[] { "str_CompanyID", "str_ToubID" }, new[] { "0000000", strToubID }, new[] { "str_Zuiy" }, new[] { "BEST" }, save));
             Assert.Equal("BEST", Db("SELECT str_Zuiy FROM Pur_QuotePriceMTL WHERE str_ToubID = @p0", strToubID));
             Assert.Equal(9.4m, Convert.ToDecimal(Db("SELECT num_Danj FROM Pur_Sugesstion WHERE str_PurSuggestionID = 'PS2026-001'")));

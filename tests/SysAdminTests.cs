@@ -169,8 +169,17 @@ namespace Quadetra.Tests
         [Fact]
         public void GoodsGetTheirProductManager()
         {
+            // The goods window holds its row from before the assignment and saves other fields afterwards:
+            // the assignment must survive that save.
+            DataSet ds = Load("SELECT * FROM Base_Shangp WHERE str_ShangpID = 'SP0002'", "Base_Shangp");
+            ds.Tables[0].PrimaryKey = new[] { ds.Tables[0].Columns["int_ID"] };
+            ds.AcceptChanges();
             Assert.True(Proxy().AssignChanpjl(new[] { "SP0002" }, "TEST", "ADMIN"));
             Assert.Equal("TEST", Scalar("SELECT str_Chanpjl FROM Base_Shangp WHERE str_ShangpID = 'SP0002'"));
+            ds.Tables[0].Rows[0]["str_Baoz"] = "Reels";
+            Assert.NotNull(Proxy().MultiTableSave(ds.GetChanges()));
+            Assert.Equal("TEST", Scalar("SELECT str_Chanpjl FROM Base_Shangp WHERE str_ShangpID = 'SP0002'"));
+            Assert.Equal("Reels", Scalar("SELECT str_Baoz FROM Base_Shangp WHERE str_ShangpID = 'SP0002'"));
             Assert.False(Proxy().AssignChanpjl(new[] { "NO-SUCH" }, "TEST", "ADMIN"));
         }
 
@@ -187,7 +196,10 @@ namespace Quadetra.Tests
             ds.AcceptChanges();
             dt.Rows[0]["str_Language1"] = "Untranslated text";
             dt.Rows[0]["str_Language2"] = "Untranslated text";
-            Assert.NotNull(Proxy().TranslateSave(ds.GetChanges()));
+            DataSet back = Proxy().TranslateSave(ds.GetChanges());
+            Assert.NotNull(back);
+            // The edit window merges the answer into its own rows by their key (company + ID).
+            ds.Merge(back, false);
 
             Assert.Equal(0, Scalar("SELECT COUNT(*) FROM Sys_View_LanguageContent_win WHERE str_Identifiers = 'STR_Test_Untranslated' AND " + strUntranslated));
             Assert.Equal("Untranslated text", Scalar("SELECT str_Language1 FROM Sys_LanguageContent WHERE str_Identifiers = 'STR_Test_Untranslated'"));

@@ -377,15 +377,6 @@ namespace Quadetra.UI.WinForm.BaseFrm
             base.OnLoadAfter(sender, e);
             if (DesignMode)
                 return;
-            // Every built-in action button gets a ButtonMenuTag. The rights checks hide any button
-            // without one, so these tags must be set before OnSetControlPower runs.
-            m_tsAdd.Tag = new ButtonMenuTag(0, null, CommonBase.STR_Self);
-            m_tsDelete.Tag = new ButtonMenuTag(1, null, CommonBase.STR_Self);
-            m_tsSave.Tag = new ButtonMenuTag(2, null, CommonBase.STR_Self);
-            m_tsEdit.Tag = new ButtonMenuTag(3, null, CommonBase.STR_Self);
-            m_tsPrint.Tag = new ButtonMenuTag(4, null, CommonBase.STR_Self);
-            m_tsPrintPreview.Tag = new ButtonMenuTag(5, null, CommonBase.STR_Self);
-
             // Window rights come before control rights. A window with no rights clears every bar,
             // and a browse-only window loses Add, Delete and Save before the per-button checks
             // run.
@@ -1129,6 +1120,15 @@ namespace Quadetra.UI.WinForm.BaseFrm
             // Wraps the custom toolbar so rights and enable state can be applied to its buttons as
             // a group.
             m_ToolBarControl = new ToolBarControlCollection(barManager, m_ToolbarOne);
+            // Every built-in action button gets a ButtonMenuTag. The rights checks hide any button
+            // without one, and the derived forms run them while the first page binds, so the tags
+            // are set here, before anything loads.
+            m_tsAdd.Tag = new ButtonMenuTag(0, null, CommonBase.STR_Self);
+            m_tsDelete.Tag = new ButtonMenuTag(1, null, CommonBase.STR_Self);
+            m_tsSave.Tag = new ButtonMenuTag(2, null, CommonBase.STR_Self);
+            m_tsEdit.Tag = new ButtonMenuTag(3, null, CommonBase.STR_Self);
+            m_tsPrint.Tag = new ButtonMenuTag(4, null, CommonBase.STR_Self);
+            m_tsPrintPreview.Tag = new ButtonMenuTag(5, null, CommonBase.STR_Self);
         }
 
         #endregion

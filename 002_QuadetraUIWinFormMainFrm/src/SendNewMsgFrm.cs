@@ -446,7 +446,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                     m_MsgParams.MailTitle = m_edtMain.Text;
                     // The body travels as UTF-16 bytes (Encoding.Unicode), so the receiver must
                     // decode with the same encoding.
-                    m_MsgParams.MailBody = System.Convert.ToBase64String(System.Text.Encoding.Unicode.GetBytes(m_edtMainBody.Text)); // TEMP-001: 001's ShortMsgParams.MailBody is typed string (the same base64 on the wire); back to the bytes once it is byte[]
+                    m_MsgParams.MailBody = System.Text.Encoding.Unicode.GetBytes(m_edtMainBody.Text);
                     SetAttachmentFile();
 
                     this.Cursor = Cursors.WaitCursor;

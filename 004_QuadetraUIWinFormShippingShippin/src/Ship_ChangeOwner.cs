@@ -8,9 +8,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
-using ProjLibrary.Classify;
 using Quadetra.UI.WinForm.BaseFrm;
 using Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 
 namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 {

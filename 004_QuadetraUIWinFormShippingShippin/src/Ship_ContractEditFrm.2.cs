@@ -4,8 +4,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using CommonTools;
-using CommonToolsLibary;
 using Quadetra.UI.WinForm.BaseFrm;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
@@ -185,40 +183,40 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 {
                     case "1": //初始状态
                         ToolBarControlList["m_PMenu_mains"].ShowToolBarItem
-                            (OptionSwitch.On);
+                            (OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                            (OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.On);
+                            (OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
-                            (OptionSwitch.Off);
+                            (OptionSwitch.OFF);
 
                         m_lk_str_Shengx.Properties.ReadOnly = true;
                         break;                         				//复审
                     case "2":
                         ToolBarControlList["m_PMenu_mains"].ShowToolBarItem
-                           (OptionSwitch.On);
+                           (OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                            (OptionSwitch.On, OptionSwitch.Off, OptionSwitch.Off, OptionSwitch.On);
+                            (OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
-                            (OptionSwitch.Off);
+                            (OptionSwitch.OFF);
                         m_lk_str_Shengx.Properties.ReadOnly = true;
                         break;                                 	//审批
                     case "3":
                         ToolBarControlList["m_PMenu_mains"].ShowToolBarItem
-                            (OptionSwitch.Off);
+                            (OptionSwitch.OFF);
                         ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                            (OptionSwitch.On, OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off);
+                            (OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
                         ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
-                            (OptionSwitch.Off);
+                            (OptionSwitch.OFF);
 
                         m_lk_str_Shengx.Properties.ReadOnly = false;
                         break;
                     default:
                         ToolBarControlList["m_PMenu_mains"].ShowToolBarItem
-                            (OptionSwitch.On);
+                            (OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                            (OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.On);
+                            (OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
-                            (OptionSwitch.Off);
+                            (OptionSwitch.OFF);
 
                         m_lk_str_Shengx.Properties.ReadOnly = true;
                         break;
@@ -284,10 +282,10 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 XtraMessageBox.Show(exp.Message);
                 return;
             }
-            // After saving a contract made from a quote, the callback b gets the contract number.
-            if (MDR != null && b != null && MainDataRow != null)
+            // After saving a contract made from a quote, the quote (EventConFromQuote) gets the contract number.
+            if (MDR != null && EventConFromQuote != null && MainDataRow != null)
             {
-                b(MainDataRow["str_LanhhtID"].ToString().Trim());
+                EventConFromQuote(MainDataRow["str_LanhhtID"].ToString().Trim());
             }
 
             #endregion
@@ -402,7 +400,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 MainDataRow["dat_Tijshrq"] = DateTime.Now;
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + DateTime.Now.ToString() + "  Submit!  " + m_Mem_str_ShenhDemo.Text.Trim();
                 ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                     (OptionSwitch.On, OptionSwitch.Off, OptionSwitch.Off, OptionSwitch.On);
+                     (OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.ON);
                 BtnActionAfter();
             }
             try
@@ -470,7 +468,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 MainDataRow["dat_Tijshrq"] = DBNull.Value;
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + DateTime.Now.ToString() + "  Cancle Submit!  " + m_Mem_str_ShenhDemo.Text.Trim();
                 ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                     (OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.On);
+                     (OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON);
                 BtnActionAfter();
             }
             try

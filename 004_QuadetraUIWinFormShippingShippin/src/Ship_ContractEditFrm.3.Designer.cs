@@ -73,7 +73,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm {
             this.EnableAdd = false;
             this.IsAutoSubRecordCtrl = true;
             this.Name = "Ship_ContractEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.PrimaryKey;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.ASC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_LanhhtID"};

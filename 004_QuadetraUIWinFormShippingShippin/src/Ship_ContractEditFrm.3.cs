@@ -12,9 +12,7 @@ using DevExpress.XtraTab;
 using DevExpress.XtraPrinting.Preview;
 #endregion
 using Quadetra.UI.WinForm.BaseFrm;
-using Quadetra.UI.WinForm.BaseFrm.Entity;
 using Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed;
-using CommonToolsLibary;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Columns;
 
@@ -88,11 +86,11 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 // After approval the first three items of the other menu are enabled and the
                 // fourth is left as it is. The main menu goes the opposite way from the withdrawal
                 // handler.
-                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.Enable,
-                                                                    OptionSwitch.Enable,
-                                                                        OptionSwitch.Enable,
-                                                                    OptionSwitch.Ignore);
-                ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Ignore);
+                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON,
+                                                                    OptionSwitch.ON,
+                                                                        OptionSwitch.ON,
+                                                                    OptionSwitch.ON);
+                ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON);
                 // The effective-status lookup can be edited only while the contract is approved.
                 // Withdrawing approval makes it read-only again.
                 m_lk_str_Shengx.Properties.ReadOnly = false;
@@ -165,11 +163,11 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + System.DateTime.Now.ToString() + "  Cancle Pass!  " + m_Mem_str_ShenhDemo.Text.Trim();
                 // These settings reverse the approval handler: the first menu item is ignored, the
                 // fourth is enabled, and the main menu is enabled again.
-                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.Ignore,
-                                                                    OptionSwitch.Enable,
-                                                                        OptionSwitch.Enable,
-                                                                    OptionSwitch.Enable);
-                ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Enable);
+                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON,
+                                                                    OptionSwitch.ON,
+                                                                        OptionSwitch.ON,
+                                                                    OptionSwitch.ON);
+                ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON);
                 m_lk_str_Shengx.Properties.ReadOnly = true;
                 BtnActionAfter();
             }
@@ -195,7 +193,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             string[] strPre = new string[]{"IID", "str_CompanyID","str_KehID","str_Name","str_ShortName",
             "str_Fuzr","str_Tel", "str_Level", "str_Addres1", "str_Kehubz"};
 
-            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.AllSel, "Ship_CustomerMTL",
+            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Mult, "Ship_CustomerMTL",
                 null, strPre, "str_KehID", "str_Name");
             sf.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
 

@@ -3,16 +3,10 @@ using DevExpress.XtraEditors.Repository;
 using System.Drawing;
 using System.Windows.Forms;
 using Quadetra.UI.WinForm.BaseFrm;
-using Quadetra.BLL;
-using Quadetra.TypedDataSetTemplates;
-using Quadetra.UI.WinForm.TypeEdits;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
-using CommonToolsLibary.UIControlExpand;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using CommonToolsLibary.BasicTypes;
-using CommonToolsLibary.ControlsExpand.CommonControls;
 using DevExpress.Utils;
 
 #endregion

@@ -485,7 +485,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             // 
             this.dataValidate9.BaseCtrl = this.m_Lk_GDA_PortData;
             this.dataValidate9.TipLabel = this.m_lbl_str_Mudg;
-            this.dataValidate9.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.固定;
+            this.dataValidate9.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_Lk_GDA_PortData
             // 
@@ -511,7 +511,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             // 
             this.dataValidate10.BaseCtrl = this.n_Lk_GDA_PortData;
             this.dataValidate10.TipLabel = this.m_lbl_str_Qiyg;
-            this.dataValidate10.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.固定;
+            this.dataValidate10.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // n_Lk_GDA_PortData
             // 
@@ -537,7 +537,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             // 
             this.dataValidate11.BaseCtrl = this.m_edt_str_KehID;
             this.dataValidate11.TipLabel = this.m_lbl_str_KehID;
-            this.dataValidate11.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.固定;
+            this.dataValidate11.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_edt_str_KehID
             // 
@@ -562,7 +562,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             // 
             this.dataValidate12.BaseCtrl = this.s_edt_str_Shangpm;
             this.dataValidate12.TipLabel = this.s_lbl_str_Shangpm;
-            this.dataValidate12.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.固定;
+            this.dataValidate12.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // s_edt_str_Shangpm
             // 

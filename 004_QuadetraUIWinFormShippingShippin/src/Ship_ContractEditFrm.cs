@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraEditors;
 using Quadetra.UI.WinForm.BaseFrm;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 
 namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 {

@@ -38,7 +38,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.repositoryItemTextEdit1.BeginInit();
             this.m_MainPanel.BeginInit();
             this.m_MainPanel.SuspendLayout();
-            this.m_Source.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).BeginInit();
             base.SuspendLayout();
             this.m_pcTop.Size = new Size(0x318, 0x45);
             this.m_pcTopQuery.Size = new Size(0x318, 0x45);
@@ -97,7 +97,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.repositoryItemTextEdit1.EndInit();
             this.m_MainPanel.EndInit();
             this.m_MainPanel.ResumeLayout(false);
-            this.m_Source.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).EndInit();
             base.ResumeLayout(false);
         }
 
@@ -130,7 +130,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
         private void Ship_ContractViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            Ship_ContractEditFrm frm = new Ship_ContractEditFrm(WPI, m_GridControl, EditType.JustView);
+            Ship_ContractEditFrm frm = new Ship_ContractEditFrm(WPI, m_GridControl, EditType.Browse);
             // These hooks let the list react while the editor window is open and after it closes.
             frm.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
             frm.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);

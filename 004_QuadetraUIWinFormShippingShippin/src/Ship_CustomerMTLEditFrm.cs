@@ -233,7 +233,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
             // The new enquiry is built from the current customer row, so that row must match the
             // saved record.
-            Ship_EnquiryMtlEditFrm frmNew = new Ship_EnquiryMtlEditFrm(MainDataRow, "Ship_KehxjMtl", EditType.AddNew);
+            Ship_EnquiryMtlEditFrm frmNew = new Ship_EnquiryMtlEditFrm(MainDataRow, "Ship_KehxjMtl", EditType.Add);
             frmNew.MaximizeBox = false;
             frmNew.FormBorderStyle = FormBorderStyle.Fixed3D;
             frmNew.StartPosition = FormStartPosition.CenterScreen;
@@ -509,7 +509,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 "Ship_View_Keh_Win",
                 null,
                 this.MainDataRow["str_Email"].ToString().Trim(),
-                this.MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") + "') AND (str_CompanyID = '2061855') AND (str_KehID = '" + this.MainDataRow["str_KehID"].ToString().Trim().Replace("'", "''") + "')",
+                "(str_UserID = '" + this.MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") + "') AND (str_CompanyID = '" + CommonBase.GA_CompanyID.Replace("'", "''") + "') AND (str_KehID = '" + this.MainDataRow["str_KehID"].ToString().Trim().Replace("'", "''") + "')",
                "4001001",
                 this.MainDataRow["str_KehID"].ToString().Trim());
             frmSend.AllowSelectAddressee = false;
@@ -536,7 +536,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             // the same reason as in the send action.
             string filter = "(str_UserID = '" + this.MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") +
                 "') AND (str_RecordType = '4001001') AND (str_RecordID = '" + this.MainDataRow["str_KehID"].ToString().Trim().Replace("'", "''") +
-                "') and (str_CompanyID = '2061855')";
+                "') and (str_CompanyID = '" + CommonBase.GA_CompanyID.Replace("'", "''") + "')";
 
 
             // Columns shown in the history grid.
@@ -1876,7 +1876,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(792, 523);
             this.Name = "Ship_CustomerMTLEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DataTime;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_KehID"};

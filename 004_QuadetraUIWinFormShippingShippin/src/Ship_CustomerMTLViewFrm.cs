@@ -62,7 +62,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
         /// </summary>
         private void Ship_CustomerMTLViewFrm_Add(object sender, CusEventArgs e)
         {
-            Ship_CustomerMTLEditFrm PDBDEForm = new Ship_CustomerMTLEditFrm(WPI,m_GridControl,EditType.New);
+            Ship_CustomerMTLEditFrm PDBDEForm = new Ship_CustomerMTLEditFrm(WPI,m_GridControl,EditType.Add);
             PDBDEForm.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(base.OnStartShowEditFrm); 
             PDBDEForm.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(base.OnEndShowEditFrm);
 

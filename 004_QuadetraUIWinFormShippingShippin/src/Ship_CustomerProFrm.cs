@@ -51,7 +51,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.repositoryItemTextEdit1.BeginInit();
             this.m_MainPanel.BeginInit();
             this.m_MainPanel.SuspendLayout();
-            this.m_Source.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).BeginInit();
             this.checkEdit_Xunj.Properties.BeginInit();
             this.checkEdit_Baoj.Properties.BeginInit();
             this.checkEdit_Het.Properties.BeginInit();
@@ -150,7 +150,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.repositoryItemTextEdit1.EndInit();
             this.m_MainPanel.EndInit();
             this.m_MainPanel.ResumeLayout(false);
-            this.m_Source.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Source)).EndInit();
             this.checkEdit_Xunj.Properties.EndInit();
             this.checkEdit_Baoj.Properties.EndInit();
             this.checkEdit_Het.Properties.EndInit();
@@ -208,7 +208,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             {
                 case "Ship_View_Enquiry_Win":
                     Ship_EnquiryMtlEditFrm frmEnquiryEdit;
-                    frmEnquiryEdit = new Ship_EnquiryMtlEditFrm(WPI, m_GridControl, EditType.JustView);
+                    frmEnquiryEdit = new Ship_EnquiryMtlEditFrm(WPI, m_GridControl, EditType.Browse);
                     frmEnquiryEdit.MaximizeBox = false;
                     frmEnquiryEdit.FormBorderStyle = FormBorderStyle.Fixed3D;
                     frmEnquiryEdit.StartPosition = FormStartPosition.CenterScreen;
@@ -217,7 +217,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                     break;
                 case "Ship_View_Quote_Win":
                     Ship_QuoteEditFrm frmQuoteEdit;
-                    frmQuoteEdit = new Ship_QuoteEditFrm(WPI, m_GridControl, EditType.JustView);
+                    frmQuoteEdit = new Ship_QuoteEditFrm(WPI, m_GridControl, EditType.Browse);
                     frmQuoteEdit.MaximizeBox = false;
                     frmQuoteEdit.FormBorderStyle = FormBorderStyle.Fixed3D;
                     frmQuoteEdit.StartPosition = FormStartPosition.CenterScreen;
@@ -226,7 +226,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                     break;
                 case "Ship_View_Contract_Win":
                     Ship_ContractEditFrm frmContractEdit;
-                    frmContractEdit = new Ship_ContractEditFrm(WPI, m_GridControl, EditType.JustView);
+                    frmContractEdit = new Ship_ContractEditFrm(WPI, m_GridControl, EditType.Browse);
                     frmContractEdit.MaximizeBox = false;
                     frmContractEdit.FormBorderStyle = FormBorderStyle.Fixed3D;
                     frmContractEdit.StartPosition = FormStartPosition.CenterScreen;

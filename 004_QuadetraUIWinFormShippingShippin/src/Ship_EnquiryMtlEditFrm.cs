@@ -4,6 +4,7 @@ using Quadetra.UI.WinForm.BaseFrm;
 using DevExpress.XtraTab;
 using Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed;
 using DevExpress.XtraEditors.Controls;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 
 namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 {
@@ -1512,7 +1513,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(792, 466);
             this.Name = "Ship_EnquiryMtlEditFrm";
-            this.Order = SystemsFacaed.OrderType.Desc;
+            this.Order = SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
             "str_CompanyID",
             "str_XunjID"};
@@ -1802,9 +1803,9 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             // The header binding comes from the base class.
             if (SecondSource != null)
             {
-                PageDataBaseDetail.BindingDataColumnCtrl(this.m_Other_FlpOther11, "Ship_KehxjDtl", SecondSource, BindingType.Default, false, true);
-                PageDataBaseDetail.BindingDataColumnCtrl(this.m_Other_FlpOther22, "Ship_KehxjDtl", SecondSource, BindingType.Default, false, true);
-                PageDataBaseDetail.BindingDataColumnCtrl(this.m_Other_FlpOther33, "Ship_KehxjDtl", SecondSource, BindingType.Default, false, true);
+                PageDataBaseDetail.BindingDataColumnCtrl(this.m_Other_FlpOther11, "Ship_KehxjDtl", SecondSource, BindingType.BindingAndSetting, false, true);
+                PageDataBaseDetail.BindingDataColumnCtrl(this.m_Other_FlpOther22, "Ship_KehxjDtl", SecondSource, BindingType.BindingAndSetting, false, true);
+                PageDataBaseDetail.BindingDataColumnCtrl(this.m_Other_FlpOther33, "Ship_KehxjDtl", SecondSource, BindingType.BindingAndSetting, false, true);
             }
         }
 
@@ -1890,7 +1891,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             if (!this.BtnActionBefore()) { return; }
             // The new quote form is seeded from the current header and goods line, which is why
             // both must exist.
-            Ship_QuoteEditFrm frm = new Ship_QuoteEditFrm(this.MainDataRow, this.SecondDataRow, "Ship_LanhbjMtl", EditType.Added);
+            Ship_QuoteEditFrm frm = new Ship_QuoteEditFrm(this.MainDataRow, this.SecondDataRow, "Ship_LanhbjMtl", EditType.Add);
             frm.MaximizeBox = false;
             frm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -1913,7 +1914,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 // The returned text is kept in AddEmail because the selection handler later passes
                 // it to the mail form as the recipient list.
                 this.AddEmail = CommonGenerator.MyService.AutoBJFromXJ(CommonBase.GA_CompanyID, CommonBase.GA_UserID, this.MainDataRow["str_XunjID"].ToString().Trim());
-                CommonBase.ShowSoapSystemMsg();
+                CommonGenerator.ShowSoapMsg();
             }
             catch (Exception err)
             {
@@ -1937,7 +1938,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             #endregion
             // The picker lists only the auto quotes generated for this enquiry, keyed by
             // str_AutoQuoteID and showing num_Danj.
-            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.MultiSelPkOrder, "Ship_AutoQuote", "(str_KehxjID = '" + this.MainDataRow["str_XunjID"].ToString().Trim().Replace("'", "''") + "')", fieldlist, "str_AutoQuoteID", "num_Danj");
+            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Mult, "Ship_AutoQuote", "(str_KehxjID = '" + this.MainDataRow["str_XunjID"].ToString().Trim().Replace("'", "''") + "')", fieldlist, "str_AutoQuoteID", "num_Danj");
 
             sf.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
 
@@ -1969,7 +1970,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             SendMailFrm frm = new SendMailFrm("Ship_View_Kehxjautobj",
                 "Ship_Autobj_zh-CN.htm",
                 this.AddEmail,
-                "(str_CompanyID = '2061855') AND (str_KehxjID = '" + this.MainDataRow["str_XunjID"].ToString().Trim().Replace("'", "''") + "') and " +
+                "(str_CompanyID = '" + CommonBase.GA_CompanyID.Replace("'", "''") + "') AND (str_KehxjID = '" + this.MainDataRow["str_XunjID"].ToString().Trim().Replace("'", "''") + "') and " +
                 strpk, "3003011", this.MainDataRow["str_XunjID"].ToString().Trim());
 
 

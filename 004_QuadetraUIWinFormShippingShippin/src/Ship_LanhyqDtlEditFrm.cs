@@ -2087,7 +2087,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 			this.EnableAdd = false;
 			this.EnableDelete = false;
 			this.Name = "Ship_LanhyqDtlEditFrm";
-			this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+			this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
 			this.PrimaryKey = new string[] {
 				"str_CompanyID",
 				"str_LanhyqID",

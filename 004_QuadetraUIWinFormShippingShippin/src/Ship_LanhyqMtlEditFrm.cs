@@ -1691,7 +1691,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.EnableAdd = false;
             this.EnableDelete = false;
             this.Name = "Ship_LanhyqMtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Descending;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_LanhyqID"};

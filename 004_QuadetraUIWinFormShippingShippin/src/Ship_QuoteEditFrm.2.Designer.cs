@@ -20,7 +20,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             MainSource.EndEdit();
             SecondSource.EndEdit();
             if (!BtnActionBefore()) return;
-            Ship_ContractEditFrm eeFrm = new Ship_ContractEditFrm(MainDataRow, SecondDataRow, "Ship_LanhhtMtl", EditType.AddNew);
+            Ship_ContractEditFrm eeFrm = new Ship_ContractEditFrm(MainDataRow, SecondDataRow, "Ship_LanhhtMtl", EditType.Add);
 
             //消息处理程序
 
@@ -107,10 +107,10 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 MainDataRow["str_ShenhDemo"] = BaseFrm.CommonBase.GA_UserID + "  " + DateTime.Now.ToString() + "  Submit!  " + m_Mem_str_ShenhDemo.Text.Trim();
 
                 ToolBarPopupMenu ToolBarMenu = base.ToolBarControlList["m_PMenu_Others"];
-                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.Show,
-                                    BaseFrm.OptionSwitch.Unchanged,
-                                    BaseFrm.OptionSwitch.Unchanged,
-                                     BaseFrm.OptionSwitch.Show});
+                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.OFF,
+                                     BaseFrm.OptionSwitch.ON});
 
                 BtnActionAfter();
             }
@@ -164,10 +164,10 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
                 ToolBarPopupMenu ToolBarMenu = base.ToolBarControlList["m_PMenu_Others"];
 
-                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.Unchanged,
-                                    BaseFrm.OptionSwitch.Show,
-                                    BaseFrm.OptionSwitch.Show,
-                                     BaseFrm.OptionSwitch.Show});
+                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.ON,
+                                     BaseFrm.OptionSwitch.ON});
 
 
                 BtnActionAfter();
@@ -222,16 +222,16 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
                 ToolBarPopupMenu ToolBarMenu = base.ToolBarControlList["m_PMenu_Others"];
 
-                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.Show,
-                                    BaseFrm.OptionSwitch.Show,
-                                    BaseFrm.OptionSwitch.Show,
-                                    BaseFrm.OptionSwitch.Unchanged});
+                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.OFF});
 
                 ToolBarPopupMenu ToolBarMenu1 = base.ToolBarControlList["m_PMenu_mains"];
 
-                ToolBarMenu1.ShowToolBarItem(new BaseFrm.OptionSwitch[] {  BaseFrm.OptionSwitch.Unchanged,
-                                     BaseFrm.OptionSwitch.Unchanged,
-                                     BaseFrm.OptionSwitch.Unchanged});
+                ToolBarMenu1.ShowToolBarItem(new BaseFrm.OptionSwitch[] {  BaseFrm.OptionSwitch.ON,
+                                     BaseFrm.OptionSwitch.ON,
+                                     BaseFrm.OptionSwitch.OFF});
 
                 BtnActionAfter();
             }
@@ -287,16 +287,16 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
                 ToolBarPopupMenu ToolBarMenu = base.ToolBarControlList["m_PMenu_Others"];
 
-                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.Unchanged,
-                                    BaseFrm.OptionSwitch.Show,
-                                    BaseFrm.OptionSwitch.Show,
-                                    BaseFrm.OptionSwitch.Show});
+                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.ON});
 
                 ToolBarPopupMenu ToolBarMenu1 = base.ToolBarControlList["m_PMenu_mains"];
 
-                ToolBarMenu1.ShowToolBarItem(new BaseFrm.OptionSwitch[] {  BaseFrm.OptionSwitch.Unchanged,
-                                     BaseFrm.OptionSwitch.Unchanged,
-                                     BaseFrm.OptionSwitch.Show});
+                ToolBarMenu1.ShowToolBarItem(new BaseFrm.OptionSwitch[] {  BaseFrm.OptionSwitch.ON,
+                                     BaseFrm.OptionSwitch.ON,
+                                     BaseFrm.OptionSwitch.ON});
 
                 BtnActionAfter();
             }
@@ -362,7 +362,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             BaseFrm.SystemsFacaed.SystemFacaed sFaced = BaseFrm.CommonBase.MySystemService;
             String strTableName = "Ship_View_LanhbjPrint";
             DataSet dsSource = sFaced.GetAnyTableData(strTableName, "(str_UserID = '" + MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") + "') " +
-                                                                    "AND (str_CompanyID = '" + "2061855" + "') " +
+                                                                    "AND (str_CompanyID = '" + BaseFrm.CommonBase.GA_CompanyID.Replace("'", "''") + "') " +
                                                                     "AND (str_LanhbjID = '" + MainDataRow["str_LanhbjID"].ToString().Trim().Replace("'", "''") + "')", null);
             BaseFrm.CommonBase.ShowSoapSystemMsg();
             return dsSource;
@@ -384,7 +384,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                                                                       strTemplateName,
                                                                       strSendTo,
                                                                       "(str_UserID = '" + MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") + "') " +
-                                                                      "AND (str_CompanyID = '" + "2061855" + "') " +
+                                                                      "AND (str_CompanyID = '" + BaseFrm.CommonBase.GA_CompanyID.Replace("'", "''") + "') " +
                                                                       "AND (str_LanhbjID = '" + MainDataRow["str_LanhbjID"].ToString().Trim().Replace("'", "''") + "')",
                                                                       "4000000",
                                                                       MainDataRow["str_LanhbjID"].ToString().Trim());//选择收件人
@@ -398,7 +398,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 smf.SendTo = dsCustomer.Tables[0].Rows[0]["str_Email"].ToString();
             }
             String[] strGoodsInfo = { "IID", "str_CompanyID", "str_KehID", "str_Name", "str_ShortName", "str_Email", "str_Fuzr", "str_Tel", "str_Level", "str_Addres1", "str_Kehubz" };
-            smf.SGVFrm = new SelGoodViewFrm(SelectState.Multiple, "Ship_CustomerMTL", null, strGoodsInfo, "str_KehID", "str_Name");
+            smf.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Ship_CustomerMTL", null, strGoodsInfo, "str_KehID", "str_Name");
             smf.SelectAddressee += new BaseFrm.DelegateSelectAddress(smf_SelectAddressee);
             smf.ShowDialog();
 
@@ -426,7 +426,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             String strFilterString = "(str_UserID = '" + MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") + "') " +
                                      "AND (str_RecordType = '" + "4000000" + "') " +
                                      "AND (str_RecordID = '" + MainDataRow["str_LanhbjID"].ToString().Trim().Replace("'", "''") + "') " +
-                                     "and (str_CompanyID = '" + "2061855" + "')";
+                                     "and (str_CompanyID = '" + BaseFrm.CommonBase.GA_CompanyID.Replace("'", "''") + "')";
             String[] strTableFieldNames2ForDGV = { "str_UserID", "str_FromEmail", "str_ToEmail", "Txt_Note", "Txt_Content", "dat_OnDataTime" };
             EmaiHistoryFrm eh = new EmaiHistoryFrm(strFilterString,
                                                strTableFieldNames2ForDGV,

@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Quadetra.UI.WinForm.BaseFrm;
-using CommonTools;
-using CommonToolsLibary;
 using DevExpress.XtraReports.UI;
 using System.Web;
 
@@ -536,19 +534,19 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             // 
             // dataValidate1
             // 
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Text_Char_Currency0;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
             // 
             // dataValidate2
             // 
-            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Text_Char_Currency0;
+            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
             // 
             // dataValidate3
             // 
-            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Text_Char_Currency0;
+            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
             // 
             // dataValidate4
             // 
-            this.dataValidate4.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Text_Char_Currency0;
+            this.dataValidate4.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
             // 
             // m_PMenu_mains
             // 

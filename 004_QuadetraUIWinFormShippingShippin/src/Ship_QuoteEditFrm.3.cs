@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonToolsLibary;
 using DevExpress.XtraEditors;
 using Quadetra.UI.WinForm.BaseFrm; 
 using DevExpress.XtraEditors.Controls;

@@ -5,17 +5,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Web;
 
-using CommonTools;
-using CommonToolsLibary;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Microsoft.Win32;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
-using Quadetra.UI.WinForm.Utility;
-using Quadetra.UI.ServiceReference;
-using Quadetra.UI.WinForm.Shipping.ShippingFrm.ClassFile;
 
 #endregion
 
@@ -629,7 +624,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(792, 573);
 			this.Name = "Ship_QuoteEditFrm";
-			this.Order = OrderType.Desc;
+			this.Order = OrderType.DESC;
 			this.PrimaryKey = new string[] {
 											   "str_CompanyID",
 											   "str_LanhbjID"};

@@ -12,6 +12,7 @@ using DevExpress.XtraEditors;
 using Quadetra.UI.WinForm.BaseFrm;
 using Quadetra.UI.WinForm.Shipping.ShippingFrm;
 using System.Runtime.CompilerServices;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 
 namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 {
@@ -186,17 +187,17 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             if (this.SecondSource != null)
             {
                 // Extra detail fields are bound only when a detail source exists.
-                BindingDataColumnCtrl(this.m_Other_Flpother1, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain2, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain3, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain4, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain5, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain6, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain7, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain44, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain33, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain56, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
-                BindingDataColumnCtrl(this.m_Other_FlpMain58, "Ship_LanhbjDtl", this.SecondSource, BindingType.TextBox, false, true);
+                BindingDataColumnCtrl(this.m_Other_Flpother1, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain2, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain3, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain4, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain5, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain6, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain7, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain44, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain33, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain56, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                BindingDataColumnCtrl(this.m_Other_FlpMain58, "Ship_LanhbjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
             }
         }
 
@@ -348,24 +349,24 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 switch (Convert.ToString(this.MainDataRow["str_Shenhzt"]).Trim())
                 {
                     case "1":
-                        this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Show, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Hide, OptionSwitch.Hide, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_Another"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_Another"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.ON);
                         break;
                     case "2":
-                        this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Show, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.Hide, OptionSwitch.Show, OptionSwitch.Show, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_Another"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_Another"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.ON);
                         break;
                     case "3":
-                        this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Show, OptionSwitch.Show);
-                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.Hide, OptionSwitch.Hide, OptionSwitch.Hide, OptionSwitch.Show);
-                        this.ToolBarControlList["m_PMenu_Another"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON);
+                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.ON);
+                        this.ToolBarControlList["m_PMenu_Another"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.ON);
                         break;
                     default:
-                        this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Show, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Hide, OptionSwitch.Hide, OptionSwitch.Hide);
-                        this.ToolBarControlList["m_PMenu_Another"].ShowToolBarItem(OptionSwitch.Show, OptionSwitch.Show);
+                        this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_Another"].ShowToolBarItem(OptionSwitch.ON, OptionSwitch.ON);
                         break;
                 }
             }

@@ -259,7 +259,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.IsSaveTip = false;
             this.Name = "Ship_SendEmailEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Ascending;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.ASC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_RecordID"};

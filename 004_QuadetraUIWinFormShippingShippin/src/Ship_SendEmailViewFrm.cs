@@ -78,7 +78,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             smf.AllowSelectAddressee = true;
             // The addressee picker lists customers from the customer table in multi-select mode;
             // str_Email must stay in the column list because the address handler reads it.
-            smf.SGVFrm = new SelGoodViewFrm(SelectState.MultiUser, "Ship_CustomerMTL", null, 
+            smf.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Ship_CustomerMTL", null, 
                 new string[]{"IID","str_CompanyID","str_KehID","str_Name","str_ShortName","str_Email","str_Fuzr","str_Tel",
 								"str_Level","str_Addres1","str_Kehubz"},"str_KehID","str_Name");
             smf.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);
@@ -142,7 +142,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             smf.SendCompleteEventHandler += new DelegateSendComplete(smf_SendCompleteEventHandler);
             smf.IsWriteHistroy = false;
             smf.AllowSelectAddressee = true;
-            smf.SGVFrm = new SelGoodViewFrm(SelectState.MultiUser, "Ship_CustomerMTL", null,
+            smf.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Ship_CustomerMTL", null,
                 new string[] {"IID","str_CompanyID","str_KehID","str_Name","str_ShortName","str_Email","str_Fuzr","str_Tel",
 								"str_Level","str_Addres1","str_Kehubz"},"str_KehID","str_Name");
             smf.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);

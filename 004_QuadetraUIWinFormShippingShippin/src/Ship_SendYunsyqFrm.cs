@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
 
-using CommonTools;
 
 namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 {
@@ -504,7 +503,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             {
                 #region 用户数据
                 DataSet sd1 = CommonBase.MySystemService.GetMoreDataTable(new SqlCollection[]{
-                        new SqlCollection("Sys_Group",new string[] { "str_GroupID", "str_GroupName"}),
+                        new SqlCollection("Sys_Group",new string[] { "str_GroupID", "str_GroupName"}, null),
                         new SqlCollection("Sys_User",new string[]{"str_GroupID", "str_UserID", "str_UserName"},"str_Isywry = 'Y'")
                     });
                 CommonBase.ShowSoapSystemMsg();

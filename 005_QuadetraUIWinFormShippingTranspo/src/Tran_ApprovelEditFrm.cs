@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
 using Quadetra.UI.WinForm.BaseFrm;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 {
     /// <summary>
@@ -148,13 +149,13 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 switch (System.Convert.ToString(this.MainDataRow["str_Zhuangt"]).Trim())
                 {
                     case "0":
-                        ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Enable);
+                        ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON);
                         break;
                     case "1":
-                        ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Disable);
+                        ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF);
                         break;
                     default:
-                        ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Enable);
+                        ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON);
                         break;
                 }
                 #region 设置控件权限
@@ -213,7 +214,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     // The approval time comes from the client clock, not from the service.
                     this.MainDataRow["dat_Tonggshsj"] = DateTime.Now;
                     //设置按钮状态
-                    ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Disable);
+                    ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF);
 
                     DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.STR_OperatorSuccess);
                     //设置主窗体上各控件的权限即依照DataTable方式的权限函数
@@ -960,7 +961,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.EnableDelete = false;
             this.IsSaveTip = false;
             this.Name = "Tran_ApprovelEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Children;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "销售合同审核单编辑";
             this.Save += new Quadetra.UI.WinForm.BaseFrm.DelegateSave(this.Tran_ApprovelEditFrm_Save);
             this.DataItemMoveAfter += new DelegateDataItemMoveAfter(this.Tran_ApprovelEditFrm_DataItemMoveAfter);

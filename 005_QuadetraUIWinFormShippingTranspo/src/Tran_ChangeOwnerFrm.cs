@@ -11,8 +11,6 @@ using System.Data.SqlTypes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Layout;
-using ChineseModal = Quadetra.UI.WinForm.BaseFrm.ChineseModal;
-using LanguageManager = Quadetra.UI.WinForm.BaseFrm.LanguageManager;
 using CommonBase = Quadetra.UI.WinForm.BaseFrm.CommonBase;
 using Quadetra.UI.WinForm.BaseFrm;
 

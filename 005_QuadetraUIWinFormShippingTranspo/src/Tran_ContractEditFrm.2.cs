@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Quadetra.UI.WinForm.BaseFrm;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
-using Quadetra.UI.WinForm.BaseFrm.CommonFrm;
 using Quadetra.UI.WinForm.Shipping.TransportFrm.TransportFacaed;
 
 using DevExpress.XtraEditors;
@@ -234,27 +233,27 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
         // handled like "1".
         switch(Convert.ToString(this.MainDataRow["str_Shenhzt"]).Trim()){
                case "1":
-               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.NotShow,OptionSwitch.Show,OptionSwitch.Show,OptionSwitch.Show);
-               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.NotShow,OptionSwitch.Show,OptionSwitch.Show);
-               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.NotShow);
+               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.ON);
+               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON);
+               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.OFF);
            this.m_lk_str_Shengx.Properties.ReadOnly=true;
                break;
                case "2":
-               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Show,OptionSwitch.NotShow,OptionSwitch.NotShow,OptionSwitch.Show);
-               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.NotShow,OptionSwitch.Show,OptionSwitch.Show);
-               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.NotShow);
+               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.ON);
+               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON);
+               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.OFF);
            this.m_lk_str_Shengx.Properties.ReadOnly=true;
                break;
                case "3":
-               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Show,OptionSwitch.Show,OptionSwitch.Show,OptionSwitch.NotShow);
-               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.NotShow,OptionSwitch.NotShow,OptionSwitch.NotShow);
-               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.NotShow);
+               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.OFF);
            this.m_lk_str_Shengx.Properties.ReadOnly=false;
                break;
                default:
-               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.NotShow,OptionSwitch.Show,OptionSwitch.Show,OptionSwitch.Show);
-               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.NotShow,OptionSwitch.Show,OptionSwitch.Show);
-               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.NotShow);
+               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.ON);
+               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON);
+               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.OFF);
            this.m_lk_str_Shengx.Properties.ReadOnly=true;
 		       break;
 		}
@@ -512,7 +511,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				this.MainDataRow["str_Shenhzt"] = "2";
 				this.MainDataRow["dat_Tijshrq"] = System.DateTime.Now;
 				this.MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID+"  "+ System.DateTime.Now.ToString()+"  Submit!  "+this.m_Mem_str_ShenhDemo.Text.Trim();
-				this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Show,OptionSwitch.NotShow,OptionSwitch.NotShow,OptionSwitch.Show);
+				this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.ON);
 				BtnActionAfter();
 			}
 			try{

@@ -56,8 +56,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 this.MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  "
                                                 + System.DateTime.Now.ToString() + "  Cancle Submit!  "
                                                 + this.m_Mem_str_ShenhDemo.Text.Trim();
-                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Hidden, OptionSwitch.ReadOnly
-                            , OptionSwitch.ReadOnly, OptionSwitch.ReadOnly);//提交后Master不能编辑
+                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF, OptionSwitch.OFF
+                            , OptionSwitch.OFF, OptionSwitch.OFF);//提交后Master不能编辑
                 BtnActionAfter();
             }
             // Control permissions are refreshed even when the update returned false, so the
@@ -108,9 +108,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                                 + System.DateTime.Now.ToString() + "  Pass!  "
                                 + this.m_Mem_str_ShenhDemo.Text.Trim();
                 //审核按钮不见了
-                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.Hidden, OptionSwitch.Hidden, OptionSwitch.Hidden);
+                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF);
                 //Master设置ReadOly
-                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ReadOnly, OptionSwitch.ReadOnly, OptionSwitch.ReadOnly, OptionSwitch.Hidden);
+                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF);
                 // Once the contract is approved, this lookup becomes editable while the main
                 // toolbar stays read-only.
                 this.m_lk_str_Shengx.Properties.ReadOnly = false;//此处签名后控件能编辑
@@ -168,9 +168,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                                                 + System.DateTime.Now.ToString() + "  Cancle Pass!  "
                                                 + this.m_Mem_str_ShenhDemo.Text.Trim();
 
-                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.Hidden, OptionSwitch.ReadOnly, OptionSwitch.ReadOnly);
-                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.Hidden, OptionSwitch.ReadOnly
-                            , OptionSwitch.ReadOnly, OptionSwitch.ReadOnly);//所有编辑按钮都不可编辑
+                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF);
+                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF, OptionSwitch.OFF
+                            , OptionSwitch.OFF, OptionSwitch.OFF);//所有编辑按钮都不可编辑
                 // Withdrawing approval locks the lookup again, reversing what approval unlocked.
                 this.m_lk_str_Shengx.Properties.ReadOnly = true;
                 BtnActionAfter();
@@ -214,7 +214,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // The picker runs in single-select mode on the carrier table, keyed by carrier ID with
             // the company name shown. The fields listed here are the only ones the handler below
             // can read.
-            SelGoodViewFrm m_GSeldlg = new SelGoodViewFrm(SelectState.SingleSelect, "Tran_yunss", null, FieldString, "str_YunssID", "str_Gongsm");
+            SelGoodViewFrm m_GSeldlg = new SelGoodViewFrm(SelectState.Single, "Tran_yunss", null, FieldString, "str_YunssID", "str_Gongsm");
             m_GSeldlg.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
             m_GSeldlg.ShowDialog();
         }
@@ -328,7 +328,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     };
                     // Addressees can be picked from several carriers at once. The str_Email column
                     // must stay in this field list because smf_SelectAddressee reads it.
-                    mysendmail.SGVFrm = new SelGoodViewFrm(SelectState.MultiSelect, "Tran_yunss", null, addressFilter, "str_YunssID", "str_Gongsm");
+                    mysendmail.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Tran_yunss", null, addressFilter, "str_YunssID", "str_Gongsm");
                     mysendmail.SelectAddressee += new DelegateSelectAddress(smf_SelectAddressee);
                     mysendmail.ShowDialog();
                 }

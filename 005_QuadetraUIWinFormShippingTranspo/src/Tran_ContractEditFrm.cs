@@ -4,23 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Quadetra.p_selteno.Model.Common;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Quadetra.p_selteno.Bll.Common;
-using Quadetra.p_selteno.Bll.Logistics;
-using Quadetra.p_selteno.Bll.Sale;
-using Quadetra.p_selteno.Bll.Emc;
-using Quadetra.p_selteno.Bll.Office;
-using Quadetra.p_selteno.Bll.User;
 using DevExpress.XtraTab;
-using Quadetra.UI.Report.SaleReport;
 using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 using Quadetra.UI.WinForm.BaseFrm;
-using Quadetra.p_selteno.Model;
-using Quadetra.Infrastructure.TransToXml;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using Quadetra.UI.WinForm.ReportManageFrm;
 
 namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 {
@@ -2971,7 +2960,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.ClientSize = new System.Drawing.Size(792, 573);
             this.EnableAdd = false;
             this.Name = "Tran_ContractEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.CreateTime;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_DingcxyID"};

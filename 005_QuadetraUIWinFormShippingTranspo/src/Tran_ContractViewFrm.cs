@@ -49,9 +49,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 
 		    private void Tran_ContractViewFrm_Add(object sender, CusEventArgs e)
 		    {
-				// EditType.empty opens a blank detail form for a new agreement. The double-click
+				// EditType.Add opens a blank detail form for a new agreement. The double-click
 				// handler below opens the selected row with view_modify instead.
-				Tran_ContractEditFrm frm = new Tran_ContractEditFrm(this.WPI,this.m_GridControl,EditType.empty);
+				Tran_ContractEditFrm frm = new Tran_ContractEditFrm(this.WPI,this.m_GridControl,EditType.Add);
 				frm.EventStartShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
 				frm.EventEndShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);
 				// Shown modeless as a sibling MDI child, so several detail forms can be open at
@@ -62,7 +62,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		    
 		    private void Tran_ContractViewFrm_ShowEditForm(object sender, RowEventArgs e)
 		    {
-			    Tran_ContractEditFrm frm = new Tran_ContractEditFrm(this.WPI,this.m_GridControl,EditType.view_modify);
+			    Tran_ContractEditFrm frm = new Tran_ContractEditFrm(this.WPI,this.m_GridControl,EditType.Edit);
 			    frm.EventStartShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
 			    frm.EventEndShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);
 			    frm.MdiParent = this.MdiParent;

@@ -239,11 +239,11 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.m_BtnItem_FromBaojSendLanhyq = new DevExpress.XtraBars.BarButtonItem();
             this.m_PMenu_OthersEditFrm = new DevExpress.XtraBars.PopupMenu(this.components);
             this.m_BtnItem_Distribute = new DevExpress.XtraBars.BarButtonItem();
-            this.dataValidate1 = new Quadetra.UI.WinForm.BaseFrm.DataValidate(this.components);
-            this.dataValidate2 = new Quadetra.UI.WinForm.BaseFrm.DataValidate(this.components);
-            this.dataValidate3 = new Quadetra.UI.WinForm.BaseFrm.DataValidate(this.components);
-            this.dataValidate4 = new Quadetra.UI.WinForm.BaseFrm.DataValidate(this.components);
-            this.dataValidate5 = new Quadetra.UI.WinForm.BaseFrm.DataValidate(this.components);
+            this.dataValidate1 = new Quadetra.UI.WinForm.BaseFrm.DataValidate();
+            this.dataValidate2 = new Quadetra.UI.WinForm.BaseFrm.DataValidate();
+            this.dataValidate3 = new Quadetra.UI.WinForm.BaseFrm.DataValidate();
+            this.dataValidate4 = new Quadetra.UI.WinForm.BaseFrm.DataValidate();
+            this.dataValidate5 = new Quadetra.UI.WinForm.BaseFrm.DataValidate();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_MainPanel)).BeginInit();
             this.m_MainPanel.SuspendLayout();
@@ -2554,31 +2554,31 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // 
             this.dataValidate1.BaseCtrl = this.m_edt_str_Chuanq;
             this.dataValidate1.TipLabel = this.m_lbl_str_Chuanq;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Validate_Nothing;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
             // 
             // dataValidate2
             // 
             this.dataValidate2.BaseCtrl = this.m_edt_str_Hangc;
             this.dataValidate2.TipLabel = this.m_lbl_str_Hangc;
-            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Validate_Nothing;
+            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
             // 
             // dataValidate3
             // 
             this.dataValidate3.BaseCtrl = this.p_Lk_GDA_PortData;
             this.dataValidate3.TipLabel = this.s_lbl_str_Qiyg;
-            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Validate_Nothing;
+            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
             // 
             // dataValidate4
             // 
             this.dataValidate4.BaseCtrl = this.q_Lk_GDA_PortData;
             this.dataValidate4.TipLabel = this.q_lbl_str_Mudg;
-            this.dataValidate4.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Validate_Nothing;
+            this.dataValidate4.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
             // 
             // dataValidate5
             // 
             this.dataValidate5.BaseCtrl = this.m_edt_str_Shangpm;
             this.dataValidate5.TipLabel = this.m_lbl_str_Shangpm;
-            this.dataValidate5.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.Validate_Nothing;
+            this.dataValidate5.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
             // 
             // Tran_LanhSuggestionEditFrm
             // 
@@ -2587,7 +2587,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.ClientSize = new System.Drawing.Size(772, 470);
             this.EnableAdd = false;
             this.Name = "Tran_LanhSuggestionEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Descending;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_YunsyqID"};

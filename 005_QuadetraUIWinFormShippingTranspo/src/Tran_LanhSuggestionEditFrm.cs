@@ -536,5 +536,145 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 			}
 
 		}	
+			// The handlers below were wired by the designer and the menus but missing from the first commit; written
+		// from their names and from the sales twin Tran_SuggestionEditFrm. No web method of the transport service
+		// names the return to shipping, so both returns go through UpdateSomeBox on Tran_Lanhysyq: the requirement
+		// is answered (dat_Yunjhfsj) and leaves the open list for the history (str_Visible '0'); "from quote" also
+		// records the chosen carrier quote as the freight quote (str_YunjdbID).
+		private void Tran_LanhSuggestionEditFrm_Saved(object sender, TableSaveEventArgs e)
+		{
+		}
+
+		private void Tran_LanhSuggestionEditFrm_DataItemMoveAfter(object sender, RowEventArgs e)
+		{
+		}
+
+		private void label1_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void label2_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void label11_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void groupBox2_Enter(object sender, EventArgs e)
+		{
+		}
+
+		#region 回复揽货
+		private void m_btnItem_SendShipSuggestion_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+			if (MainDataRow == null) return;
+			this.Validate();
+			MainSource.EndEdit();
+			if (!BtnActionBefore())
+				return;
+			SendShipSuggestion(null);
+		}
+
+		private void m_BtnItem_FromBaojSendLanhyq_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+			if (MainDataRow == null) return;
+			this.Validate();
+			MainSource.EndEdit();
+			if (!BtnActionBefore())
+				return;
+			// The carrier quotes made for this requirement.
+			string[] S_FieldName = new string[] { "IID", "str_CompanyID", "str_ToubID", "str_Yunssmc", "str_Qiyg", "str_Mudg", "dat_Toubrq" };
+			string s_Where = "(str_YunsyqID = '" + MainDataRow["str_YunsyqID"].ToString().Trim().Replace("'", "''") + "')";
+			SelGoodViewFrm frm = new SelGoodViewFrm(SelectState.Single, "Tran_YunssbjMtl", s_Where, S_FieldName, "str_ToubID", "str_Yunssmc");
+			frm.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedQuoteDataEventHandle);
+			frm.ShowDialog();
+		}
+
+		private void sf_SelectedQuoteDataEventHandle(TableEventArgs e)
+		{
+			if (e.Cancel || e.CurrentDataTable.Rows.Count < 1)
+			{
+				return;
+			}
+			SendShipSuggestion(e.CurrentDataTable.Rows[0]["str_ToubID"].ToString());
+		}
+
+		private void SendShipSuggestion(string strToubID)
+		{
+			string[] keyfields = new string[] { "str_CompanyID", "str_YunsyqID" };
+			string[] dataKeys = new string[] { MainDataRow["str_CompanyID"].ToString().Trim(), MainDataRow["str_YunsyqID"].ToString().Trim() };
+			string[] updatefield = strToubID == null ? new string[] { "str_Visible", "dat_Yunjhfsj" } : new string[] { "str_Visible", "dat_Yunjhfsj", "str_YunjdbID" };
+			string[] fieldValues = strToubID == null ? new string[] { "0", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") } : new string[] { "0", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), strToubID };
+			try
+			{
+				bool col = CommonGenerator.MyService.UpdateSomeBox(new TransportFacaed.UpdateBox[] { new TransportFacaed.UpdateBox("Tran_Lanhysyq", keyfields, dataKeys, updatefield, fieldValues) });
+				CommonGenerator.ShowSoapMsg();
+				if (!col)
+				{
+					DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Common_OperatorError"));
+					return;
+				}
+				MainDataRow["str_Visible"] = "0";
+				MainDataRow["dat_Yunjhfsj"] = System.DateTime.Now;
+				if (strToubID != null)
+				{
+					MainDataRow["str_YunjdbID"] = strToubID;
+				}
+				BtnActionAfter();
+				DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Common_SendSuccessful"));
+			}
+			catch (Exception err)
+			{
+				DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Common_Failure") + err.Message);
+			}
+		}
+		#endregion
+
+		#region 分配
+		private void m_BtnItem_Distribute_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+			if (MainDataRow == null)
+				return;
+			this.Validate();
+			MainSource.EndEdit();
+			if (!BtnActionBefore())
+				return;
+			string[] S_FieldName = new string[] { "IID", "str_CompanyID", "str_UserID", "str_Zhiw", "str_EMail" };
+			string s_Where = "(str_Active = 'Y' and str_Isywry = 'Y')";
+			SelGoodViewFrm frm = new SelGoodViewFrm(SelectState.Single, "Sys_User", s_Where, S_FieldName, "str_UserID", "str_Zhiw");
+			frm.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedUserDataEventHandle);
+			frm.ShowDialog();
+		}
+
+		private void sf_SelectedUserDataEventHandle(TableEventArgs e)
+		{
+			if (e.Cancel || e.CurrentDataTable.Rows.Count < 1 || MainDataRow == null)
+			{
+				return;
+			}
+			string strUserID = e.CurrentDataTable.Rows[0]["str_UserID"].ToString();
+			try
+			{
+				bool col = CommonGenerator.MyService.UpdateSomeBox(new TransportFacaed.UpdateBox[] { new TransportFacaed.UpdateBox("Tran_Lanhysyq",
+					new string[] { "str_CompanyID", "str_YunsyqID" }, new string[] { MainDataRow["str_CompanyID"].ToString().Trim(), MainDataRow["str_YunsyqID"].ToString().Trim() },
+					new string[] { "str_UserID", "dat_Yunjfpsj" }, new string[] { strUserID, System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") }) });
+				CommonGenerator.ShowSoapMsg();
+				if (!col)
+				{
+					DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Common_OperatorError"));
+					return;
+				}
+				MainDataRow["str_UserID"] = strUserID;
+				MainDataRow["dat_Yunjfpsj"] = System.DateTime.Now;
+				MainDataRow.AcceptChanges();
+				DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Common_DistributeSucc"));
+			}
+			catch (Exception err)
+			{
+				DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Common_Failure") + err.Message);
+			}
+		}
+		#endregion
 	}
 }

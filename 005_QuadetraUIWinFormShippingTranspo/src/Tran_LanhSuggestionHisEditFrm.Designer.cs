@@ -1946,7 +1946,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
       this.EnableDelete = false;
       this.EnableSave = false;
       this.Name = "Tran_LanhSuggestionHisEditFrm";
-      this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+      this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
       this.Text = "历史运输要求(揽货)编辑";
       this.Save += new Quadetra.UI.WinForm.BaseFrm.DelegateSave(this.Tran_LanhSuggestionHisEditFrm_Save);
       this.Load += new System.EventHandler(this.Tran_LanhSuggestionHisEditFrm_Load);

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Quadetra.UI.WinForm.BaseFrm;
 using Quadetra.UI.WinForm.Shipping.TransportFrm.TransportFacaed;
-using Quadetra.UI.WinForm.Shipping.TransportFrm.SaveFileDailogExer;
 using SoapException=System.Web.Services.Protocols.SoapException;
 using Resources = Quadetra.UI.WinForm.BaseFrm.CommonBase;
 namespace Quadetra.UI.WinForm.Shipping.TransportFrm
@@ -167,8 +166,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
         /// <param name="e"></param>
         private void Tran_LanhSuggestionHisViewFrm_ShowEditForm(object sender, RowEventArgs e)
         {
-            // EditType.Scan opens the row view-only, matching this read-only history list.
-            Tran_LanhSuggestionHisEditFrm aFrm = new Tran_LanhSuggestionHisEditFrm(WPI, m_GridControl, EditType.Scan);
+            // EditType.Browse opens the row view-only, matching this read-only history list.
+            Tran_LanhSuggestionHisEditFrm aFrm = new Tran_LanhSuggestionHisEditFrm(WPI, m_GridControl, EditType.Browse);
             aFrm.EventStartShowForm += this.OnStartShowEditFrm;//启动时间触发
             aFrm.EventEndShowForm += this.OnEndShowEditFrm;//关闭时间触发
 

@@ -169,7 +169,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		{
 			// The edit form always opens in Modify mode and is built from this grid, since adding
 			// is turned off for this screen.
-			Tran_LanhSuggestionEditFrm frm = new Tran_LanhSuggestionEditFrm(this.WPI,this.m_GridControl,EditType.Modify);
+			Tran_LanhSuggestionEditFrm frm = new Tran_LanhSuggestionEditFrm(this.WPI,this.m_GridControl,EditType.Edit);
 			frm.EventStartShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(base.OnStartShowEditFrm);
 			frm.EventEndShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(base.OnEndShowEditFrm);
 			frm.MdiParent = this.MdiParent;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Quadetra.UI.WinForm.BaseFrm;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 using Quadetra.UI.WinForm.Shipping.TransportFrm.TransportFacaed;
 
 
@@ -276,9 +277,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 			if (this.SecondSource != null)
 			{
 				PageDataBaseDetail.BindingDataColumnCtrl
-					(m_Other_FlpMain10,"Tran_YunssbjDtl",SecondSource,BindingType.EditOrDisplay,false,true);
+					(m_Other_FlpMain10,"Tran_YunssbjDtl",SecondSource,BindingType.BindingAndSetting,false,true);
 				PageDataBaseDetail.BindingDataColumnCtrl
-					(m_Other_FlpMain11,"Tran_YunssbjDtl",SecondSource,BindingType.EditOrDisplay,false,true);
+					(m_Other_FlpMain11,"Tran_YunssbjDtl",SecondSource,BindingType.BindingAndSetting,false,true);
 				return;
 			}  //if
 			return;
@@ -1336,7 +1337,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.ClientSize = new System.Drawing.Size(792, 573);
 			this.Name = "Tran_MemberQuoteEditFrm";
-			this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+			this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
 			this.PrimaryKey = new string[] {
 											   "str_CompanyID",
 											   "str_ToubID"};

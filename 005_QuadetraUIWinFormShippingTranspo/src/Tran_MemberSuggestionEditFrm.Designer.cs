@@ -607,7 +607,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(772, 493);
             this.Name = "Tran_MemberSuggestionEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_YunsyqID"};

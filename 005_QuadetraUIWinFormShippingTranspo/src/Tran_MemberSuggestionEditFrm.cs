@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 
 using Quadetra.UI.WinForm.BaseFrm;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 using DevExpress.XtraEditors;
 using System.Data;
 
@@ -383,7 +384,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 
                         Tran_XiangyssxjMtlEditFrm Tran_Ygsq_Edit = new Tran_XiangyssxjMtlEditFrm(
                                             "Tran_Yunsyq", MainDataRow,
-                                            "Tran_XiangyssxjMtl", EditType.AppendRow);
+                                            "Tran_XiangyssxjMtl", EditType.Add);
                         Tran_Ygsq_Edit.MaximizeBox = false;
                         Tran_Ygsq_Edit.MinimizeBox = false;
                         Tran_Ygsq_Edit.FormBorderStyle = FormBorderStyle.Fixed3D;

@@ -190,7 +190,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		/// </summary>
 		private void Tran_MemberSuggestionViewFrm_Add(object sender, CusEventArgs e)
 		{
-			Tran_MemberSuggestionEditFrm freshForm = new Tran_MemberSuggestionEditFrm(this.WPI, this.m_GridControl, EditType.AddNew);
+			Tran_MemberSuggestionEditFrm freshForm = new Tran_MemberSuggestionEditFrm(this.WPI, this.m_GridControl, EditType.Add);
 			freshForm.EventStartShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
 			freshForm.EventEndShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);
 			freshForm.MdiParent = this.MdiParent;

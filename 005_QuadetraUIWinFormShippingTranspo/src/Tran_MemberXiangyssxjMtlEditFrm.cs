@@ -1,4 +1,5 @@
 using Quadetra.UI.WinForm.BaseFrm;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -451,7 +452,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                         new Tran_MemberQuoteEditFrm(
                         "EnquiryToQuotation", 
                         this.SecondDataRow,
-                        "Tran_YunssbjMtl", EditType.AddNew);
+                        "Tran_YunssbjMtl", EditType.Add);
                     f.MaximizeBox = false;
                     f.MinimizeBox = false;
                     f.FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -590,7 +591,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 						};
                       // The carrier picker allows multiple selection. Its column list must include
                       // str_Email, which smf_SelectAddressee reads from each chosen row.
-                      smf.SGVFrm = new SelGoodViewFrm(SelectState.MutilSelect, "Tran_yunss", null,
+                      smf.SGVFrm = new SelGoodViewFrm(SelectState.Mult, "Tran_yunss", null,
                            strFelds, "str_YunssID", "str_Gongsm");
 
 
@@ -629,9 +630,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 			{
                 // All three detail panels bind to the detail table through SecondSource. Binding
                 // is skipped when there is no detail source.
-                PageDataBaseDetail.BindingDataColumnCtrl(m_Other_FlpOther2, "Tran_XiangyssxjDtl", this.SecondSource, BindingType.ENABLE, false, true);
-                PageDataBaseDetail.BindingDataColumnCtrl(m_Other_FlpOther3, "Tran_XiangyssxjDtl", this.SecondSource, BindingType.ENABLE, false, true);
-                PageDataBaseDetail.BindingDataColumnCtrl(m_Other_FlpOther4, "Tran_XiangyssxjDtl", this.SecondSource, BindingType.ENABLE, false, true);
+                PageDataBaseDetail.BindingDataColumnCtrl(m_Other_FlpOther2, "Tran_XiangyssxjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                PageDataBaseDetail.BindingDataColumnCtrl(m_Other_FlpOther3, "Tran_XiangyssxjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
+                PageDataBaseDetail.BindingDataColumnCtrl(m_Other_FlpOther4, "Tran_XiangyssxjDtl", this.SecondSource, BindingType.BindingAndSetting, false, true);
 			}
 
         }
@@ -1241,7 +1242,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.ClientSize = new System.Drawing.Size(772, 553);
             this.IsSwitchAll = true;
             this.Name = "Tran_MemberXiangyssxjMtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.UPDATE;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "IID",
         "str_CompanyID",

@@ -46,7 +46,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
         {
             // Opens the edit form in update mode on the current grid row, as a child of the same
             // MDI parent.
-            Tran_MemberXiangyssxjMtlEditFrm frmEdit = new Tran_MemberXiangyssxjMtlEditFrm(WPI, this.m_GridControl, EditType.Update);
+            Tran_MemberXiangyssxjMtlEditFrm frmEdit = new Tran_MemberXiangyssxjMtlEditFrm(WPI, this.m_GridControl, EditType.Edit);
             frmEdit.EventStartShowForm +=new PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
             frmEdit.EventEndShowForm +=new PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);
             frmEdit.MdiParent = this.MdiParent;

@@ -1028,11 +1028,11 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.bindingType = BindingType.SingleRecord;
+            this.bindingType = BindingType.BindingAndSetting;
             this.ClientSize = new System.Drawing.Size(792, 517);
             this.EnableAdd = false;
             this.Name = "Tran_MissionEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.PrimaryKey = new string[] {
         "str_CompanyID",
         "str_YunsrwID"};
@@ -1371,7 +1371,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             Validate();
             MainSource.EndEdit();
             if (!BtnActionBefore()) return;
-            Tran_ContractEditFrm editEntryForm = new Tran_ContractEditFrm(MainDataRow, "Tran_Dingcxy", EditType.AddNew);
+            Tran_ContractEditFrm editEntryForm = new Tran_ContractEditFrm(MainDataRow, "Tran_Dingcxy", EditType.Add);
             editEntryForm.MaximizeBox = false;
             editEntryForm.FormBorderStyle = FormBorderStyle.Fixed3D;
             editEntryForm.StartPosition = FormStartPosition.CenterScreen;
@@ -1432,7 +1432,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 {
                     // The contract form receives the chosen quote row plus this task's trimmed
                     // YunsrwID, which links the new contract back to this task.
-                    Tran_ContractEditFrm editForm = new Tran_ContractEditFrm(sdr, MainDataRow["str_YunsrwID"].ToString().Trim(), "Tran_Dingcxy", EditType.AddNew);
+                    Tran_ContractEditFrm editForm = new Tran_ContractEditFrm(sdr, MainDataRow["str_YunsrwID"].ToString().Trim(), "Tran_Dingcxy", EditType.Add);
                     editForm.MaximizeBox = false;
                     editForm.MinimizeBox = false;
                     editForm.FormBorderStyle = FormBorderStyle.Fixed3D;

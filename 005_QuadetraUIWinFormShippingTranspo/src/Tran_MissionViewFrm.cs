@@ -184,7 +184,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		{            
 			// Opens in detail mode bound to this grid, so the edit form shows the currently
 			// selected row.
-			Tran_MissionEditFrm FrmEdit = new Tran_MissionEditFrm(this.WPI,m_GridControl,BaseFrm.EditType.ShowDetail);
+			Tran_MissionEditFrm FrmEdit = new Tran_MissionEditFrm(this.WPI,m_GridControl,BaseFrm.EditType.Edit);
             FrmEdit.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
             FrmEdit.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm);
 

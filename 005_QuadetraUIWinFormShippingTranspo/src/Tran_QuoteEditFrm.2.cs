@@ -26,9 +26,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 			// When RWDR is set, most items are hidden whatever the approval state is.
 			if(RWDR!=null)
 			{
-				ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Hide,OptionSwitch.Hide,OptionSwitch.Hide,OptionSwitch.Hide});
-				ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Hide,OptionSwitch.Show});
-				ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Hide});
+				ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF});
+				ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.OFF,OptionSwitch.ON});
+				ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.OFF});
 			}
 			else
 			{
@@ -37,26 +37,26 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 					switch(Convert.ToString(MainDataRow["str_Shenhzt"]).Trim())
 					{
 						case "1":
-							ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show,OptionSwitch.Hide,OptionSwitch.Hide,OptionSwitch.Hide});
-							ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show,OptionSwitch.Hide});
-							ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show});
+							ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF});
+							ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON,OptionSwitch.OFF});
+							ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON});
 					
 							break;
 						case "2":
-							ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Hide,OptionSwitch.Show,OptionSwitch.Show,OptionSwitch.Hide});
-							ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show,OptionSwitch.Hide});
-							ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show});
+							ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.OFF});
+							ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON,OptionSwitch.OFF});
+							ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON});
 							break;
 						case "3":
-							ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Hide,OptionSwitch.Hide,OptionSwitch.Hide,OptionSwitch.Show});
-							ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show,OptionSwitch.Show});
-							ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show});
+							ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.ON});
+							ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON,OptionSwitch.ON});
+							ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON});
 						
 							break;
 						default:
-							ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show,OptionSwitch.Hide,OptionSwitch.Hide,OptionSwitch.Hide});
-							ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show,OptionSwitch.Hide});
-							ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show});
+							ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF});
+							ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON,OptionSwitch.OFF});
+							ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON});
 							break;
 					}
 				
@@ -93,7 +93,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 					m_Other_FlpMain23.Visible=false;
 					// This runs after the approval-state switch, so it overrides the
 					// m_PMenu_Others setting made there.
-					ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Hide});
+					ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.OFF});
 				}
 				else
 				{
@@ -358,7 +358,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				MainDataRow["str_Shenhzt"]="2";
 				MainDataRow["dat_Tijshrq"]=System.DateTime.Now;
 				MainDataRow["str_Demo"]=CommonBase.GA_UserID+"  "+System.DateTime.Now.ToString()+"  Submit!  "+m_mem_str_Demo.Text.Trim();
-				ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Hide,OptionSwitch.Show,OptionSwitch.Show,OptionSwitch.Hide});
+				ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.OFF});
 				BtnActionAfter();
 			}
         }
@@ -408,7 +408,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				MainDataRow["str_Shenhzt"]="1";
 				MainDataRow["dat_Tijshrq"]=DBNull.Value;
 				MainDataRow["str_Demo"]=CommonBase.GA_UserID+"  "+System.DateTime.Now.ToString()+"  Cancle Submit!  "+m_mem_str_Demo.Text.Trim();
-				ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.Show,OptionSwitch.Hide,OptionSwitch.Hide,OptionSwitch.Hide});
+				ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new OptionSwitch[]{OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF});
 
 				BtnActionAfter();
 			}

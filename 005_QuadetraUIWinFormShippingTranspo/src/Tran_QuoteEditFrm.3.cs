@@ -38,7 +38,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             bool tf = false;
             try
             {
-                tf = this.CommonGenerator.MyService.UpdateSomeBox(m_UpdateBox);
+                tf = CommonGenerator.MyService.UpdateSomeBox(m_UpdateBox);
                 CommonGenerator.ShowSoapMsg();
             }
             catch (Exception exp)
@@ -58,8 +58,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 // Flag arrays are positional and must match the item count of each toolbar: two
                 // items for m_PMenu_Others, four for m_PMenu_mains. After approval both Others
                 // items are off and the last main item is off.
-                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem( new Quadetra.UI.WinForm.BaseFrm.OptionSwitch[2]{ Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Off, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Off });
-                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new Quadetra.UI.WinForm.BaseFrm.OptionSwitch[4] { Quadetra.UI.WinForm.BaseFrm.OptionSwitch.On, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.On, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.On, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Off });
+                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem( new Quadetra.UI.WinForm.BaseFrm.OptionSwitch[2]{ Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF });
+                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new Quadetra.UI.WinForm.BaseFrm.OptionSwitch[4] { Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF });
                
                 BtnActionAfter();
             }
@@ -97,7 +97,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             bool tf = false;
             try
             {
-                tf = this.CommonGenerator.MyService.UpdateSomeBox(m_UpdateBox);
+                tf = CommonGenerator.MyService.UpdateSomeBox(m_UpdateBox);
                 CommonGenerator.ShowSoapMsg();
             }
             catch (Exception exp)
@@ -115,8 +115,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                  this.MainDataRow["str_Demo"] = Quadetra.UI.WinForm.BaseFrm.CommonBase.GA_UserID + "  " + DateTime.Now.ToString() + "  Cancle Pass!  " + this.m_mem_str_Demo.Text.Trim();
                 // Mirror of the approval toggles: the second Others item and the fourth main item
                 // come back on, and the first main item goes off.
-                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new Quadetra.UI.WinForm.BaseFrm.OptionSwitch[2] { Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Off, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.On });
-                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new Quadetra.UI.WinForm.BaseFrm.OptionSwitch[4] { Quadetra.UI.WinForm.BaseFrm.OptionSwitch.Off, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.On, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.On, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.On });
+                this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new Quadetra.UI.WinForm.BaseFrm.OptionSwitch[2] { Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON });
+                this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(new Quadetra.UI.WinForm.BaseFrm.OptionSwitch[4] { Quadetra.UI.WinForm.BaseFrm.OptionSwitch.OFF, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON, Quadetra.UI.WinForm.BaseFrm.OptionSwitch.ON });
                BtnActionAfter();
             }
             try
@@ -147,14 +147,14 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // the click handler waits until the dialog closes.
             if (this.SecondDataRow["str_ShangpID"] == DBNull.Value || this.SecondDataRow["str_ShangpID"].ToString().Trim() == "")
             {
-                m_EditFrm = new Tran_LanhSuggestionEditFrm(this.MainDataRow, "Tran_Lanhysyq", Quadetra.UI.WinForm.BaseFrm.EditType.Modify);
+                m_EditFrm = new Tran_LanhSuggestionEditFrm(this.MainDataRow, "Tran_Lanhysyq", Quadetra.UI.WinForm.BaseFrm.EditType.Edit);
                 m_EditFrm.MaximizeBox = false;
                 m_EditFrm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
                 m_EditFrm.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
                 m_EditFrm.ShowInTaskbar = false;
                 m_EditFrm.ShowDialog(); return;
             }
-            Tran_SuggestionEditFrm SuggestionEditFrm = new Tran_SuggestionEditFrm(MainDataRow, "Tran_Yunsyq", Quadetra.UI.WinForm.BaseFrm.EditType.Modify);
+            Tran_SuggestionEditFrm SuggestionEditFrm = new Tran_SuggestionEditFrm(MainDataRow, "Tran_Yunsyq", Quadetra.UI.WinForm.BaseFrm.EditType.Edit);
             SuggestionEditFrm.MaximizeBox = false;
             SuggestionEditFrm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             SuggestionEditFrm.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -175,7 +175,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.MainSource.EndEdit();
             this.SecondSource.EndEdit();
             if (!BtnActionBefore()) { return; }
-            Tran_ContractEditFrm m_EditFrm = new Tran_ContractEditFrm(this.MainDataRow["str_ToubID"].ToString().Trim(), "Tran_Dingcxy", Quadetra.UI.WinForm.BaseFrm.EditType.New);
+            Tran_ContractEditFrm m_EditFrm = new Tran_ContractEditFrm(this.MainDataRow["str_ToubID"].ToString().Trim(), "Tran_Dingcxy", Quadetra.UI.WinForm.BaseFrm.EditType.Add);
             m_EditFrm.MaximizeBox = false;
             m_EditFrm.MinimizeBox = false;
             m_EditFrm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -206,7 +206,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     if (this.SecondDataRow != null && SecondDataRow["str_ShangpID"].ToString().Trim() == "MEMBER")
                     {
                         //会员
-                        DsMemberQuotation = this.CommonGenerator.MyService.SendMemberQuotation(
+                        DsMemberQuotation = CommonGenerator.MyService.SendMemberQuotation(
                             new string[] { this.MainDataRow["str_CompanyID"].ToString(), this.MainDataRow["str_ToubID"].ToString() });
                         CommonGenerator.ShowSoapMsg();
                         // A null data set from the service is treated as failure and stops before

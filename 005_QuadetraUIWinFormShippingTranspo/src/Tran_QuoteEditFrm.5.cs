@@ -4,13 +4,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 
     using System.Data;
     using System.Web;
-    using Quadetra.UI.WinForm.BaseFrm.BaseFrm;
     using Quadetra.UI.WinForm.BaseFrm;
-    using Quadetra.Framework.Common.Util;
-    using Quadetra.Framework.Common.SystemDB;
-    using Quadetra.UI.WinForm.BaseFrm.BaseFunc;
-    using Quadetra.Framework.Common.ClientProxyFactory;
-    using Quadetra.Framework.Common.Common.Logic;
 
     #endregion
 

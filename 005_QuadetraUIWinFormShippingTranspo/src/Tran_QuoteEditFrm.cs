@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using Quadetra.UI.WinForm.BaseFrm;
+using SystemsFacaed = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 namespace Quadetra.UI.WinForm.Shipping.TransportFrm

@@ -235,7 +235,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		private void Tran_QuoteViewFrm_ShowEditForm(object sender, RowEventArgs e)
 		{
 			// The grid is passed so the edit form works on its current row in Modify mode.
-			Tran_QuoteEditFrm editfrm = new Tran_QuoteEditFrm(this.WPI, this.m_GridControl, EditType.Modify);
+			Tran_QuoteEditFrm editfrm = new Tran_QuoteEditFrm(this.WPI, this.m_GridControl, EditType.Edit);
 			editfrm.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
 			editfrm.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);
 			editfrm.MdiParent = this.MdiParent;

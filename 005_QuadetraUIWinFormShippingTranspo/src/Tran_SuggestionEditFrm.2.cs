@@ -192,29 +192,29 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                         //如果物流报价单编号为空
                         if (dr["str_CaigcxbjID"].ToString().Length < 1)
                         {
-                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off, OptionSwitch.On });
+                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.ON });
                         }
                         else
                         {
-                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off, OptionSwitch.Off });
+                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF });
                         }
                         // Approval state "1" turns off the first item of m_PMenu_LookThrough,
                         // state "2" the second, and state "3" the third.
-                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On });
-                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off });
+                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON });
+                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF });
                         break;
                     case "2":
                         //如果物流报价单编号不为空
                         if (dr["str_CaigcxbjID"].ToString().Length >= 1)
                         {
-                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off, OptionSwitch.Off });
+                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF });
                         }
                         else
                         {
-                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off, OptionSwitch.On });
+                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.ON });
                         }
-                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.On, OptionSwitch.Off, OptionSwitch.On });
-                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off });
+                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.ON });
+                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF });
                         break;
                     case "3":
                         //如果物流报价单编号不为空
@@ -222,28 +222,28 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                         {
                             // In state "3" the fourth item of m_PMenu_SuggestionEditFrm is also
                             // turned off.
-                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off, OptionSwitch.Off, OptionSwitch.Off });
+                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF });
                         }
                         else
                         {
-                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off, OptionSwitch.Off, OptionSwitch.On });
+                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.ON });
                         }
-                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off });
-                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off });
+                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF });
+                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF });
                         break;
                     // Any state other than "2" or "3" gets the same items as state "1".
                     default :
                         //如果物流报价单编号为空
                         if (dr["str_CaigcxbjID"].ToString().Length < 1)
                         {
-                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off, OptionSwitch.On });
+                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.ON });
                         }
                         else
                         {
-                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On, OptionSwitch.On, OptionSwitch.Off, OptionSwitch.Off });
+                            ToolBarControlList["m_PMenu_SuggestionEditFrm"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF });
                         }
-                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off, OptionSwitch.On, OptionSwitch.On });
-                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.Off });
+                        ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON });
+                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new OptionSwitch[] { OptionSwitch.OFF });
                         break;
                 }
             }
@@ -366,7 +366,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 dsYunss.Tables.Add(CommonBase.CreateDataTable("Tran_yunss", new string[] { "str_YunssID", "str_Gongsm" }, new string[] { "System.String", "System.String" }));
 
                 if (dsYunss != null && dsYunss.Tables.Contains("Tran_yunss"))
-                    SetOperatorBindingSource("Tran_yunss", dsYunss, "Tran_yunss", false, true, new BindingSourceArgs(m_Other_FlpMain1));
+                    SetOperatorBindingSource("Tran_yunss", dsYunss, "Tran_yunss", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain1 }));
             }
             catch (System.Exception ex)
             {
@@ -400,9 +400,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     // Each lookup is rebound only if the service returned its table. Otherwise the
                     // earlier binding stays.
                     if (GetDataOthers != null && GetDataOthers.Tables.Contains("Base_Shangp"))
-                        SetOperatorBindingSource("Base_Shangp", GetDataOthers, "Base_Shangp", false, true, new BindingSourceArgs(m_Other_FlpMain2));
+                        SetOperatorBindingSource("Base_Shangp", GetDataOthers, "Base_Shangp", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain2 }));
                     if (GetDataOthers != null && GetDataOthers.Tables.Contains("Tran_yunss"))
-                        SetOperatorBindingSource("Tran_yunss", GetDataOthers, "Tran_yunss", false, true, new BindingSourceArgs(m_Other_FlpMain1));
+                        SetOperatorBindingSource("Tran_yunss", GetDataOthers, "Tran_yunss", false, true, new BindingSourceArgs(new System.Windows.Forms.FlowLayoutPanel[] { m_Other_FlpMain1 }));
                 }
             }
             catch (System.Exception ex)

@@ -171,9 +171,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 MainDataRow["dat_Tijshrq"] = System.DateTime.Now;
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + System.DateTime.Now.ToString() + "  Submit!  " + m_Mem_str_ShenhDemo.Text.Trim();
                 //按OptionView来调整按钮可不可操作
-                (this.ToolBarControlList["m_PMenu_SuggestionEditFrm"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.DisEnable,
-                						OptionSwitch.Enable, OptionSwitch.Enable, OptionSwitch.Enable, OptionSwitch.DisEnable);
-                (this.ToolBarControlList["m_PMenu_LookThrough"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.Enable, OptionSwitch.DisEnable, OptionSwitch.DisEnable);
+                (this.ToolBarControlList["m_PMenu_SuggestionEditFrm"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.OFF,
+                						OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
+                (this.ToolBarControlList["m_PMenu_LookThrough"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF);
                 BtnActionAfter();
             }
 
@@ -234,10 +234,10 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 MainDataRow["str_Shenhr"] = CommonBase.GA_UserID;
                 MainDataRow["dat_Tonggshrq"] = System.DateTime.Now;
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + System.DateTime.Now.ToString() + "  Pass!  " + m_Mem_str_ShenhDemo.Text.Trim();
-                (this.ToolBarControlList["m_PMenu_SuggestionEditFrm"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.DisEnable,
-                						OptionSwitch.Enable, OptionSwitch.Enable, OptionSwitch.DisEnable, OptionSwitch.DisEnable);
-                (this.ToolBarControlList["m_PMenu_LookThrough"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.Enable, OptionSwitch.Enable,
-                    						OptionSwitch.DisEnable);
+                (this.ToolBarControlList["m_PMenu_SuggestionEditFrm"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.OFF,
+                						OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF);
+                (this.ToolBarControlList["m_PMenu_LookThrough"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.ON, OptionSwitch.ON,
+                    						OptionSwitch.OFF);
                 BtnActionAfter();
             }
 
@@ -295,9 +295,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 // null.
                 MainDataRow["dat_Tijshrq"] = System.DBNull.Value;	
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + System.DateTime.Now.ToString() + "  Cancle Submit!  " + m_Mem_str_ShenhDemo.Text.Trim();
-                (this.ToolBarControlList["m_PMenu_SuggestionEditFrm"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.DisEnable,
-						OptionSwitch.Enable, OptionSwitch.Enable, OptionSwitch.Enable, OptionSwitch.DisEnable);
-                (this.ToolBarControlList["m_PMenu_LookThrough"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.DisEnable, OptionSwitch.Enable, OptionSwitch.Enable);
+                (this.ToolBarControlList["m_PMenu_SuggestionEditFrm"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.OFF,
+						OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
+                (this.ToolBarControlList["m_PMenu_LookThrough"] as ToolBarPopupMenu).ShowToolBarItem(OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON);
 
                 BtnActionAfter();
             }

@@ -1880,7 +1880,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 			base.EnableDelete = false;
 			base.EnableSave = false;
 			base.Name = "Tran_SuggestionHisEditFrm";
-			base.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+			base.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
 			this.Text = "历史运输要求编辑";
 			base.AddingNew += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateAddingNew(this.Tran_SuggestionHisEditFrm_AddingNew);
 			this.Save += new Quadetra.UI.WinForm.BaseFrm.DelegateSave(this.Tran_SuggestionHisEditFrm_Save);
@@ -2216,7 +2216,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 						else
 						{
 							System.Data.DataRow dataRow = dataSet.Tables[0].Rows[0];
-							Tran_SuggestionEditFrm tran_SuggestionEditFrm = new Tran_SuggestionEditFrm(dataRow, "Tran_Yunsyq", Quadetra.UI.WinForm.BaseFrm.EditType.EditNew);
+							Tran_SuggestionEditFrm tran_SuggestionEditFrm = new Tran_SuggestionEditFrm(dataRow, "Tran_Yunsyq", Quadetra.UI.WinForm.BaseFrm.EditType.Edit);
 							tran_SuggestionEditFrm.MaximizeBox = false;
 							tran_SuggestionEditFrm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
 							tran_SuggestionEditFrm.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -208,7 +208,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 			// nothing is selected.
 			if(m_Source != null && m_Source.Position != -1)
 			{
-				Tran_SuggestionEditFrm FrmEdit = new Tran_SuggestionEditFrm(this.WPI,m_GridControl,BaseFrm.EditType.ShowDetail);
+				Tran_SuggestionEditFrm FrmEdit = new Tran_SuggestionEditFrm(this.WPI,m_GridControl,BaseFrm.EditType.Edit);
                 FrmEdit.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
                 FrmEdit.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm);
                 FrmEdit.MdiParent = this.MdiParent;
@@ -221,7 +221,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		/// </summary>
 		private void Tran_SuggestionViewFrm_Add(object sender, CusEventArgs e)
 		{            
-			Tran_SuggestionEditFrm FrmEdit = new Tran_SuggestionEditFrm(this.WPI,m_GridControl,BaseFrm.EditType.AddNew);
+			Tran_SuggestionEditFrm FrmEdit = new Tran_SuggestionEditFrm(this.WPI,m_GridControl,BaseFrm.EditType.Add);
 			FrmEdit.EventStartShowForm += new PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
 			FrmEdit.EventEndShowForm += new PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm);
 			FrmEdit.MdiParent = this.MdiParent;

@@ -593,7 +593,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.IID = "";
             this.IsSaveTip = false;
             this.Name = "Tran_XiangyssxjDtlEditFrm";
-            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.Desc;
+            this.Order = Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.OrderType.DESC;
             this.Text = "询价明细编辑窗口";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Tran_XiangyssxjDtlEditFrm_FormClosing);
             this.BindingMainSourceComplete += new Quadetra.UI.WinForm.BaseFrm.DelegateBindingMainSourceComplete(this.Tran_XiangyssxjDtlEditFrm_BindingMainSourceComplete);

@@ -99,7 +99,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     {
                         if (dsGetShangp.Tables.Contains("Base_Shangp"))
                             SetOperatorBindingSource("Base_Shangp", dsGetShangp,
-                                "Base_Shangp", false, true, new BindingSourceArgs(m_Other_FlpMain1));
+                                "Base_Shangp", false, true, new BindingSourceArgs(new FlowLayoutPanel[] { m_Other_FlpMain1 }));
                     }
                 }
             }

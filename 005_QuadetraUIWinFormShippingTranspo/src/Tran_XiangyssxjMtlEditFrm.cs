@@ -580,7 +580,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
         /// <param name="e"></param>
         private void m_Btn_Shangp_Click(object sender, EventArgs e)
         {
-            Tran_XiangyssxjDtlEditFrm m_Tran_XiangyssxjDtlEditFrm = new Tran_XiangyssxjDtlEditFrm("Tran_XiangyssxjDtl", EditType.TabEdit, SecondSource, null, 0);
+            Tran_XiangyssxjDtlEditFrm m_Tran_XiangyssxjDtlEditFrm = new Tran_XiangyssxjDtlEditFrm("Tran_XiangyssxjDtl", EditType.Edit, SecondSource, null, 0);
             m_Tran_XiangyssxjDtlEditFrm.MaximizeBox = false;
             m_Tran_XiangyssxjDtlEditFrm.MinimizeBox = false;
             m_Tran_XiangyssxjDtlEditFrm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -638,7 +638,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 return;
             }
             string[] strCols = new string[] { "IID", "str_CompanyID", "str_YunssID", "str_Gongsm", "str_Jianc","str_Fuzer", "str_Email", "str_Phone1", "str_Fax", "str_Add1" };
-            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.MultSelect, "Tran_yunss", null,
+            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Mult, "Tran_yunss", null,
                 strCols, "str_YunssID", "str_Gongsm");
             sf.SelectedGoodsDataEventHandle += new Quadetra.UI.WinForm.BaseFrm.DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
             sf.ShowDialog();
@@ -689,7 +689,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 {
                     // The quotation is created from the current detail row, not from the header
                     // row.
-                    Tran_QuoteEditFrm m_Tran_QuoteEditFrm = new Tran_QuoteEditFrm("EnquiryToQuotation", SecondDataRow, "Tran_YunssbjMtl", Quadetra.UI.WinForm.BaseFrm.EditType.AddEdit);
+                    Tran_QuoteEditFrm m_Tran_QuoteEditFrm = new Tran_QuoteEditFrm("EnquiryToQuotation", SecondDataRow, "Tran_YunssbjMtl", Quadetra.UI.WinForm.BaseFrm.EditType.Add);
                     m_Tran_QuoteEditFrm.MaximizeBox = false;
                     m_Tran_QuoteEditFrm.MinimizeBox = false;
                     m_Tran_QuoteEditFrm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -819,7 +819,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 
                     string[] strCols = new string[] { "IID", "str_CompanyID", "str_YunssID", "str_Gongsm", "str_Fuzer", "str_Email", "str_Fax", "str_Area", "str_Country" };
                     //选择一个 运输商地址
-                    smf.SGVFrm = new SelGoodViewFrm(SelectState.Sing, "Tran_yunss", null, strCols, "str_YunssID", "str_Gongsm");
+                    smf.SGVFrm = new SelGoodViewFrm(SelectState.Single, "Tran_yunss", null, strCols, "str_YunssID", "str_Gongsm");
                     // Choosing addressees through the picker replaces the preset recipient with
                     // the joined addresses.
                     smf.SelectAddressee += new Quadetra.UI.WinForm.BaseFrm.DelegateSelectAddress(smf_SelectAddressee);
@@ -893,7 +893,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             {
                 // The detail row's fields are bound into the detail group only once the detail
                 // source exists.
-                BindingDataColumnCtrl(m_Other_FlpOther2, "Tran_XiangyssxjDtl", SecondSource, BindingType.Edit, false, true);
+                BindingDataColumnCtrl(m_Other_FlpOther2, "Tran_XiangyssxjDtl", SecondSource, BindingType.BindingAndSetting, false, true);
             }
         }
         private void Tran_XiangyssxjMtlEditFrm_DataItemMoveAfter(object sender, RowEventArgs e)

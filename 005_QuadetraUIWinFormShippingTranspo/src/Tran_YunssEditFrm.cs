@@ -352,7 +352,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 
             // The quote form gets the current row and opens in add mode, so the new quote is based
             // on this carrier.
-            Tran_QuoteEditFrm sf = new Tran_QuoteEditFrm("FromYunss", MainDataRow, "Tran_YunssbjMtl",EditType.AddNew);
+            Tran_QuoteEditFrm sf = new Tran_QuoteEditFrm("FromYunss", MainDataRow, "Tran_YunssbjMtl",EditType.Add);
             //保证此进程不出现缩放 开始   
             sf.MaximizeBox = false;
             sf.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -385,7 +385,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 
             // Only active users with str_Isywry = 'Y' can be picked. The columns shown are the
             // ones in strFieldName.
-            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.MoreSelect, "Sys_User",
+            SelGoodViewFrm sf = new SelGoodViewFrm(SelectState.Mult, "Sys_User",
                 strWhere, strFieldName, "str_UserID", "str_Zhiw");
             sf.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedUserDataEventHandle);
             sf.ShowDialog();

@@ -268,7 +268,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             switch (this.TableName)
             {
                 case "Tran_VIEW_Xiangyssxj_Win": //询价表
-                    Tran_XiangyssxjMtlEditFrm XiangyssxjMlt = new Tran_XiangyssxjMtlEditFrm(WPI, m_GridControl, EditType.ReadOnly);
+                    Tran_XiangyssxjMtlEditFrm XiangyssxjMlt = new Tran_XiangyssxjMtlEditFrm(WPI, m_GridControl, EditType.Browse);
                     XiangyssxjMlt.MaximizeBox = false;
                     XiangyssxjMlt.FormBorderStyle = FormBorderStyle.Fixed3D;
                     XiangyssxjMlt.StartPosition = FormStartPosition.CenterScreen;
@@ -276,7 +276,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     XiangyssxjMlt.ShowDialog();
                     break;
                 case "Tran_YunssbjMtl": //供应商报价
-                    Tran_QuoteEditFrm quoteMtl = new Tran_QuoteEditFrm(WPI, m_GridControl, EditType.ReadOnly);
+                    Tran_QuoteEditFrm quoteMtl = new Tran_QuoteEditFrm(WPI, m_GridControl, EditType.Browse);
                     quoteMtl.MaximizeBox = false;
                     quoteMtl.FormBorderStyle = FormBorderStyle.Fixed3D;
                     quoteMtl.StartPosition = FormStartPosition.CenterScreen;
@@ -284,7 +284,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     quoteMtl.ShowDialog();
                     break;
                 case "Tran_Dingcxy": //订舱协议
-                    Tran_ContractEditFrm conMtl = new Tran_ContractEditFrm(WPI, m_GridControl, EditType.ReadOnly);
+                    Tran_ContractEditFrm conMtl = new Tran_ContractEditFrm(WPI, m_GridControl, EditType.Browse);
                     conMtl.MaximizeBox = false;
                     conMtl.FormBorderStyle = FormBorderStyle.Fixed3D;
                     conMtl.StartPosition = FormStartPosition.CenterScreen;

@@ -75,7 +75,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		/// </summary>
 		private void Tran_YunssViewFrm_Add(object sender, CusEventArgs e)
 		{
-			Tran_YunssEditFrm freshForm = new Tran_YunssEditFrm(this.WPI, this.m_GridControl, EditType.AddNew);
+			Tran_YunssEditFrm freshForm = new Tran_YunssEditFrm(this.WPI, this.m_GridControl, EditType.Add);
 			freshForm.EventStartShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
 			freshForm.EventEndShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);
 			freshForm.MdiParent = this.MdiParent;

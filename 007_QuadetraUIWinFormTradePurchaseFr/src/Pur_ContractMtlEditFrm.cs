@@ -152,8 +152,8 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                             }
                             else
                             {
-                                // Contracts with no project id keep Pass and LetEffect switched
-                                // On. Those linked to a project switch only LetEffect Off.
+                                // Contracts with no project id hide Pass and LetEffect again.
+                                // Those linked to a project show LetEffect.
                                 if (Convert.ToString(this.MainDataRow["str_ProjectID"]).Trim().Length == 0)
                                 {                        
                                     base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_PassLookThrough, m_BtnItem_LetEffect }, OptionSwitch.OFF);

@@ -91,16 +91,16 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     && Convert.ToString(MainDataRow["str_MissionID"]).Trim().Length != 0)
                 {
                     this.ToolBarControlList.Enable = true;
-                    // A task with no str_WaixhtID value shows the create-contract button; once the
-                    // column holds a value the button is hidden, so a contract can only be started
-                    // from a task without one.
+                    // A task with no str_WaixhtID value hides the create-contract button; once the
+                    // column holds a value the button is shown, as in the task window, so a contract
+                    // is started from a task of a sales contract.
                     if (Convert.ToString(MainDataRow["str_WaixhtID"]).Trim().Length == 0)
                     {
-                        ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PurContract }, OptionSwitch.ON);
+                        ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PurContract }, OptionSwitch.OFF);
                     }
                     else
                     {
-                        ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PurContract }, OptionSwitch.OFF);
+                        ToolBarControlList["m_PMenu_PurMission"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[] { this.m_BtnItem_PurContract }, OptionSwitch.ON);
                     }
                     // Runs after the visibility switch so the base permission settings are applied
                     // to the already adjusted menu.

@@ -2087,7 +2087,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 Quadetra.UI.WinForm.BaseFrm.CommonBase.ShowSoapSystemMsg();
                 if (dsTemp != null && dsTemp.Tables.Contains("Pur_Providerjyfw"))
                 {
-                    SetOperatorBindingSource("Pur_Providerjyfw", dsTemp, @"Pur_Providerjyfw", false, false, null, new string[] { "str_CompanyID", "str_GongysID", "str_ChanpID" }, "IID");
+                    SetOperatorBindingSource("Pur_Providerjyfw", dsTemp, @"Pur_Providerjyfw", true, false, null, new string[] { "str_CompanyID", "str_GongysID", "str_ChanpID" }, "IID");
                 }
             }
             catch (Exception ex)

@@ -301,8 +301,8 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             try
             {
                 // A non-empty strProID means the form was opened from outside for a project:
-                // review and quote actions are enabled and contract creation from selection
-                // depends on whether the quote already has an ID.
+                // review and quote actions are hidden and the contract actions depend on whether
+                // the quote already has an ID.
                 if (strProID.Trim().Length > 0)
                 {
                     ToolBarControlList["m_PMenu_PurContract"].ShowToolBarItem(new BarButtonItem[] 
@@ -314,8 +314,8 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new BarButtonItem[]
                         {m_BtnItem_SelectProvider,m_BtnItem_RecordOwnerChanges}, OptionSwitch.OFF);
                     ToolBarControlList.Enable = true;
-                    // Once the quote has an ID both contract actions are disabled; before that
-                    // only "create contract" is available.
+                    // Once the quote has an ID both contract actions are shown; before that only
+                    // "create contract with selection" is, as in the quote list.
                     if (MainDataRow != null && System.Convert.ToString(MainDataRow["str_ToubID"]).Trim().Length > 0)
                     {
                         ToolBarControlList["m_PMenu_PurContract"].ShowToolBarItem(new BarButtonItem[]

@@ -740,7 +740,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // m_edt_str_Baoz
             // 
             this.m_edt_str_Baoz.Location = new System.Drawing.Point(231, 177);
-            this.m_edt_str_Baoz.Name = "m_edt_str_Baoz";
+            this.m_edt_str_Baoz.Name = "m_edt_str_Baoz1";
             this.m_edt_str_Baoz.Size = new System.Drawing.Size(153, 23);
             this.m_edt_str_Baoz.TabIndex = 42;
             // 

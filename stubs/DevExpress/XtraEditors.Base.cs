@@ -118,6 +118,7 @@ namespace DevExpress.XtraEditors
         private object m_EditValue;
         private int m_nUserEdit;
         private bool m_bUserChanged;
+        private bool m_bWriting;
 
         public BaseEdit()
         {
@@ -125,6 +126,7 @@ namespace DevExpress.XtraEditors
             m_Properties = CreateRepositoryItem();
             m_bOwnProperties = true;
             m_Properties.AttachEditor(this);
+            DataBindings.CollectionChanged += delegate { WatchBindingLists(); };
         }
 
         /// <summary>The settings object of this editor type (each editor returns its own RepositoryItem type).</summary>
@@ -191,7 +193,9 @@ namespace DevExpress.XtraEditors
                 if (--m_nUserEdit == 0 && m_bUserChanged)
                 {
                     m_bUserChanged = false;
-                    WriteBindings();
+                    m_bWriting = true; // the editor's own write is not read back (see BindingList_ListChanged)
+                    try { WriteBindings(); }
+                    finally { m_bWriting = false; }
                 }
             }
         }
@@ -209,6 +213,34 @@ namespace DevExpress.XtraEditors
                 catch (InvalidCastException) { }
                 catch (ArgumentException) { }
             }
+        }
+
+        /// <summary>Mono's CurrencyManager re-reads its bindings on a change of the current item only while it
+        /// holds that item in edit (until the first EndCurrentEdit, e.g. a save); WinForms always does. So the
+        /// editor re-reads its bindings itself when code changes the bound row in place.</summary>
+        private void WatchBindingLists()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                CurrencyManager cm = b.BindingManagerBase as CurrencyManager;
+                if (cm == null) continue;
+                cm.ListChanged -= BindingList_ListChanged;
+                cm.ListChanged += BindingList_ListChanged;
+            }
+        }
+
+        private void BindingList_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            CurrencyManager cm = (CurrencyManager)sender;
+            if (IsDisposed || m_bWriting || e.ListChangedType != ListChangedType.ItemChanged || e.NewIndex != cm.Position) return;
+            foreach (Binding b in DataBindings)
+                if (b.BindingManagerBase == cm && b.IsBinding) b.ReadValue();
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            WatchBindingLists();
         }
 
         protected static bool SameValue(object a, object b)
@@ -283,6 +315,8 @@ namespace DevExpress.XtraEditors
         {
             if (disposing && m_Properties != null)
             {
+                foreach (Binding b in DataBindings)
+                    if (b.BindingManagerBase is CurrencyManager) ((CurrencyManager)b.BindingManagerBase).ListChanged -= BindingList_ListChanged;
                 m_Properties.DetachEditor(this);
                 if (m_bOwnProperties) m_Properties.Dispose();
             }

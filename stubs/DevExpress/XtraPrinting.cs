@@ -136,10 +136,15 @@ namespace DevExpress.XtraPrinting
             using (PrintPreviewWindow w = new PrintPreviewWindow(this)) w.ShowDialog();
         }
 
-        /// <summary>Prints the document on the default printer.</summary>
+        /// <summary>Prints the document on the default printer; with no printer, says so (Mono's message loop
+        /// would otherwise end the program on the exception).</summary>
         public void Print()
         {
-            using (PrintDocument doc = CreatePrintDocument()) doc.Print();
+            try
+            {
+                using (PrintDocument doc = CreatePrintDocument()) doc.Print();
+            }
+            catch (InvalidPrinterException ex) { MessageBox.Show(ex.Message); }
         }
 
         /// <summary>Asks for the printer, then prints.</summary>

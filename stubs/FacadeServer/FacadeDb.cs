@@ -346,7 +346,10 @@ namespace FacadeServer
                         break;
                     case DataRowState.Modified:
                         {
-                            var setCols = cols.Where(c => !identity.Contains(c.ColumnName)).ToList();
+                            // Only the columns the client changed: a value set meanwhile by another call (e.g. SysAdmin's
+                            // AssignChanpjl) is not overwritten with the client's older copy.
+                            var setCols = cols.Where(c => !identity.Contains(c.ColumnName) && !object.Equals(row[c, DataRowVersion.Original], row[c])).ToList();
+                            if (setCols.Count == 0) break;
                             var values = setCols.Select(c => row[c]).Concat(keys.Select(k => row[k, DataRowVersion.Original])).ToArray();
                             Execute(conn, tran, string.Format("UPDATE {0} SET {1} WHERE {2}", strTable,
                                 string.Join(", ", setCols.Select((c, i) => c.ColumnName + " = @p" + i)), KeyWhere(keys, setCols.Count)), values);

@@ -120,10 +120,13 @@ namespace FacadeServer
         public DataSet TranslateSave(DataSet ds)
         {
             if (ds == null) return null;
+            // Saved by num_languageID alone; the client's key (company + ID) goes back unchanged, as its merge needs.
+            var keys = ds.Tables.Cast<DataTable>().ToDictionary(dt => dt, dt => dt.PrimaryKey);
             foreach (DataTable dt in ds.Tables)
                 if (dt.Columns.Contains("num_languageID"))
                     dt.PrimaryKey = new[] { dt.Columns["num_languageID"] };
             Db.SaveDataSet(ds);
+            foreach (var k in keys) k.Key.PrimaryKey = k.Value;
             return ds;
         }
 

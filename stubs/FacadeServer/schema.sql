@@ -47,8 +47,8 @@ CREATE TABLE Sys_TablePower (
 CREATE TABLE Sys_LanguageContent (
   num_languageID int identity, str_Identifiers nvarchar(200), str_Chinese nvarchar(1000),
   str_Language1 nvarchar(1000), str_Language2 nvarchar(1000),
-  -- part 006 (SysAdmin translations): the edit window's key is str_companyID + num_languageID
-  str_companyID nvarchar(20)
+  -- part 006 (SysAdmin translations): the edit window's key is str_companyID + num_languageID (the one company)
+  str_companyID nvarchar(20) DEFAULT '0000000'
 );
 -- Field captions: str_TableName '' = a label shared by every table.
 CREATE TABLE Sys_FieldLanguage (
@@ -405,7 +405,25 @@ CREATE TABLE Tran_Yunsyq (
   IID int identity, str_CompanyID nvarchar(20), str_YunsyqID nvarchar(200), str_ProjectID nvarchar(200),
   str_CaigcxbjID nvarchar(200), str_Qiyg nvarchar(200), str_Mudg nvarchar(200), str_Xiangx_pur nvarchar(200),
   str_Zongyj nvarchar(200), str_UserID nvarchar(200), num_Xiangl_pur decimal(18,4), num_Danj decimal(18,4),
-  dat_Youxq datetime
+  dat_Youxq datetime,
+  -- part 005 (transport forms):
+  str_YunssID nvarchar(200), str_ShangpID nvarchar(200), str_XunjdID nvarchar(200), str_CaigdbID nvarchar(200),
+  str_XiaosdbID nvarchar(200), dat_Yunjfpsj datetime, dat_Chuhsj datetime, dat_Caighfsj datetime,
+  dat_Caigfpsj datetime, dat_Yunjhfsj datetime, dat_Tijshrq datetime, dat_Tonggshrq datetime,
+  str_WeixdjPur nvarchar(200), str_Chukjk nvarchar(200), num_Shul decimal(18,4), str_Danw nvarchar(200),
+  num_Xiangl decimal(18,4), str_Youxqx nvarchar(200), str_Jiaohqx nvarchar(200), str_Shenhr nvarchar(200),
+  str_ShenhDemo nvarchar(200), num_Shangpzj decimal(18,4), num_ShulPur decimal(18,4), str_Jiagtkbc nvarchar(200),
+  str_JiaohrqPur nvarchar(200), str_YunshfsPur nvarchar(200), num_YinhchbPur decimal(18,4),
+  num_Shangpdj decimal(18,4), str_BaozPur nvarchar(200), str_TiaokPur nvarchar(200), str_FuktkPur nvarchar(200),
+  str_YouxqxPur nvarchar(200), str_FukfsPur nvarchar(200), str_GuigPur nvarchar(200), txt_BeizPur nvarchar(4000),
+  str_Guig nvarchar(200), str_Demo nvarchar(200), str_Baozxs nvarchar(200), str_Yunsfs nvarchar(200),
+  str_Xinxly nvarchar(200), str_JianyDemo nvarchar(200), txt_Xiangmrz nvarchar(4000), str_Baoz nvarchar(200),
+  str_Jianyysfs nvarchar(200), num_Helzz decimal(18,4), str_Chuanq nvarchar(200), str_Zhuang nvarchar(200),
+  num_Qiwyj decimal(18,4), str_Youxq_Tran nvarchar(200), str_Shangppw nvarchar(200), str_Hangc nvarchar(200),
+  STR_Jianyjhrq nvarchar(200), str_Shangpm nvarchar(200), num_Renmb decimal(18,4), str_Meiy nvarchar(200),
+  str_Shenhzt nvarchar(200), str_Visible nvarchar(200), str_Fasjyzt nvarchar(200), str_Jilxgr nvarchar(200),
+  dat_Jilxgsj datetime, int_Jilxgcs int, str_Fukfs nvarchar(200), str_Gongsm nvarchar(200), str_Xiangl nvarchar(200),
+  str_xiangx nvarchar(200)
 );
 CREATE TABLE Sys_EmailWill (
   IID int identity, str_CompanyID nvarchar(20), str_RecordID nvarchar(200), str_ToEmail nvarchar(200),
@@ -419,7 +437,12 @@ CREATE TABLE Pur_Contractshd (
 CREATE TABLE Tran_Contractshd (
   IID int identity, str_CompanyID nvarchar(20), str_WaixhtID nvarchar(200), str_ShangpID nvarchar(200),
   str_UserID nvarchar(200), str_Xiaosdb nvarchar(200), str_Fenpr nvarchar(200), str_Leib nvarchar(200),
-  dat_Qianysj datetime
+  dat_Qianysj datetime,
+  -- part 005 (transport forms):
+  str_ShenhID nvarchar(200), num_Danj decimal(18,4), num_Jine decimal(18,4), str_Zhuangq nvarchar(200),
+  str_Qiyg nvarchar(200), str_Mudg nvarchar(200), num_Yunjdj decimal(18,4), str_Qianydd nvarchar(200),
+  str_Shangpm nvarchar(200), num_Shul decimal(18,4), str_Zhuangt nvarchar(200), dat_Tijshsj datetime,
+  dat_Tonggshsj datetime, txt_Shenhbz nvarchar(4000), str_Baoz nvarchar(200), str_Baojzt nvarchar(200)
 );
 CREATE TABLE Pur_SaleSuggestion (
   IID int identity, str_CompanyID nvarchar(20), str_KehxjID nvarchar(200), str_ShangpID nvarchar(200),
@@ -469,7 +492,7 @@ CREATE VIEW Sale_View_CustomersPromoteQuote_Win AS
     LEFT JOIN Sale_CustomerMTL c ON c.str_CompanyID = b.str_CompanyID AND c.str_KehuID = b.str_KehuID;
 CREATE VIEW Pur_View_SuperiorQuote_Win AS
   SELECT y.IID, y.str_CompanyID, y.str_CaightID, y.str_ShangpID, s.str_Shangpm, s.str_Hscode, y.num_Shul, y.str_Guig, y.str_Shuldw,
-    y.num_Danj, y.str_Jiagdw, y.str_Weixdj, y.str_Baoz, y.str_Mudg, y.dat_Updaterq FROM Pur_Yousbj y LEFT JOIN Base_Shangp s ON s.str_ShangpID = y.str_ShangpID;
+    y.num_Danj, y.str_Jiagdw, y.str_Weixdj, y.str_Baoz, y.str_Mudg, y.dat_Updaterq, y.str_UserID FROM Pur_Yousbj y LEFT JOIN Base_Shangp s ON s.str_ShangpID = y.str_ShangpID;
 CREATE VIEW Sale_View_AssignUser AS
   SELECT u.IID, u.str_CompanyID, u.str_UserID, u.str_UserName, u.str_Zhiw, g.str_GroupName, u.str_EMail, u.str_Isywry
     FROM Sys_User u LEFT JOIN Sys_Group g ON g.str_CompanyID = u.str_CompanyID AND g.str_GroupID = u.str_GroupID;
@@ -827,3 +850,403 @@ CREATE VIEW Pur_View_Providerjyfw_Win AS
 CREATE VIEW WebPur_View_Quote_Win AS
   SELECT ID, str_CompanyID, str_KehxjID, str_Shangpm, str_Gongysmc, str_Lianxr, str_Email, num_Jiag, str_Jiagdw, str_Qiyg, dat_Baojrq,
     dat_Youxq, str_UserID FROM Web_Trade_Kehbj;
+
+-- ===== Part 004 (shipping: ShippingFacaed) =====
+-- Customers (Ship_CustomerMTL, contacts Ship_Kehlxr), customer enquiries (Ship_KehxjMtl/Dtl), automatic quotes made
+-- from carrier quotes (Ship_AutoQuote), shipping requirements and replies (Ship_LanhyqMtl/Dtl), quotes (Ship_LanhbjMtl/Dtl),
+-- contracts (Ship_LanhhtMtl/Dtl), bulk mail log (Ship_Email2Keh). States: str_Shenhzt 1 draft, 2 submitted, 3 passed;
+-- str_Fasbjzt '1' open, '0' replied; Ship_AutoQuote.str_Baojzt '1' mailed.
+CREATE TABLE Ship_CustomerMTL (
+  IID int identity, str_CompanyID nvarchar(20), str_KehID nvarchar(200), str_UserID nvarchar(200),
+  str_Name nvarchar(200), str_ShortName nvarchar(200), str_Level nvarchar(200), str_TradeType nvarchar(200),
+  str_Chanylx nvarchar(200), str_Xiny nvarchar(200), str_Gongyleix nvarchar(200), str_CanSendEmail nvarchar(200),
+  str_Http nvarchar(200), str_Country nvarchar(200), str_Province nvarchar(200), str_City nvarchar(200),
+  str_District nvarchar(200), str_Youb nvarchar(200), str_Addres1 nvarchar(200), str_Addres2 nvarchar(200),
+  str_Fuzr nvarchar(200), str_Tel nvarchar(200), str_Fax nvarchar(200), str_MobileTel nvarchar(200),
+  str_Email nvarchar(200), str_Bank nvarchar(200), str_Zhangh nvarchar(200), str_Shuih nvarchar(200),
+  str_Xinyedu nvarchar(200), str_Jingyfw nvarchar(200), str_Zixqk nvarchar(200), str_Kehubz nvarchar(200),
+  str_Jingyqk nvarchar(200), str_Lurr nvarchar(200), dat_Lurrq datetime, str_Jilxgr nvarchar(200),
+  dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Ship_Kehlxr (
+  IID int identity, str_CompanyID nvarchar(20), str_KehID nvarchar(200), str_Name nvarchar(200),
+  str_Tel nvarchar(200), str_Email nvarchar(200)
+);
+CREATE TABLE Ship_KehxjMtl (
+  IID int identity, str_CompanyID nvarchar(20), str_XunjID nvarchar(200), str_ProjectID nvarchar(200),
+  str_KehID nvarchar(200), str_Lianxr nvarchar(200), str_UserID nvarchar(200), str_Lurz nvarchar(200),
+  dat_Xunjrq datetime, dat_Fenpsj datetime, dat_Youxq datetime, dat_Yunjhfsj datetime, dat_Chuhsj datetime,
+  str_Biz nvarchar(200), str_Fukfs nvarchar(200), str_Xinxly nvarchar(200), str_Yunsfs nvarchar(200),
+  str_Xiangx nvarchar(200), str_Qiyg nvarchar(200), str_Mudg nvarchar(200), num_Xiangl decimal(18,4),
+  num_Qiwyj decimal(18,4), num_Xianz decimal(18,4), str_Guojwgh nvarchar(200), str_Baozxs nvarchar(200),
+  str_Jiagtk nvarchar(200), str_Yujhwtbr nvarchar(200), str_Zuiyzq nvarchar(200), str_Jiaohzq nvarchar(200),
+  str_LanhhtID nvarchar(200), str_Youxqx nvarchar(200), str_kehyq nvarchar(200), str_Jilxgr nvarchar(200),
+  dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Ship_KehxjDtl (
+  IID int identity, str_CompanyID nvarchar(20), str_XunjID nvarchar(200), int_XunjzID int, str_UserID nvarchar(200),
+  str_Shangpm nvarchar(200), str_Shangppw nvarchar(200), num_Shul decimal(18,4), str_Guig nvarchar(200),
+  str_Chim nvarchar(200), str_Danw nvarchar(200), str_Chang nvarchar(200), str_Kuan nvarchar(200),
+  str_Gao nvarchar(200), str_Demo nvarchar(200), str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Ship_AutoQuote (
+  IID int identity, str_CompanyID nvarchar(20), str_AutoQuoteID nvarchar(200), str_KehxjID nvarchar(200),
+  str_UserID nvarchar(200), str_Shangpm nvarchar(200), num_Danj decimal(18,4), str_Baoz nvarchar(200),
+  str_Yunsfs nvarchar(200), dat_Toubrq datetime, str_Chuand nvarchar(200), str_Demo nvarchar(200),
+  str_Qiyg nvarchar(200), str_Mudg nvarchar(200), str_Baojzt nvarchar(200), str_Shangppw nvarchar(200),
+  str_Xiangx nvarchar(200)
+);
+CREATE TABLE Ship_LanhyqMtl (
+  IID int identity, str_CompanyID nvarchar(20), str_LanhyqID nvarchar(200), str_XunjID nvarchar(200),
+  str_ProjectID nvarchar(200), str_KehID nvarchar(200), str_YunjdbID nvarchar(200), str_UserID nvarchar(200),
+  str_Fukfs nvarchar(200), dat_Youxq datetime, str_Biz nvarchar(200), str_Yunsfs nvarchar(200),
+  str_Xiangx nvarchar(200), str_Qiyg nvarchar(200), str_Mudg nvarchar(200), str_KQiyg nvarchar(200),
+  str_KMudg nvarchar(200), str_KShangpwg nvarchar(200), str_KChim nvarchar(200), num_KShul decimal(18,4),
+  str_KShuldw nvarchar(200), str_KGuojwgh nvarchar(200), str_KChanpm nvarchar(200), str_KJiaohzq nvarchar(200),
+  str_KZuiyzq nvarchar(200), str_KYujbtrq nvarchar(200), str_Kchang nvarchar(200), str_Kgao nvarchar(200),
+  str_Kkuan nvarchar(200), str_KGuig nvarchar(200), str_KDemo nvarchar(200), str_Youxqx nvarchar(200),
+  dat_Fenpsj datetime, dat_Huifsj datetime, str_Xiangl nvarchar(200), str_Jiagtk nvarchar(200),
+  str_Kehyq nvarchar(200), str_Fasbjzt nvarchar(200), str_Jilxgr nvarchar(200), dat_Jilxgsj datetime,
+  int_Jilxgcs int
+);
+CREATE TABLE Ship_LanhyqDtl (
+  IID int identity, str_CompanyID nvarchar(20), str_LanhyqID nvarchar(200), str_LanhyqzID nvarchar(200),
+  str_XunjID nvarchar(200), str_UserID nvarchar(200), str_Selected nvarchar(200), str_Shangpm nvarchar(200),
+  str_Shangppw nvarchar(200), num_Shul decimal(18,4), str_Shuldw nvarchar(200), str_Youxqx nvarchar(200),
+  str_Zhuang nvarchar(200), str_Chuanq nvarchar(200), str_Chim nvarchar(200), str_Baoz nvarchar(200),
+  num_Danj decimal(18,4), str_Zongyj nvarchar(200), num_Renmb decimal(18,4), str_Meiy nvarchar(200),
+  str_Hangc nvarchar(200), num_Helzz decimal(18,4), str_Haiyf nvarchar(200), str_Zhanzfj nvarchar(200),
+  str_BAF nvarchar(200), str_Yongj nvarchar(200), str_Huix nvarchar(200), str_Fujtk nvarchar(200),
+  str_Chuanm nvarchar(200), str_ETA nvarchar(200), str_Gonghc nvarchar(200), str_Baogf nvarchar(200),
+  str_Zhuangxf nvarchar(200), str_ETD nvarchar(200), str_Huandf nvarchar(200), str_Shangjf nvarchar(200),
+  str_Shagnjhzf nvarchar(200), str_Neil nvarchar(200), str_Duanyf nvarchar(200), str_Gangkbgf nvarchar(200),
+  str_DDC nvarchar(200), str_YAS nvarchar(200), str_THC nvarchar(200), str_Cangkf nvarchar(200),
+  str_Cangcf nvarchar(200), str_Zhuanzf nvarchar(200), str_Bandf nvarchar(200), str_Zhixf nvarchar(200),
+  str_Zhibf nvarchar(200), str_Jitf nvarchar(200), str_Caozf nvarchar(200), str_Chanzf nvarchar(200),
+  str_Xunzf nvarchar(200), str_Diancwl nvarchar(200), str_Weipsb nvarchar(200), str_Weibf nvarchar(200),
+  str_Chuanff nvarchar(200), str_Wenjf nvarchar(200), str_Lurf nvarchar(200), str_Tuopf nvarchar(200),
+  str_Cangkbgf nvarchar(200), str_Dailf nvarchar(200), str_YunjdbDemo nvarchar(200), str_Jilxgr nvarchar(200),
+  dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Ship_LanhbjMtl (
+  IID int identity, str_CompanyID nvarchar(20), str_LanhbjID nvarchar(200), str_UserID nvarchar(200),
+  str_Kehmc nvarchar(200), str_Lianxr nvarchar(200), str_XunjID nvarchar(200), str_LanhyqID nvarchar(200),
+  str_Youxqx nvarchar(200), str_LanhhtID nvarchar(200), dat_Baoj datetime, str_Fukfs nvarchar(200),
+  str_ProjectID nvarchar(200), str_KehID nvarchar(200), str_Shenhzt nvarchar(200), str_Shenhr nvarchar(200),
+  dat_Tijshrq datetime, dat_Tonggshrq datetime, str_ShenhDemo nvarchar(200), str_Qiyg nvarchar(200),
+  str_Mudg nvarchar(200), str_Biz nvarchar(200), str_Yunsfs nvarchar(200), str_Lurr nvarchar(200),
+  dat_Shangcxg datetime, str_Yujhwtbr nvarchar(200), str_Jiagtk nvarchar(200), str_Baozxs nvarchar(200),
+  str_Guojwgh nvarchar(200), str_Jiaohzq nvarchar(200), str_Zuiyzq nvarchar(200), str_Demo nvarchar(200),
+  str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Ship_LanhbjDtl (
+  IID int identity, str_CompanyID nvarchar(20), str_LanhbjID nvarchar(200), int_LanhbjcbID int,
+  str_UserID nvarchar(200), dat_baojrq datetime, str_Shangpm nvarchar(200), num_Shul decimal(18,4),
+  str_Shuldw nvarchar(200), num_Renmb decimal(18,4), str_Meiy nvarchar(200), str_Hangc nvarchar(200),
+  num_Helzz decimal(18,4), str_Chim nvarchar(200), str_Xiangx nvarchar(200), num_Danj decimal(18,4),
+  str_Zongyj nvarchar(200), str_Shangppw nvarchar(200), dat_Youxq datetime, str_Zhuang nvarchar(200),
+  str_Chuanq nvarchar(200), str_Chuanm nvarchar(200), str_Haiyf nvarchar(200), str_Zhanzfj nvarchar(200),
+  str_BAF nvarchar(200), str_Yongj nvarchar(200), str_Huix nvarchar(200), str_Fujtk nvarchar(200),
+  str_ETA nvarchar(200), str_Gonghc nvarchar(200), str_Baogf nvarchar(200), str_Zhuangxf nvarchar(200),
+  str_ETD nvarchar(200), str_Huandf nvarchar(200), str_Shangjf nvarchar(200), str_Shagnjhzf nvarchar(200),
+  str_Neil nvarchar(200), str_Duanyf nvarchar(200), str_Gangkbgf nvarchar(200), str_DDC nvarchar(200),
+  str_YAS nvarchar(200), str_THC nvarchar(200), str_Cangkf nvarchar(200), str_Cangcf nvarchar(200),
+  str_Zhuanzf nvarchar(200), str_Bandf nvarchar(200), str_Zhixf nvarchar(200), str_Zhibf nvarchar(200),
+  str_Jitf nvarchar(200), str_Caozf nvarchar(200), str_Chanzf nvarchar(200), str_Xunzf nvarchar(200),
+  str_Diancwl nvarchar(200), str_Weipsb nvarchar(200), str_Weibf nvarchar(200), str_Chuanff nvarchar(200),
+  str_Wenjf nvarchar(200), str_Lurf nvarchar(200), str_Tuopf nvarchar(200), str_Cangkbgf nvarchar(200),
+  str_Dailf nvarchar(200), num_Gangkanq decimal(18,4), num_Weipfj decimal(18,4), num_CAF decimal(18,4),
+  num_EBS decimal(18,4), num_PSS decimal(18,4), num_Zhuanyf decimal(18,4), num_KhCommission decimal(18,4),
+  num_MlCommission decimal(18,4), num_CommissionRate decimal(18,4), str_GangkbgDanw nvarchar(200),
+  str_ThcDanw nvarchar(200), str_LurDanw nvarchar(200), str_AnqDanw nvarchar(200), str_BaogDanw nvarchar(200),
+  str_WenjDanw nvarchar(200), str_CaozDanw nvarchar(200), str_ChanzDanw nvarchar(200), str_ZhanzfjDanw nvarchar(200),
+  str_NeilDanw nvarchar(200), str_HuandfDanw nvarchar(200), str_ZhuangxfDanw nvarchar(200),
+  str_EtdDanw nvarchar(200), str_HaiyfDanw nvarchar(200), str_WeipfjDanw nvarchar(200), str_BafDanw nvarchar(200),
+  str_CafDanw nvarchar(200), str_YasDanw nvarchar(200), str_EbsDanw nvarchar(200), str_PssDanw nvarchar(200),
+  str_GuowzyDanw nvarchar(200), str_Other1 nvarchar(200), str_Other2 nvarchar(200), str_Other3 nvarchar(200),
+  str_Other4 nvarchar(200), str_Other5 nvarchar(200), str_Other6 nvarchar(200), str_YunjdbDemo nvarchar(200),
+  str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Ship_LanhhtMtl (
+  IID int identity, str_CompanyID nvarchar(20), str_LanhhtID nvarchar(200), str_Yicd nvarchar(200),
+  str_BaojdID nvarchar(200), str_Kehmc nvarchar(200), str_Lianxr nvarchar(200), str_YunjdbID nvarchar(200),
+  str_UserID nvarchar(200), str_Fukqx nvarchar(200), dat_Qiandrq datetime, str_Fukfs nvarchar(200),
+  str_Yisx nvarchar(200), str_ProjectID nvarchar(200), str_PcNo nvarchar(200), str_KehID nvarchar(200),
+  str_Shenhzt nvarchar(200), str_Shenhr nvarchar(200), dat_Tijshrq datetime, dat_Tonggshrq datetime,
+  str_ShenhDemo nvarchar(200), str_Qiyg nvarchar(200), str_Mudg nvarchar(200), str_Lurr nvarchar(200),
+  str_Chuanm nvarchar(200), str_Hangc nvarchar(200), str_Hangq nvarchar(200), str_Tidh nvarchar(200),
+  str_Demo nvarchar(200), str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Ship_LanhhtDtl (
+  IID int identity, str_CompanyID nvarchar(20), str_LanhhtID nvarchar(200), int_HetmxID int,
+  str_UserID nvarchar(200), str_Shangpm nvarchar(200), num_Shul decimal(18,4), str_Shuldw nvarchar(200),
+  str_ETA nvarchar(200), str_Gonghc nvarchar(200), str_Baogf nvarchar(200), str_Shagnjhzf nvarchar(200),
+  num_Danj decimal(18,4), str_Zongyj nvarchar(200), str_Shangppw nvarchar(200), str_Chuanm nvarchar(200),
+  str_Haiyf nvarchar(200), str_Zhanzfj nvarchar(200), str_BAF nvarchar(200), str_Yongj nvarchar(200),
+  str_Huix nvarchar(200), str_Fujtk nvarchar(200), str_Zhuangxf nvarchar(200), str_ETD nvarchar(200),
+  str_Huandf nvarchar(200), str_Shangjf nvarchar(200), str_Neil nvarchar(200), str_Duanyf nvarchar(200),
+  str_Gangkbgf nvarchar(200), str_DDC nvarchar(200), str_YAS nvarchar(200), str_THC nvarchar(200),
+  str_Cangkf nvarchar(200), str_Cangcf nvarchar(200), str_Zhuanzf nvarchar(200), str_Bandf nvarchar(200),
+  str_Zhixf nvarchar(200), str_Zhibf nvarchar(200), str_Jitf nvarchar(200), str_Caozf nvarchar(200),
+  str_Chanzf nvarchar(200), str_Xunzf nvarchar(200), str_Diancwl nvarchar(200), str_Weipsb nvarchar(200),
+  str_Weibf nvarchar(200), str_Chuanff nvarchar(200), str_Wenjf nvarchar(200), str_Lurf nvarchar(200),
+  str_Tuopf nvarchar(200), str_Cangkbgf nvarchar(200), str_Dailf nvarchar(200), str_Meiy nvarchar(200),
+  num_Renmb decimal(18,4), num_Gangkbaf decimal(18,4), str_Etabz nvarchar(200), str_Gonghcbz nvarchar(200),
+  str_Baogbz nvarchar(200), str_shangjhzbz nvarchar(200), str_yongjbz nvarchar(200), str_Jiahxbz nvarchar(200),
+  str_Dailbz nvarchar(200), str_Thcbz nvarchar(200), str_Cangkbz nvarchar(200), str_Bandbz nvarchar(200),
+  str_Jianlbz nvarchar(200), str_Gangkbabz nvarchar(200), str_Caozbz nvarchar(200), str_Chanzbz nvarchar(200),
+  str_Xunzfbz nvarchar(200), str_Diancwlbz nvarchar(200), str_Weipsbbz nvarchar(200), str_Weibfbz nvarchar(200),
+  str_Wenjbz nvarchar(200), str_Lurfbz nvarchar(200), str_Tuopfbz nvarchar(200), str_cangkbgbz nvarchar(200),
+  str_Zhuanzbz nvarchar(200), str_Zhixbz nvarchar(200), str_Chuanfbz nvarchar(200), str_zhanzfjbz nvarchar(200),
+  str_zhuangxbz nvarchar(200), str_Haiyfbz nvarchar(200), str_Ddcbz nvarchar(200), str_Cangcfbz nvarchar(200),
+  str_Yasbz nvarchar(200), str_Jitbz nvarchar(200), str_Ttdbz nvarchar(200), str_Gangkbgbz nvarchar(200),
+  str_Duanyfbz nvarchar(200), str_Zhibfbz nvarchar(200), str_Shangjbz nvarchar(200), str_Bafbz nvarchar(200),
+  str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Ship_Email2Keh (
+  IID int identity, str_CompanyID nvarchar(20), str_RecordID nvarchar(200), str_UserID nvarchar(200),
+  str_FromEmail nvarchar(200), str_ToEmail nvarchar(200), Txt_Note nvarchar(4000), dat_OnDataTime datetime
+);
+-- Transport tables (part 005's) that the ShippingFacaed methods write or read: carriers (FromKehToYunss), port staff
+-- (AutoSendShipYunsyqRule), shipping requirements sent to transport (Tran_Lanhysyq), carrier quotes (AutoBJFromXJ),
+-- transport tasks (SendShipyunsrw). Columns as 005's forms use them (004_005.md D4); part 005 adds any column it
+-- needs to these definitions rather than creating the tables again.
+CREATE TABLE Tran_yunss (
+  IID int identity, str_CompanyID nvarchar(20), str_YunssID nvarchar(200), str_UserID nvarchar(200),
+  str_Gongsm nvarchar(200), str_Jianc nvarchar(200), str_Far nvarchar(200), str_Kaihh nvarchar(200),
+  str_Zhangh nvarchar(200), str_Shuih nvarchar(200), str_Fuzer nvarchar(200), str_Phone1 nvarchar(200),
+  str_Phone2 nvarchar(200), str_Country nvarchar(200), str_Area nvarchar(200), str_Province nvarchar(200),
+  str_City nvarchar(200), str_Add1 nvarchar(200), str_Add2 nvarchar(200), str_Fax nvarchar(200),
+  str_Web nvarchar(200), str_Email nvarchar(200), str_Youb nvarchar(200), str_leib nvarchar(200),
+  str_Leix nvarchar(200), str_Zigrz nvarchar(200), str_Weitr nvarchar(200), str_Zhiw nvarchar(200),
+  str_CanSendEmail nvarchar(200), str_Jingy nvarchar(200), str_Jingyqk nvarchar(200), str_Zixqk nvarchar(200),
+  str_Qitqk nvarchar(200), str_lurz nvarchar(200), dat_lurrq datetime, str_Jilxgr nvarchar(200),
+  dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Tran_Gangk2User (
+  IID int identity, str_CompanyID nvarchar(20), str_GangkID nvarchar(200), str_YewyID nvarchar(200),
+  -- part 005 (transport forms): who assigned the port, when
+  str_Fenpr nvarchar(200), dat_Fenpsj datetime
+);
+CREATE TABLE Tran_DesPortLinkUser (
+  IID int identity, str_CompanyID nvarchar(20), str_GangkID nvarchar(200), str_YewyID nvarchar(200),
+  -- part 005 (transport forms): who assigned the port, when
+  str_Fenpr nvarchar(200), dat_Fenpsj datetime
+);
+CREATE TABLE Tran_Lanhysyq (
+  IID int identity, str_CompanyID nvarchar(20), str_YunsyqID nvarchar(200), str_UserID nvarchar(200),
+  str_KChanpm nvarchar(200), str_KMudg nvarchar(200), str_KQiyg nvarchar(200), str_KShuldw nvarchar(200),
+  num_Kxiangl decimal(18,4), num_Qiwyj decimal(18,4), dat_Youxq datetime, str_KYouxq nvarchar(200),
+  dat_Yunjfpsj datetime, num_KShul decimal(18,4), str_Kxiangx nvarchar(200), str_KShangpwg nvarchar(200),
+  dat_Chuhsj datetime, str_KJiaohzq nvarchar(200), str_KBaozfs nvarchar(200), str_KJiagtk nvarchar(200),
+  str_KGuojwgh nvarchar(200), str_KYujbtrq nvarchar(200), str_Kkuan nvarchar(200), str_KChim nvarchar(200),
+  str_KYunsfs nvarchar(200), str_KBiz nvarchar(200), str_KFukfs nvarchar(200), str_KZuiyzq nvarchar(200),
+  str_Kchang nvarchar(200), str_Kgao nvarchar(200), str_KGuig nvarchar(200), str_KDemo nvarchar(200),
+  str_Kehyq nvarchar(200), str_XunjdID nvarchar(200), dat_Yunjhfsj datetime, str_ProjectID nvarchar(200),
+  str_YunjdbID nvarchar(200), str_YunjdbDemo nvarchar(200), str_Baoz nvarchar(200), str_Mudg nvarchar(200),
+  str_Shangppw nvarchar(200), str_Xiangx nvarchar(200), str_Jiagtk nvarchar(200), str_Youxqx nvarchar(200),
+  str_Shuldw nvarchar(200), str_Chuanq nvarchar(200), str_Zhuang nvarchar(200), num_Danj decimal(18,4),
+  str_Shangpm nvarchar(200), str_Qiyg nvarchar(200), str_Yunsfs nvarchar(200), num_Helzz decimal(18,4),
+  str_Biz nvarchar(200), str_Fukfs nvarchar(200), num_Shul decimal(18,4), num_Renmb decimal(18,4),
+  str_Meiy nvarchar(200), str_Hangc nvarchar(200), str_Zongyj nvarchar(200), str_Haiyf nvarchar(200),
+  str_Zhanzfj nvarchar(200), str_BAF nvarchar(200), str_Yongj nvarchar(200), str_Huix nvarchar(200),
+  str_Fujtk nvarchar(200), str_Chuanm nvarchar(200), str_ETA nvarchar(200), str_Gonghc nvarchar(200),
+  str_Baogf nvarchar(200), str_Zhuangxf nvarchar(200), str_ETD nvarchar(200), str_Huandf nvarchar(200),
+  str_Shangjf nvarchar(200), str_Shagnjhzf nvarchar(200), str_Neil nvarchar(200), str_Duanyf nvarchar(200),
+  str_Gangkbgf nvarchar(200), str_DDC nvarchar(200), str_YAS nvarchar(200), str_THC nvarchar(200),
+  str_Cangkf nvarchar(200), str_Cangcf nvarchar(200), str_Zhuanzf nvarchar(200), str_Bandf nvarchar(200),
+  str_Zhixf nvarchar(200), str_Zhibf nvarchar(200), str_Jitf nvarchar(200), str_Caozf nvarchar(200),
+  str_Chanzf nvarchar(200), str_Xunzf nvarchar(200), str_Diancwl nvarchar(200), str_Weipsb nvarchar(200),
+  str_Weibf nvarchar(200), str_Chuanff nvarchar(200), str_Wenjf nvarchar(200), str_Lurf nvarchar(200),
+  str_Tuopf nvarchar(200), str_Cangkbgf nvarchar(200), str_Dailf nvarchar(200), str_Visible nvarchar(200),
+  str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int,
+  -- part 005 (transport forms):
+  str_LanhyqID nvarchar(200), int_LanhyqzID int
+);
+CREATE TABLE Tran_YunssbjMtl (
+  IID int identity, str_CompanyID nvarchar(20), str_ToubID nvarchar(200), str_UserID nvarchar(200),
+  str_Yunssmc nvarchar(200), str_Lianxr nvarchar(200), str_XunjID nvarchar(200), str_Chuand nvarchar(200),
+  str_Biz nvarchar(200), str_Lurz nvarchar(200), str_IsYous nvarchar(200), str_ProjectID nvarchar(200),
+  str_YunsyqID nvarchar(200), str_YunssID nvarchar(200), str_Shenhzt nvarchar(200), str_Shenhr nvarchar(200),
+  dat_Tijshrq datetime, dat_Tonggshrq datetime, str_Qiyg nvarchar(200), str_Mudg nvarchar(200), dat_Toubrq datetime,
+  dat_lurrq datetime, str_Demo nvarchar(200), str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int,
+  -- part 005 (transport forms):
+  str_ShenhDemo nvarchar(200), str_Fasbjzt nvarchar(200)
+);
+CREATE TABLE Tran_YunssbjDtl (
+  IID int identity, str_CompanyID nvarchar(20), str_ToubID nvarchar(200), int_ToubmxID int, str_UserID nvarchar(200),
+  str_ShangpID nvarchar(200), str_Shangpmc nvarchar(200), num_Shul decimal(18,4), str_Shuldw nvarchar(200),
+  str_Jiagtkbc nvarchar(200), str_Shangppw nvarchar(200), str_Zongyj nvarchar(200), str_Jiagdw nvarchar(200),
+  dat_Toubrq datetime, dat_Youxq datetime, str_Baoz nvarchar(200), num_Renmb decimal(18,4), str_Meiy nvarchar(200),
+  num_Danj decimal(18,4), str_Yunsfs nvarchar(200), num_WebPrice decimal(18,4), str_Xiangx nvarchar(200),
+  str_Chuanq nvarchar(200), str_Zhuang nvarchar(200), str_Hangc nvarchar(200), num_Helzz decimal(18,4),
+  num_Xiangl decimal(18,4), str_Haiyf nvarchar(200), str_Zhanzfj nvarchar(200), str_BAF nvarchar(200),
+  str_Yongj nvarchar(200), str_Huix nvarchar(200), str_Fujtk nvarchar(200), str_Chuanm nvarchar(200),
+  str_ETA nvarchar(200), str_Gonghc nvarchar(200), str_Baogf nvarchar(200), str_Zhuangxf nvarchar(200),
+  str_ETD nvarchar(200), str_Huandf nvarchar(200), str_Shangjf nvarchar(200), str_Shagnjhzf nvarchar(200),
+  str_Neil nvarchar(200), str_Duanyf nvarchar(200), str_Gangkbgf nvarchar(200), str_DDC nvarchar(200),
+  str_YAS nvarchar(200), str_THC nvarchar(200), str_Cangkf nvarchar(200), str_Cangcf nvarchar(200),
+  str_Zhuanzf nvarchar(200), str_Bandf nvarchar(200), str_Zhixf nvarchar(200), str_Zhibf nvarchar(200),
+  str_Jitf nvarchar(200), str_Caozf nvarchar(200), str_Chanzf nvarchar(200), str_Xunzf nvarchar(200),
+  str_Diancwl nvarchar(200), str_Weipsb nvarchar(200), str_Weibf nvarchar(200), str_Chuanff nvarchar(200),
+  str_Wenjf nvarchar(200), str_Lurf nvarchar(200), str_Tuopf nvarchar(200), str_Cangkbgf nvarchar(200),
+  str_Dailf nvarchar(200), num_MlCommission decimal(18,4), num_CommissionRate decimal(18,4),
+  num_KhCommission decimal(18,4), str_Jiaohrq nvarchar(200), str_Tiaok nvarchar(200), str_Toubyxq nvarchar(200),
+  str_Demo nvarchar(200), str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int,
+  -- part 005 (transport forms):
+  str_Shangpm nvarchar(200)
+);
+CREATE TABLE Tran_YunsrwMtl (
+  IID int identity, str_CompanyID nvarchar(20), str_YunsrwID nvarchar(200), str_UserID nvarchar(200),
+  str_ProjectID nvarchar(200), str_XiaoshtID nvarchar(200), str_CaigdbID nvarchar(200), str_Fukqx nvarchar(200),
+  dat_Qiandrq datetime, str_Fukfs nvarchar(200), str_Shangppw nvarchar(200), str_ShangpID nvarchar(200),
+  str_Shangpm nvarchar(200), num_Shul decimal(18,4), str_Meiy nvarchar(200), str_LanhhtID nvarchar(200),
+  int_HetmxID int, str_XiaosdbID nvarchar(200), str_YunjdbID nvarchar(200), str_Tidh nvarchar(200),
+  str_Qiyg nvarchar(200), str_Mudg nvarchar(200), str_Shuldw nvarchar(200), num_Danj decimal(18,4),
+  str_Zongyj nvarchar(200), num_Renmb decimal(18,4), str_PCNO nvarchar(200), str_Demo nvarchar(200),
+  str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE VIEW Ship_View_Keh_Win AS
+  SELECT * FROM Ship_CustomerMTL;
+CREATE VIEW Ship_View_Enquiry_Win AS
+  SELECT m.*, g.str_Gangkywm AS str_MudgEN, g.str_Gangkmc AS str_MudgCHN, c.str_Name
+    FROM Ship_KehxjMtl m LEFT JOIN Tran_Gangk g ON g.str_GangkID = m.str_Mudg
+    LEFT JOIN Ship_CustomerMTL c ON c.str_CompanyID = m.str_CompanyID AND c.str_KehID = m.str_KehID;
+CREATE VIEW Ship_View_Lanhyq_Win AS
+  SELECT m.*, g.str_Gangkywm AS str_MudgEN, g.str_Gangkmc AS str_MudgCHN, c.str_Name
+    FROM Ship_LanhyqMtl m LEFT JOIN Tran_Gangk g ON g.str_GangkID = m.str_Mudg
+    LEFT JOIN Ship_CustomerMTL c ON c.str_CompanyID = m.str_CompanyID AND c.str_KehID = m.str_KehID;
+CREATE VIEW Ship_View_Quote_Win AS
+  SELECT m.*, g.str_Gangkywm AS str_MudgEN, g.str_Gangkmc AS str_MudgCHN
+    FROM Ship_LanhbjMtl m LEFT JOIN Tran_Gangk g ON g.str_GangkID = m.str_Mudg;
+CREATE VIEW Ship_View_Contract_Win AS
+  SELECT m.*, g.str_Gangkywm AS str_MudgEN, g.str_Gangkmc AS str_MudgCHN, c.str_Name
+    FROM Ship_LanhhtMtl m LEFT JOIN Tran_Gangk g ON g.str_GangkID = m.str_Mudg
+    LEFT JOIN Ship_CustomerMTL c ON c.str_CompanyID = m.str_CompanyID AND c.str_KehID = m.str_KehID;
+CREATE VIEW Ship_View_Kehxjautobj AS
+  SELECT a.IID, a.str_CompanyID, a.str_KehxjID, a.str_AutoQuoteID, a.str_UserID, a.str_Shangpm, a.num_Danj, a.str_Baoz, a.str_Yunsfs,
+    a.dat_Toubrq, a.str_Chuand, a.str_Demo, q.str_Gangkywm AS str_QiygEN, g.str_Gangkywm AS str_MudgEN, a.str_Shangppw, a.str_Xiangx,
+    a.str_Baojzt, c.str_Name, c.str_Email
+    FROM Ship_AutoQuote a LEFT JOIN Tran_Gangk q ON q.str_GangkID = a.str_Qiyg LEFT JOIN Tran_Gangk g ON g.str_GangkID = a.str_Mudg
+    LEFT JOIN Ship_KehxjMtl x ON x.str_CompanyID = a.str_CompanyID AND x.str_XunjID = a.str_KehxjID
+    LEFT JOIN Ship_CustomerMTL c ON c.str_CompanyID = x.str_CompanyID AND c.str_KehID = x.str_KehID;
+CREATE VIEW Ship_View_LanhbjPrint AS
+  SELECT m.str_CompanyID, m.str_LanhbjID, m.str_UserID, u.str_UserName, u.str_EMail AS str_FromEmail, m.str_Kehmc, m.str_Lianxr,
+    c.str_Email, c.str_Tel, c.str_Fax, m.dat_Baoj, q.str_Gangkywm AS str_QiygEN, g.str_Gangkywm AS str_MudgEN, m.str_Biz, m.str_Yunsfs,
+    m.str_Fukfs, m.str_Jiagtk, m.str_Youxqx, m.str_Demo, d.int_LanhbjcbID, d.str_Shangpm, d.num_Shul, d.str_Shuldw, d.str_Xiangx,
+    d.num_Danj, d.str_Zongyj, d.num_Renmb, d.str_Meiy, d.str_Chuanq, d.str_Zhuang, d.str_Hangc, d.str_Haiyf, d.str_BAF, d.str_THC
+    FROM Ship_LanhbjMtl m LEFT JOIN Ship_LanhbjDtl d ON d.str_CompanyID = m.str_CompanyID AND d.str_LanhbjID = m.str_LanhbjID
+    LEFT JOIN Ship_CustomerMTL c ON c.str_CompanyID = m.str_CompanyID AND c.str_KehID = m.str_KehID
+    LEFT JOIN Sys_User u ON u.str_CompanyID = m.str_CompanyID AND u.str_UserID = m.str_UserID
+    LEFT JOIN Tran_Gangk q ON q.str_GangkID = m.str_Qiyg LEFT JOIN Tran_Gangk g ON g.str_GangkID = m.str_Mudg;
+
+-- ===== Part 005 (transport: TransportFacaed) =====
+-- Carrier contacts, enquiries to carriers, booking agreements and member carriers; the other Tran_ tables are above
+-- (parts 004 and 008), with the columns the transport forms add.
+CREATE TABLE Tran_Yunsslxr (
+  IID int identity, str_CompanyID nvarchar(200), str_YunssID nvarchar(200), str_Lianxr nvarchar(200),
+  str_Phone nvarchar(200), str_EMail nvarchar(200)
+);
+CREATE TABLE Web_Yunss (
+  IID int identity, str_CompanyID nvarchar(200), str_UserID nvarchar(200), str_Lianxr nvarchar(200),
+  str_YunssID nvarchar(200), str_Gongsm nvarchar(200)
+);
+CREATE TABLE Tran_XiangyssxjMtl (
+  IID int identity, str_CompanyID nvarchar(200), str_XunjID nvarchar(200), str_UserID nvarchar(200),
+  str_ProjectID nvarchar(200), str_YunssID nvarchar(200), str_Lurz nvarchar(200), dat_Xunjrq datetime,
+  str_Qiyg nvarchar(200), str_Mudg nvarchar(200), str_Biz nvarchar(200), str_Qiwzq nvarchar(200), dat_Qiwzq datetime,
+  str_Guojwgh nvarchar(200), str_Yujbtr nvarchar(200), str_Demo nvarchar(200), str_Lianxr nvarchar(200),
+  str_Yunssmc nvarchar(200), str_FromTable nvarchar(200), str_FromID nvarchar(200), str_Jilxgr nvarchar(200),
+  dat_Jilxgsj datetime, int_Jilxgcs int
+);
+CREATE TABLE Tran_XiangyssxjDtl (
+  IID int identity, str_CompanyID nvarchar(200), str_XunjID nvarchar(200), int_XunjmxID int,
+  str_UserID nvarchar(200), str_ShangpID nvarchar(200), str_Shangpmc nvarchar(200), str_Tiaok nvarchar(200),
+  num_Shul decimal(18,4), str_Xiangx nvarchar(200), num_Qiwyj decimal(18,4), str_Chuanq nvarchar(200),
+  str_Zhuang nvarchar(200), str_Yunsfs nvarchar(200), str_Shangppw nvarchar(200), str_Jiagtkbc nvarchar(200),
+  str_Shuldw nvarchar(200), num_Xiangl decimal(18,4), num_Helzz decimal(18,4), str_Hangc nvarchar(200),
+  str_Baoz nvarchar(200), str_Demo nvarchar(200), str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int,
+  str_Fuzer nvarchar(200), str_Gongsm nvarchar(200), str_Shangpm nvarchar(200)
+);
+CREATE TABLE Tran_Dingcxy (
+  IID int identity, str_CompanyID nvarchar(200), str_DingcxyID nvarchar(200), str_DingcxyName nvarchar(200),
+  str_UserID nvarchar(200), str_Yunssmc nvarchar(200), str_Yunsslxr nvarchar(200), str_Yunssdh nvarchar(200),
+  str_Yunsscz nvarchar(200), str_XiaoshtID nvarchar(200), str_PcNo nvarchar(200), str_Effect nvarchar(200),
+  str_ProjectID nvarchar(200), str_YunsrwID nvarchar(200), str_YunssID nvarchar(200), str_Shenhzt nvarchar(200),
+  str_Shenhr nvarchar(200), dat_Tijshrq datetime, dat_Tonggshrq datetime, str_ShenhDemo nvarchar(200),
+  str_Qiyg nvarchar(200), str_Mudg nvarchar(200), str_Demo nvarchar(200), num_Jians decimal(18,4),
+  str_Jiansdw nvarchar(200), str_Zongyj nvarchar(200), num_Shul decimal(18,4), str_Shuldw nvarchar(200),
+  str_Xiangx nvarchar(200), dat_Fukqx datetime, str_Yunsfs nvarchar(200), str_ToubID nvarchar(200),
+  str_Yifdlcgs nvarchar(200), str_Yujhc nvarchar(200), dat_lurrq datetime, str_Fukfs nvarchar(200),
+  str_Yunfzffs nvarchar(200), dat_Qiandrq datetime, str_Faptt nvarchar(200), str_Chuanmhc nvarchar(200),
+  dat_Chuanq datetime, str_ShangpID nvarchar(200), str_Shangpm nvarchar(200), str_Shangppw nvarchar(200),
+  str_Haiyf nvarchar(200), str_Zhanzfj nvarchar(200), str_BAF nvarchar(200), str_Yongj nvarchar(200),
+  str_Huix nvarchar(200), str_Fujtk nvarchar(200), str_Chuanm nvarchar(200), str_ETA nvarchar(200),
+  str_Gonghc nvarchar(200), str_Baogf nvarchar(200), str_Zhuangxf nvarchar(200), str_ETD nvarchar(200),
+  str_Huandf nvarchar(200), str_Shangjf nvarchar(200), str_Shagnjhzf nvarchar(200), str_Neil nvarchar(200),
+  str_Duanyf nvarchar(200), str_Gangkbgf nvarchar(200), str_DDC nvarchar(200), str_YAS nvarchar(200),
+  str_THC nvarchar(200), str_Cangkf nvarchar(200), str_Cangcf nvarchar(200), str_Zhuanzf nvarchar(200),
+  str_Bandf nvarchar(200), str_Zhixf nvarchar(200), str_Zhibf nvarchar(200), str_Jitf nvarchar(200),
+  str_Caozf nvarchar(200), str_Chanzf nvarchar(200), str_Xunzf nvarchar(200), str_Diancwl nvarchar(200),
+  str_Weipsb nvarchar(200), str_Weibf nvarchar(200), str_Chuanff nvarchar(200), str_Wenjf nvarchar(200),
+  str_Lurf nvarchar(200), str_Tuopf nvarchar(200), str_Cangkbgf nvarchar(200), str_Dailf nvarchar(200),
+  num_Gangkbaf decimal(18,4), str_PCS nvarchar(200), str_PSS nvarchar(200), str_Weipfjf nvarchar(200),
+  str_CAF nvarchar(200), str_Gangzf nvarchar(200), str_Daodmdgrq nvarchar(200), str_Zhongzcgrq nvarchar(200),
+  str_changzf nvarchar(200), str_PTF nvarchar(200), str_DTHC nvarchar(200), str_ORC nvarchar(200),
+  str_WRS nvarchar(200), str_EBS nvarchar(200), str_AMS nvarchar(200), num_Renmbdj decimal(18,4),
+  num_Baoaf decimal(18,4), num_Meiydj decimal(18,4), str_Tidh nvarchar(200), num_Renmb decimal(18,4),
+  str_Meiy nvarchar(200), num_Helzz decimal(18,4), str_DingcTerms nvarchar(200), str_Lurz nvarchar(200),
+  str_Jilxgr nvarchar(200), dat_Jilxgsj datetime, int_Jilxgcs int, str_Shengx nvarchar(200)
+);
+-- Views of the 005 lists: the base table's columns (IID included, the edit windows re-read rows by it) plus the
+-- English port names and the carrier name the grids show. The port lists show a port's staff member (str_YewyID)
+-- as its owner (str_UserID), which the lists' rights filter reads.
+CREATE VIEW Tran_View_yunss_Win AS SELECT * FROM Tran_yunss;
+CREATE VIEW Tran_GangkView_Win AS
+  SELECT g.IID, g.str_GangkID, g.str_Gangkywm, g.str_Gangkmc, c.str_GuojYwm, c.str_Guojzwm, g.str_GuojID
+  FROM Tran_Gangk g LEFT JOIN Tran_Guoj c ON c.str_GuojID = g.str_GuojID;
+CREATE VIEW Tran_Gangk2UserVIEW_Win AS
+  SELECT u.*, u.str_YewyID AS str_UserID, (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = u.str_GangkID) AS str_Gangkywm FROM Tran_Gangk2User u;
+CREATE VIEW Tran_DesPortLinkUserVIEW_Win AS
+  SELECT u.*, u.str_YewyID AS str_UserID, (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = u.str_GangkID) AS str_Gangkywm FROM Tran_DesPortLinkUser u;
+CREATE VIEW Tran_VIEW_Yunsyq_Win AS
+  SELECT y.*, (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = y.str_Mudg) AS str_MudgEN FROM Tran_Yunsyq y;
+CREATE VIEW Tran_VIEW_Lanhysyq_win AS
+  SELECT y.*, (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = y.str_KMudg) AS str_MudgEN,
+    (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = y.str_KQiyg) AS str_QiygEN FROM Tran_Lanhysyq y;
+CREATE VIEW Tran_VIEW_Xiangyssxj_Win AS
+  SELECT x.*, (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = x.str_Qiyg) AS str_QiygEN,
+    (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = x.str_Mudg) AS str_MudgEN FROM Tran_XiangyssxjMtl x;
+-- The enquiry bill (print and mail): one row per line, with the header's fields.
+CREATE VIEW Tran_VIEW_XiangyssxjPrint AS
+  SELECT m.str_CompanyID, m.str_XunjID, m.str_UserID, m.str_YunssID, m.str_Yunssmc, m.str_Lianxr, m.dat_Xunjrq, m.str_Qiyg, m.str_Mudg,
+    m.str_Biz, m.str_Qiwzq, m.dat_Qiwzq, m.str_Guojwgh, m.str_Yujbtr, m.str_Demo, d.int_XunjmxID, d.str_ShangpID, d.str_Shangpmc,
+    d.num_Shul, d.str_Shuldw, d.str_Xiangx, d.num_Xiangl, d.num_Qiwyj, d.str_Chuanq, d.str_Zhuang, d.str_Yunsfs, d.str_Shangppw,
+    d.str_Hangc, d.num_Helzz, d.str_Baoz, d.str_Tiaok, d.str_Demo AS str_DtlDemo,
+    (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = m.str_Qiyg) AS str_QiygEN,
+    (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = m.str_Mudg) AS str_MudgEN,
+    (SELECT y.str_Email FROM Tran_yunss y WHERE y.str_YunssID = m.str_YunssID) AS str_Email
+  FROM Tran_XiangyssxjMtl m LEFT JOIN Tran_XiangyssxjDtl d ON d.str_CompanyID = m.str_CompanyID AND d.str_XunjID = m.str_XunjID;
+CREATE VIEW Tran_View_Yunssbj_Win AS
+  SELECT b.*, (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = b.str_Qiyg) AS str_QiygEN,
+    (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = b.str_Mudg) AS str_MudgEN FROM Tran_YunssbjMtl b;
+-- Quotes by where their lines come from (as the enquiry list's radio group): sales goods, shipping (no goods), members.
+CREATE VIEW Tran_View_YunssbjXS_Win AS SELECT * FROM Tran_View_Yunssbj_Win WHERE str_ToubID IN
+  (SELECT str_ToubID FROM Tran_YunssbjDtl WHERE str_ShangpID IS NOT NULL AND str_ShangpID != '' AND str_ShangpID != 'MEMBER');
+CREATE VIEW Tran_View_YunssbjLH_Win AS SELECT * FROM Tran_View_Yunssbj_Win WHERE str_ToubID IN
+  (SELECT str_ToubID FROM Tran_YunssbjDtl WHERE str_ShangpID IS NULL OR str_ShangpID = '');
+CREATE VIEW Tran_View_YunssbjHY_Win AS SELECT * FROM Tran_View_Yunssbj_Win WHERE str_ToubID IN
+  (SELECT str_ToubID FROM Tran_YunssbjDtl WHERE str_ShangpID = 'MEMBER');
+CREATE VIEW Tran_View_YunssbjYS_Win AS SELECT * FROM Tran_View_Yunssbj_Win WHERE str_IsYous = 'Y';
+CREATE VIEW Tran_View_YunssbjBest_win AS SELECT * FROM Tran_View_Yunssbj_Win;
+CREATE VIEW Tran_VIEW_Yunssbj AS SELECT * FROM Tran_View_Yunssbj_Win;
+CREATE VIEW Tran_View_Yunsrw_Win AS
+  SELECT r.*, (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = r.str_Mudg) AS str_MudgEN FROM Tran_YunsrwMtl r;
+CREATE VIEW Tran_View_Dingcxy_Win AS
+  SELECT x.*, (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = x.str_Mudg) AS str_MudgEN,
+    (SELECT y.str_Gongsm FROM Tran_yunss y WHERE y.str_YunssID = x.str_YunssID) AS str_Gongsm FROM Tran_Dingcxy x;
+CREATE VIEW Tran_VIEW_DingcxyPrint AS
+  SELECT x.*, (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = x.str_Qiyg) AS str_QiygEN,
+    (SELECT g.str_Gangkywm FROM Tran_Gangk g WHERE g.str_GangkID = x.str_Mudg) AS str_MudgEN,
+    (SELECT y.str_Gongsm FROM Tran_yunss y WHERE y.str_YunssID = x.str_YunssID) AS str_Gongsm,
+    (SELECT y.str_Email FROM Tran_yunss y WHERE y.str_YunssID = x.str_YunssID) AS str_Email FROM Tran_Dingcxy x;

@@ -29,6 +29,7 @@ INSERT INTO Sys_Menu (str_MenuType, int_ItemId, int_ParentItemId, str_Chinese, s
   ('Main', 304, 300, 'Contract', 'Contract', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_ContractViewFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 20),
   ('Main', 305, 300, 'Send Email', 'Send Email', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_SendEmailViewFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 21),
   ('Main', 306, 300, 'Customer Pro', 'Customer Pro', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_CustomerProFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 22),
+  ('Main', 307, 300, '发送运输要求', 'Send Transport Requirement', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_SendYunsyqFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 22),
   ('Main', 400, NULL, '运输', 'Transport', '', 23),
   ('Main', 401, 400, 'Approvel', 'Approvel', 'Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_ApprovelViewFrm,Quadetra.UI.WinForm.Shipping.TransportFrm', 24),
   ('Main', 402, 400, 'Contract', 'Contract', 'Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_ContractViewFrm,Quadetra.UI.WinForm.Shipping.TransportFrm', 25),
@@ -94,6 +95,7 @@ INSERT INTO Sys_Menu (str_MenuType, int_ItemId, int_ParentItemId, str_Chinese, s
   ('Left', 1304, 1300, 'Contract', 'Contract', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_ContractViewFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 20),
   ('Left', 1305, 1300, 'Send Email', 'Send Email', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_SendEmailViewFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 21),
   ('Left', 1306, 1300, 'Customer Pro', 'Customer Pro', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_CustomerProFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 22),
+  ('Left', 1307, 1300, '发送运输要求', 'Send Transport Requirement', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_SendYunsyqFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 22),
   ('Left', 1400, NULL, '运输', 'Transport', '', 23),
   ('Left', 1401, 1400, 'Approvel', 'Approvel', 'Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_ApprovelViewFrm,Quadetra.UI.WinForm.Shipping.TransportFrm', 24),
   ('Left', 1402, 1400, 'Contract', 'Contract', 'Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_ContractViewFrm,Quadetra.UI.WinForm.Shipping.TransportFrm', 25),
@@ -747,6 +749,8 @@ INSERT INTO Pur_Yousbj (str_CompanyID, str_CaightID, str_ShangpID, str_Yuancd, s
   ('0000000', 'CG2026-001', 'SP0001', 'CN', 'FOB', 'Bundles', 'Shanghai', 'USD/PCS', 'USD', 'PCS', 'DEHAM', 'TEST', '20 x 2 mm', 9.9, 2000, '2026-02-01 00:00:00');
 INSERT INTO Tran_Yunsyq (str_CompanyID, str_ProjectID, str_YunsyqID, str_CaigcxbjID, str_Qiyg, str_Mudg, str_Xiangx_pur, num_Xiangl_pur, num_Danj, str_Zongyj, dat_Youxq, str_UserID) VALUES
   ('0000000', 'P2026-002', 'YS2026-001', 'CG2026-001', 'Shanghai', 'USLAX', '20GP', 1, 0.35, '175', '2026-03-31 00:00:00', 'TEST');
+-- The goods pickers of the sales (and main, purchase) windows offer only goods whose str_Guifsp is 'standardization'.
+UPDATE Base_Shangp SET str_Guifsp = 'standardization' WHERE str_ShangpID IN ('SP0001', 'SP0002');
 -- Drop-downs of the sales windows (one list per control's field).
 INSERT INTO Sys_DetailType (str_TypeName, str_ListValue, str_Chinese, str_English, int_Order) VALUES
   ('str_Shenhzt', '1', '未审核', 'Draft', 1), ('str_Shenhzt', '2', '已提交', 'Submitted', 2), ('str_Shenhzt', '3', '已通过', 'Passed', 3),
@@ -797,6 +801,25 @@ INSERT INTO Sys_DetailType (str_TypeName, str_ListValue, str_Chinese, str_Englis
   ('str_Caigpdyj', 'P', '价格', 'Price', 1), ('str_Caigpdyj', 'Q', '质量', 'Quality', 2),
   ('str_IsCuxxj', 'Y', '是', 'Yes', 1), ('str_IsCuxxj', 'N', '否', 'No', 2),
   ('str_Chanylx', 'F', '工厂', 'Factory', 1), ('str_Chanylx', 'T', '贸易商', 'Trader', 2);
+-- Window titles of the purchase windows, and the messages their actions answer with.
+INSERT INTO Sys_LanguageContent (str_Identifiers, str_Chinese, str_Language1) VALUES
+  ('STR_Pur_SuggestionView_Name', '采购需求', 'Purchase requirements'), ('STR_Pur_SuggestionEdit_Name', '采购需求', 'Purchase requirement'),
+  ('STR_Pur_SuggestionCustomerEdit_Name', '客户需求', 'Customer need'), ('STR_Pur_HistorySugView_Name', '历史采购需求', 'History requirements'),
+  ('STR_Pur_EnquireMtlView_Name', '供应商询价', 'Supplier enquiries'), ('STR_Pur_EnquireMtlEdit_Name', '供应商询价', 'Supplier enquiry'),
+  ('STR_Pur_EnquireDtlEdit_Name', '询价商品', 'Enquiry product'), ('STR_Pur_QuotePriceMtlView_Name', '供应商报价', 'Supplier quotes'),
+  ('STR_Pur_QuotePriceMtlEdit_Name', '供应商报价', 'Supplier quote'), ('STR_Pur_QuotePriceDtlEdit_Name', '报价商品', 'Quote product'),
+  ('STR_Pur_PromoteQuoteView_Name', '促销报价', 'Promotion quotes'), ('STR_Pur_PromoteQuoteEdit_Name', '促销报价', 'Promotion quote'),
+  ('STR_Pur_ContractMtlView_Name', '采购合同', 'Purchase contracts'), ('STR_Pur_ContractMtlEdit_Name', '采购合同', 'Purchase contract'),
+  ('STR_Pur_ContractDtl_Name', '合同商品', 'Contract product'), ('STR_Pur_ContractLTView_Name', '销售合同审核单', 'Contract approval sheets'),
+  ('STR_Pur_ContractLTEdit_Name', '销售合同审核单', 'Contract approval sheet'), ('STR_Pur_MissionView_Name', '采购任务', 'Purchase tasks'),
+  ('STR_Pur_MissionEdit_Name', '采购任务', 'Purchase task'), ('STR_Pur_HistoryMisView_Name', '历史采购任务', 'History tasks'),
+  ('STR_Pur_ProviderMtlView_Name', '供应商', 'Suppliers'), ('STR_Pur_ProviderMtlEdit_Name', '供应商', 'Supplier'),
+  ('STR_Pur_ProviderjyfwView_Name', '供应商经营范围', 'Supplier business scope'), ('STR_Pur_SendtoUserView_Name', '选择用户', 'Choose users'),
+  ('STR_Pur_WebProviderQuoteView_Name', '网上供应商报价', 'Web supplier quotes'),
+  ('STR_Pur_Common_Success', '操作成功！', 'Done.'), ('STR_Pur_Common_Failure', '操作失败！', 'The action failed.'),
+  ('STR_Pur_Common_Try', '数据生成失败，请重试。', 'The data could not be made; please try again.'),
+  ('STR_Pur_Common_NeedSave', '请先保存数据。', 'Please save first.'),
+  ('STR_Pur_Common_NotFun', '此功能暂不可用。', 'This function is not available.');
 -- Captions of the sales windows (LoadLocalLanguage keys): the Chinese text the forms' designer code carries, an
 -- English one from the control's name; the window titles in English.
 INSERT INTO Sys_LanguageContent (str_Identifiers, str_Chinese, str_Language1) VALUES
@@ -954,3 +977,59 @@ INSERT INTO Sys_LanguageContent (str_Identifiers, str_Chinese, str_Language1) VA
   ('STR_Sales_SuggestionMtlEdit_Name', 'Suggestion', 'Suggestion'),
   ('STR_Sales_SuggestionMtlView_Name', '销售要求浏览', 'Suggestion list'),
   ('STR_Sales_VerifyBillView_Name', 'Verify Bill list', 'Verify Bill list');
+
+-- ===== Part 004 (shipping: ShippingFacaed) =====
+-- Rights: the menu rows above (300-307); no Sys_WinFormPower row means full rights to the part's forms.
+INSERT INTO Sys_AutoIncOther (str_Type, int_Value) VALUES ('ShipDataTableType', 4000), ('TranDataTableType', 7000);
+INSERT INTO Sys_DetailType (str_TypeName, str_ListValue, str_Chinese, str_English, int_Order) VALUES
+  ('str_TradeType', 'IM', '进口', 'Import', 1), ('str_TradeType', 'EX', '出口', 'Export', 2),
+  ('str_NY', 'Y', '是', 'Yes', 1), ('str_NY', 'N', '否', 'No', 2),
+  ('str_Gongylx', 'F', '工厂', 'Factory', 1), ('str_Gongylx', 'T', '贸易公司', 'Trader', 2),
+  ('str_Xianggdw', 'BOX', '每箱', 'per container', 1), ('str_Xianggdw', 'BL', '每票', 'per B/L', 2),
+  ('str_lanhhtbz', 'Y', '包含', 'included', 1), ('str_lanhhtbz', 'N', '不含', 'excluded', 2);
+INSERT INTO Ship_CustomerMTL (str_CompanyID, str_KehID, str_UserID, str_Name, str_ShortName, str_Level, str_Country, str_City, str_Fuzr, str_Tel, str_Email, str_CanSendEmail, str_Lurr, dat_Lurrq, int_Jilxgcs) VALUES
+  ('0000000', '3001', 'ADMIN', '东方货运客户', 'Dongfang', 'A', 'China', 'Shanghai', 'Wang', '021-1000000', 'dongfang@mail.example', 'Y', 'ADMIN', '2026-01-06 09:00:00', 0);
+INSERT INTO Ship_Kehlxr (str_CompanyID, str_KehID, str_Name, str_Tel, str_Email) VALUES ('0000000', '3001', 'Wang', '021-1000000', 'dongfang@mail.example');
+INSERT INTO Ship_KehxjMtl (str_CompanyID, str_XunjID, str_ProjectID, str_KehID, str_Lianxr, str_UserID, str_Lurz, dat_Xunjrq, str_Qiyg, str_Mudg, str_Biz, str_Yunsfs, str_Xiangx, num_Xiangl, str_Jiagtk, int_Jilxgcs) VALUES
+  ('0000000', '3002', '6001', '3001', 'Wang', 'ADMIN', 'ADMIN', '2026-01-07 09:00:00', 'CNSHA', 'DEHAM', 'USD', 'SEA', '20GP', 2, 'FOB', 0);
+INSERT INTO Ship_KehxjDtl (str_CompanyID, str_XunjID, int_XunjzID, str_UserID, str_Shangpm, num_Shul, str_Danw, str_Chim, int_Jilxgcs) VALUES
+  ('0000000', '3002', 3003, 'ADMIN', 'Machine parts', 10, 'PCS', '1x1x1', 0);
+INSERT INTO Ship_LanhyqMtl (str_CompanyID, str_LanhyqID, str_XunjID, str_ProjectID, str_KehID, str_UserID, str_Qiyg, str_Mudg, str_Biz, str_Yunsfs, str_KChanpm, num_KShul, str_Fasbjzt, dat_Fenpsj, int_Jilxgcs) VALUES
+  ('0000000', '3004', '3002', '6001', '3001', 'ADMIN', 'CNSHA', 'DEHAM', 'USD', 'SEA', 'Machine parts', 10, '1', '2026-01-08 09:00:00', 0);
+INSERT INTO Ship_LanhyqDtl (str_CompanyID, str_LanhyqID, str_LanhyqzID, str_XunjID, str_UserID, str_Shangpm, num_Shul, str_Shuldw, num_Danj, str_Zongyj, str_Meiy, str_Haiyf, int_Jilxgcs) VALUES
+  ('0000000', '3004', '3005', '3002', 'ADMIN', 'Machine parts', 10, 'PCS', 1200, '12000', 'USD', '1000', 0);
+-- The transport side's data the rules read: who handles which port, and a carrier's passed quote for Shanghai-Hamburg.
+INSERT INTO Tran_Gangk2User (str_CompanyID, str_GangkID, str_YewyID) VALUES ('0000000', 'CNSHA', 'TEST');
+INSERT INTO Tran_YunssbjMtl (str_CompanyID, str_ToubID, str_UserID, str_Yunssmc, str_Chuand, str_Shenhzt, str_IsYous, str_Qiyg, str_Mudg, dat_Toubrq, int_Jilxgcs) VALUES
+  ('0000000', '7001', 'TEST', 'Oceanline Carrier', 'COSCO', '3', 'Y', 'CNSHA', 'DEHAM', '2026-01-05 09:00:00', 0);
+INSERT INTO Tran_YunssbjDtl (str_CompanyID, str_ToubID, int_ToubmxID, str_UserID, str_Shangpmc, num_Danj, str_Baoz, str_Yunsfs, str_Xiangx, str_Shangppw, str_Demo, int_Jilxgcs) VALUES
+  ('0000000', '7001', 7002, 'TEST', 'Machine parts', 1100, 'Carton', 'SEA', '20GP', 'GEN', 'Weekly', 0);
+
+-- ===== Part 005 (transport: TransportFacaed) =====
+-- The approval of sales contracts is a manager's job: TEST only browses it (menu rows for the transport forms are above).
+INSERT INTO Sys_WinFormPower (str_CompanyID, str_UserID, str_WebPage, chr_PowerType) VALUES ('0000000', 'TEST', 'Tran_ApprovelViewFrm', '1');
+INSERT INTO Sys_DetailType (str_TypeName, str_ListValue, str_Chinese, str_English, int_Order) VALUES
+  ('str_Shuldw', 'PCS', '个', 'pieces', 1), ('str_Shuldw', 'KG', '千克', 'kg', 2), ('str_Shuldw', 'TON', '吨', 'tons', 3),
+  ('str_Chukjk', '1', '出口', 'Export', 1), ('str_Chukjk', '2', '进口', 'Import', 2),
+  ('str_Baojzt', '0', '未审核', 'Not checked', 1), ('str_Baojzt', '1', '通过', 'Passed', 2), ('str_Baojzt', '2', '未通过', 'Not passed', 3);
+INSERT INTO Tran_yunss (str_CompanyID, str_YunssID, str_UserID, str_Gongsm, str_Jianc, str_Fuzer, str_Phone1, str_Fax, str_Email, str_Country, str_City, str_Zigrz, str_CanSendEmail, str_lurz, dat_lurrq, str_Jilxgr, dat_Jilxgsj, int_Jilxgcs) VALUES
+  ('0000000', '5001', 'TEST', 'Oceanline Carrier', 'Oceanline', 'Mr. Wave', '021-5550001', '021-5550002', 'quotes@oceanline.example', 'CN', 'Shanghai', 'Y', 'Y', 'TEST', '2026-01-02 09:00:00', 'TEST', '2026-01-02 09:00:00', 0);
+INSERT INTO Web_Yunss (str_CompanyID, str_UserID, str_Lianxr, str_YunssID, str_Gongsm) VALUES ('0000000', 'OCEAN', 'Mr. Wave', '5001', 'Oceanline Carrier');
+-- A requirement sent by sales is open in the transport list (str_Visible '1') until it is answered.
+UPDATE Tran_Yunsyq SET str_Visible = '1', str_Shenhzt = '1', int_Jilxgcs = 0 WHERE str_Visible IS NULL;
+INSERT INTO Tran_Yunsyq (str_CompanyID, str_YunsyqID, str_ProjectID, str_UserID, str_ShangpID, str_Shangpm, num_Shul, str_Danw, str_Qiyg, str_Mudg, str_Xiangx_pur, num_Xiangl_pur, str_Shenhzt, str_Visible, dat_Youxq, str_Jilxgr, dat_Jilxgsj, int_Jilxgcs) VALUES
+  ('0000000', '6001', 'P2026-005', 'TEST', 'SP0001', 'Steel pipe', 2000, 'PCS', 'CNSHA', 'DEHAM', '20GP', 2, '1', '1', '2026-04-30 00:00:00', 'TEST', '2026-01-10 09:00:00', 0);
+INSERT INTO Tran_Lanhysyq (str_CompanyID, str_YunsyqID, str_UserID, str_KChanpm, str_KQiyg, str_KMudg, num_KShul, str_KShuldw, str_Kxiangx, num_Kxiangl, str_KYunsfs, str_Visible, str_Jilxgr, dat_Jilxgsj, int_Jilxgcs) VALUES
+  ('0000000', '6002', 'TEST', 'Machine parts', 'CNSHA', 'DEHAM', 40, 'PCS', '40HQ', 1, 'SEA', '1', 'TEST', '2026-01-11 09:00:00', 0);
+INSERT INTO Tran_YunsrwMtl (str_CompanyID, str_YunsrwID, str_UserID, str_ProjectID, str_ShangpID, str_Shangpm, num_Shul, str_Shuldw, str_Qiyg, str_Mudg, num_Danj, str_Zongyj, dat_Qiandrq, str_Jilxgr, dat_Jilxgsj, int_Jilxgcs) VALUES
+  ('0000000', '6003', 'TEST', 'P2026-005', 'SP0001', 'Steel pipe', 2000, 'PCS', 'CNSHA', 'DEHAM', 1100, '2200', '2026-01-12 00:00:00', 'TEST', '2026-01-12 09:00:00', 0);
+INSERT INTO Tran_Contractshd (str_CompanyID, str_ShenhID, str_WaixhtID, str_Xiaosdb, str_UserID, str_ShangpID, str_Shangpm, num_Shul, num_Danj, num_Jine, str_Qiyg, str_Mudg, num_Yunjdj, str_Zhuangt, dat_Qianysj, dat_Tijshsj) VALUES
+  ('0000000', '6004', 'HT2026-009', 'XS2026-009', 'ADMIN', 'SP0001', 'Steel pipe', 2000, 10.8, 21600, 'CNSHA', 'DEHAM', 0.55, '0', '2026-01-13 00:00:00', '2026-01-13 10:00:00');
+-- Carrier 5001's quote for the sales requirement 6001 (a line of goods SP0001), passed.
+INSERT INTO Tran_YunssbjMtl (str_CompanyID, str_ToubID, str_UserID, str_YunssID, str_Yunssmc, str_Lianxr, str_YunsyqID, str_ProjectID, str_Chuand, str_Shenhzt, str_IsYous, str_Qiyg, str_Mudg, str_Biz, dat_Toubrq, str_Demo, str_Jilxgr, dat_Jilxgsj, int_Jilxgcs) VALUES
+  ('0000000', '6005', 'TEST', '5001', 'Oceanline Carrier', 'Mr. Wave', '6001', 'P2026-005', 'MSC', '3', 'N', 'CNSHA', 'DEHAM', 'USD', '2026-01-14 09:00:00', 'Two sailings a week', 'TEST', '2026-01-14 09:00:00', 0);
+INSERT INTO Tran_YunssbjDtl (str_CompanyID, str_ToubID, int_ToubmxID, str_UserID, str_ShangpID, str_Shangpmc, num_Shul, str_Shuldw, num_Danj, str_Zongyj, num_Renmb, str_Meiy, str_Baoz, str_Yunsfs, str_Xiangx, num_Xiangl, str_Zhuang, str_Hangc, str_Chuanq, num_Helzz, str_Jiaohrq, str_Toubyxq, str_Jilxgr, dat_Jilxgsj, int_Jilxgcs) VALUES
+  ('0000000', '6005', 6006, 'TEST', 'SP0001', 'Steel pipe', 2000, 'PCS', 1050, '2100', 0, '2100', 'Bundles', 'SEA', '20GP', 2, 'Shanghai', '28 days', 'Weekly', 21, '2026-03-01', '2026-02-28', 'TEST', '2026-01-14 09:00:00', 0);
+-- Transport numbers start above the seeded transport rows (4000-7999).
+UPDATE Sys_AutoIncOther SET int_Value = 8000 WHERE str_Type = 'TranDataTableType';
+INSERT INTO Sys_AutoIncOther (str_Type, int_Value) VALUES ('TransportID', 8000);

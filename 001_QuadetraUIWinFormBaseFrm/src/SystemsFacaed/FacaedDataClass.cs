@@ -337,7 +337,7 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed {
         
         private string mailTitleField;
         
-        private string mailBodyField;
+        private byte[] mailBodyField;
         
         private long[] attachmentFileSizeField;
         
@@ -390,7 +390,8 @@ namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed {
             }
         }
         
-        public string MailBody {
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] MailBody {
             get {
                 return this.mailBodyField;
             }

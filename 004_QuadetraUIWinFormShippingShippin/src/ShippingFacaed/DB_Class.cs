@@ -4,6 +4,10 @@ using System.Xml.Serialization;
 using Quadetra.UI.WinForm.BaseFrm;
 namespace Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed
 {
+    // WebServiceSOAP, PromptInfo, CallBoardInfo, MailParams, UserInfoX, SqlSyncDataCollection, SqlCollection,
+    // RelatingTableInfoX, PageIndex, WebServicePageIndex and Reservation repeat 001's SystemsFacaed data classes
+    // (same XML types); the proxy uses 001's, so these copies stay out of the build. UpdateBox below is the part's own.
+#if SHIPPING_REPEATS_OF_SYSTEMSFACAED
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
@@ -1250,6 +1254,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed
         }
     }
 
+#endif
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]

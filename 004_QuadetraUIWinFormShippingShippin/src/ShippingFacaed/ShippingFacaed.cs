@@ -8,6 +8,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.Data;
+    using Quadetra.UI.WinForm.BaseFrm.SystemsFacaed;
     
     
     /// <remarks/>

@@ -1,0 +1,365 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Quadetra.UI.WinForm.BaseFrm;
+using Quadetra.UI.WinForm.Shipping.ShippingFrm;
+using Xunit;
+using ShipProxy = Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed.ShippingFacaed;
+
+namespace Quadetra.Tests
+{
+    /// <summary>
+    /// Part 004 (shipping) through its own forms and its ShippingFacaed proxy (CommonGenerator.MyService), against the
+    /// server stand-in, logged in as ADMIN (ClientFixture). Seed (seed.sql, part 004): customer 3001, its enquiry 3002
+    /// (line 3003, Shanghai to Hamburg), requirement 3004 (line 3005), port Shanghai handled by TEST, a passed carrier
+    /// quote 7001 on that route.
+    /// </summary>
+    [Collection("Client")]
+    public class ShippingTests
+    {
+        private readonly ClientFixture m_Client;
+
+        public ShippingTests(ClientFixture client)
+        {
+            m_Client = client;
+        }
+
+        private static ShipProxy Ship { get { return CommonGenerator.MyService; } }
+
+        private object Db(string strSql, params object[] values)
+        {
+            return m_Client.Server.Host.Db.Scalar(strSql, values);
+        }
+
+        private static DataTable Page(object frm)
+        {
+            return (DataTable)typeof(PageDataBaseFrm).GetProperty("MainDataTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm, null);
+        }
+
+        private static object Call(object o, string strMethod, params object[] args)
+        {
+            MethodInfo mi = null;
+            for (Type t = o.GetType(); mi == null && t != null; t = t.BaseType)
+                mi = t.GetMethod(strMethod, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            return mi.Invoke(o, args);
+        }
+
+        private static T Field<T>(object o, string strField)
+        {
+            FieldInfo fi = null;
+            for (Type t = o.GetType(); fi == null && t != null; t = t.BaseType)
+                fi = t.GetField(strField, BindingFlags.NonPublic | BindingFlags.Instance);
+            return (T)fi.GetValue(o);
+        }
+
+        private static DataRow Current(object frm, string strProperty = "MainDataRow")
+        {
+            return (DataRow)typeof(PageDataBaseFrm).GetProperty(strProperty, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm, null);
+        }
+
+        /// <summary>Runs a toolbar action of a list or edit window (OnAddItemClick, OnSaveItemClick ...), giving the messages shown.</summary>
+        private static List<string> Click(object frm, string strBase)
+        {
+            return ClientFixture.CloseMessages(() => { typeof(PageDataBaseFrm).GetMethod(strBase, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, null }); Application.DoEvents(); });
+        }
+
+        /// <summary>Runs a menu handler of a window (m_BtnItem_X_ItemClick), giving the messages shown.</summary>
+        private static List<string> Menu(object frm, string strHandler)
+        {
+            return ClientFixture.CloseMessages(() => { Call(frm, strHandler, null, null); Application.DoEvents(); }, DialogResult.OK);
+        }
+
+        private static void Show(Form frm)
+        {
+            Assert.Empty(ClientFixture.CloseMessages(() => { frm.Show(); Application.DoEvents(); }));
+        }
+
+        [Fact]
+        public void EntryForms_OpenFromTheirMenuTypes_AndShowTheirRows()
+        {
+            var menu = m_Client.Server.Host.Db.GetTable("SELECT str_WebPage FROM Sys_Menu WHERE str_MenuType = 'Main' AND str_WebPage LIKE '%ShippingFrm.Ship_%' ORDER BY int_ItemId", "Sys_Menu")
+                .Rows.Cast<DataRow>().Select(r => (string)r[0]).ToList();
+            Assert.Equal(7, menu.Count);
+            var seen = new List<string>();
+            foreach (string strWebPage in menu)
+            {
+                using (var frm = (Form)Activator.CreateInstance(Type.GetType(strWebPage, true)))
+                {
+                    List<string> messages = ClientFixture.CloseMessages(() => { frm.Show(); Application.DoEvents(); });
+                    seen.Add(frm.GetType().Name + ":" + string.Join("|", messages));
+                    if (frm is PageDataBaseGrid && !(frm is Ship_ContractViewFrm) && !(frm is Ship_SendEmailViewFrm))
+                        Assert.NotEqual(0, Page(frm).Rows.Count);
+                    frm.Close();
+                }
+            }
+            Assert.Equal(menu.Select(w => w.Substring(w.LastIndexOf('.', w.IndexOf(',')) + 1, w.IndexOf(',') - w.LastIndexOf('.', w.IndexOf(',')) - 1) + ":").ToArray(), seen.ToArray());
+        }
+    
+        [Fact]
+        public void Customer_AddNeedsAName_ThenSaves_ChangesOwner_AndIsCopiedAsCarrier()
+        {
+            using (var list = new Ship_CustomerMTLViewFrm())
+            {
+                Show(list);
+                Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "Ship_CustomerMTLViewFrm_Add", list, null); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<Ship_CustomerMTLEditFrm>().Single())
+                {
+                    string strID = Convert.ToString(Current(edit)["str_KehID"]);
+                    Assert.True(int.Parse(strID) > 4000);
+                    List<string> refused = Click(edit, "OnSaveItemClick");
+                    Assert.Single(refused);
+                    Assert.Equal(0, Db("SELECT COUNT(*) FROM Ship_CustomerMTL WHERE str_KehID = @p0", strID));
+                    Current(edit)["str_Name"] = "Nordsee Spedition";
+                    Current(edit)["str_Email"] = "ops@nordsee.example";
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    Assert.Equal("Nordsee Spedition", Db("SELECT str_Name FROM Ship_CustomerMTL WHERE str_KehID = @p0", strID));
+
+                    // Copy as carrier: the saved customer becomes a Tran_yunss row.
+                    Assert.Equal(new[] { CommonBase.STR_OperatorSuccess }, Menu(edit, "m_BtnItem_Copyyunss_ItemClick").ToArray());
+                    Assert.Equal("ops@nordsee.example", Db("SELECT str_Email FROM Tran_yunss WHERE str_Gongsm = 'Nordsee Spedition'"));
+                    edit.Close();
+
+                    // Change owner: the dialog hands the customer to the one user chosen.
+                    DataRow row = Page(list).Rows.Cast<DataRow>().First(r => (string)r["str_KehID"] == "3001");
+                    using (var owner = new Ship_ChangeOwner(row))
+                    {
+                        Show(owner);
+                        Field<DevExpress.XtraEditors.ListBoxControl>(owner, "m_listTra").Items.Add("TEST---Test User");
+                        Assert.Equal(new[] { CommonBase.STR_OperatorSuccess }, ClientFixture.CloseMessages(() => Call(owner, "m_btnOK_Click", null, EventArgs.Empty)).ToArray());
+                    }
+                    Assert.Equal("TEST", Db("SELECT str_UserID FROM Ship_CustomerMTL WHERE str_KehID = '3001'"));
+                    m_Client.Server.Host.Db.Execute("UPDATE Ship_CustomerMTL SET str_UserID = 'ADMIN' WHERE str_KehID = '3001'");
+                }
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void ListDelete_RemovesTheDocumentWithItsLines()
+        {
+            var db = m_Client.Server.Host.Db;
+            db.Execute("INSERT INTO Ship_KehxjMtl (str_CompanyID, str_XunjID, str_KehID, str_UserID) VALUES ('0000000', 'X-DEL', '3001', 'ADMIN')");
+            db.Execute("INSERT INTO Ship_KehxjDtl (str_CompanyID, str_XunjID, int_XunjzID, str_Shangpm) VALUES ('0000000', 'X-DEL', 1, 'Gone')");
+            using (var list = new Ship_EnquiryMtlViewFrm())
+            {
+                Show(list);
+                var ds = new DataSet();
+                ds.Tables.Add(Page(list).Copy());
+                ds.AcceptChanges();
+                ds.Tables[0].Rows.Cast<DataRow>().First(r => (string)r["str_XunjID"] == "X-DEL").Delete();
+                var args = new TableSaveEventArgs(Page(list), null, ds.GetChanges(DataRowState.Deleted), null, "Delete");
+                Assert.Empty(ClientFixture.CloseMessages(() => Call(list, "Ship_EnquiryMtlViewFrm_Save", list, args)));
+                list.Close();
+            }
+            Assert.Equal(0, Db("SELECT COUNT(*) FROM Ship_KehxjMtl WHERE str_XunjID = 'X-DEL'"));
+            Assert.Equal(0, Db("SELECT COUNT(*) FROM Ship_KehxjDtl WHERE str_XunjID = 'X-DEL'"));
+            Assert.Equal(1, Db("SELECT COUNT(*) FROM Ship_KehxjMtl WHERE str_XunjID = '3002'"));
+        }
+
+        private Ship_EnquiryMtlEditFrm OpenEnquiry(Ship_EnquiryMtlViewFrm list, string strXunjID)
+        {
+            Show(list);
+            int n = Page(list).Rows.IndexOf(Page(list).Rows.Cast<DataRow>().First(r => (string)r["str_XunjID"] == strXunjID));
+            Field<BindingSource>(list, "m_Source").Position = n;
+            Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "Ship_EnquiryMtlViewFrm_ShowEditForm", list, null); Application.DoEvents(); }));
+            var edit = Application.OpenForms.OfType<Ship_EnquiryMtlEditFrm>().Single();
+            Assert.Equal(strXunjID, Current(edit)["str_XunjID"]);
+            return edit;
+        }
+
+        [Fact]
+        public void Enquiry_SendsItsTransportRequirementByPortRule_AndAutoQuotesFromCarrierQuotes()
+        {
+            using (var list = new Ship_EnquiryMtlViewFrm())
+            using (var edit = OpenEnquiry(list, "3002"))
+            {
+                List<string> sent = Menu(edit, "m_BtnItem_NewYunsyq_ItemClick");
+                Assert.Equal(new[] { CommonBase.STR_SendSuccess + " TO: TEST" }, sent.ToArray());
+                Assert.Equal("Machine parts", Db("SELECT str_KChanpm FROM Tran_Lanhysyq WHERE str_XunjdID = '3002' AND str_UserID = 'TEST'"));
+                Assert.NotNull(Db("SELECT dat_Fenpsj FROM Ship_KehxjMtl WHERE str_XunjID = '3002'"));
+
+                // Automatic quote: the passed carrier quote on Shanghai-Hamburg becomes an Ship_AutoQuote row; the answer is the customer's address.
+                Assert.Equal("dongfang@mail.example", Ship.AutoBJFromXJ("0000000", "ADMIN", "3002"));
+                Assert.Equal(1100m, Db("SELECT num_Danj FROM Ship_AutoQuote WHERE str_KehxjID = '3002' AND str_Baojzt = '0'"));
+                edit.Close();
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void Quote_FromAnEnquiryLine_SubmitsPasses_ThenMakesAContractThatSendsATransportTask()
+        {
+            string strQuote, strContract;
+            using (var list = new Ship_EnquiryMtlViewFrm())
+            using (var enquiry = OpenEnquiry(list, "3002"))
+            using (var quote = new Ship_QuoteEditFrm(Current(enquiry), Current(enquiry, "SecondDataRow"), "Ship_LanhbjMtl", EditType.Add))
+            {
+                Show(quote);
+                // GetDSNewQuoteInit filled the new quote from the enquiry and its line, by column position.
+                DataRow m = Current(quote), d = Current(quote, "SecondDataRow");
+                strQuote = (string)m["str_LanhbjID"];
+                Assert.Equal("3002", m["str_XunjID"]);
+                Assert.Equal("东方货运客户", m["str_Kehmc"]);
+                Assert.Equal("DEHAM", m["str_Mudg"]);
+                Assert.Equal("Machine parts", d["str_Shangpm"]);
+                d["num_Danj"] = 1350m;
+                Assert.Empty(Click(quote, "OnSaveItemClick"));
+                Assert.Equal(1350m, Db("SELECT num_Danj FROM Ship_LanhbjDtl WHERE str_LanhbjID = @p0", strQuote));
+
+                Assert.Empty(Menu(quote, "m_BtnItem_Submit_ItemClick"));
+                Assert.Equal("2", Db("SELECT str_Shenhzt FROM Ship_LanhbjMtl WHERE str_LanhbjID = @p0", strQuote));
+                Assert.Empty(Menu(quote, "m_BtnItem_Pass_ItemClick"));
+                Assert.Equal("3", Db("SELECT str_Shenhzt FROM Ship_LanhbjMtl WHERE str_LanhbjID = @p0", strQuote));
+                Assert.IsType<DateTime>(m_Client.Server.Host.Db.GetTable("SELECT dat_Tonggshrq FROM Ship_LanhbjMtl WHERE str_LanhbjID = @p0", "t", strQuote).Rows[0][0]);
+
+                // Create contract: GetDSNewHetInit fills it from the quote; saving it tells the quote its number (EventConFromQuote).
+                using (var contract = new Ship_ContractEditFrm(Current(quote), Current(quote, "SecondDataRow"), "Ship_LanhhtMtl", EditType.Add))
+                {
+                    contract.EventConFromQuote += new Ship_ContractEditFrm.ConFromQuote(delegate (string strHetID) { Call(quote, "eeFrm_EventConFromQuote", strHetID); });
+                    Show(contract);
+                    strContract = (string)Current(contract)["str_LanhhtID"];
+                    Assert.Equal(strQuote, Current(contract)["str_BaojdID"]);
+                    Assert.Equal(1350m, Current(contract, "SecondDataRow")["num_Danj"]);
+                    Assert.Empty(Click(contract, "OnSaveItemClick"));
+                    Assert.Equal(strContract, Db("SELECT str_LanhhtID FROM Ship_LanhbjMtl WHERE str_LanhbjID = @p0", strQuote));
+                    Assert.Equal(strContract, Current(quote)["str_LanhhtID"]);
+
+                    // Send transport task: a Tran_YunsrwMtl row for the contract line; sending again gives the same number.
+                    List<string> sent = Menu(contract, "m_BtnItem_SendYunsrw_ItemClick");
+                    object task = Db("SELECT str_YunsrwID FROM Tran_YunsrwMtl WHERE str_LanhhtID = @p0", strContract);
+                    Assert.Single(sent);
+                    Assert.EndsWith(task + "!", sent[0]);
+                    Assert.Equal(task, Current(contract)["str_YunjdbID"]);
+                    Assert.Equal(task, Ship.SendShipyunsrw("0000000", "ADMIN", strContract, Convert.ToString(Current(contract, "SecondDataRow")["int_HetmxID"])));
+                    Assert.Equal(1, Db("SELECT COUNT(*) FROM Tran_YunsrwMtl WHERE str_LanhhtID = @p0", strContract));
+                    contract.Close();
+                }
+                quote.Close();
+                enquiry.Close();
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void Requirement_MakesAQuoteFromItsLine_AndIsMarkedReplied()
+        {
+            using (var list = new Ship_LanhyqMtlViewFrm())
+            {
+                Show(list);
+                Assert.All(Page(list).Rows.Cast<DataRow>(), r => Assert.Equal("1", r["str_Fasbjzt"]));
+                Field<BindingSource>(list, "m_Source").Position = Page(list).Rows.IndexOf(Page(list).Rows.Cast<DataRow>().First(r => (string)r["str_LanhyqID"] == "3004"));
+                Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "Ship_LanhyqMtlViewFrm_ShowEditForm", list, null); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<Ship_LanhyqMtlEditFrm>().Single())
+                {
+                    // As m_BtnItem_Newquote_ItemClick builds it: a Ship_LanhyqDtl row carrying the picked line's number.
+                    DataRow line = CommonBase.MySystemService.GetAnyTableData("Ship_LanhyqDtl", "1 = 2", null).Tables[0].NewRow();
+                    line["str_LanhyqzID"] = "3005";
+                    using (var quote = new Ship_QuoteEditFrm(Current(edit), line, "Ship_LanhbjMtl", EditType.Add))
+                    {
+                        quote.EventQuoteFromLanhyq += new Ship_QuoteEditFrm.QuoteFromLanhyq(delegate { Call(edit, "eeFrm_EventQuoteFromLanhyq"); });
+                        Show(quote);
+                        Assert.Equal("3004", Current(quote)["str_LanhyqID"]);
+                        Assert.Equal("1000", Current(quote, "SecondDataRow")["str_Haiyf"]);
+                        Assert.Empty(Click(quote, "OnSaveItemClick"));
+                        Assert.Equal("3004", Db("SELECT str_LanhyqID FROM Ship_LanhbjMtl WHERE str_LanhbjID = @p0", Current(quote)["str_LanhbjID"]));
+                        quote.Close();
+                    }
+                    Assert.Equal("0", Db("SELECT str_Fasbjzt FROM Ship_LanhyqMtl WHERE str_LanhyqID = '3004'"));
+                    Assert.Equal("0", Convert.ToString(Current(edit)["str_Fasbjzt"]));
+                    edit.Close();
+                }
+                list.Close();
+            }
+            m_Client.Server.Host.Db.Execute("UPDATE Ship_LanhyqMtl SET str_Fasbjzt = '1' WHERE str_LanhyqID = '3004'");
+        }
+
+        [Fact]
+        public void SendYunsyqDialog_SendsTheEnquiryToTheChosenUsers()
+        {
+            using (var dlg = new Ship_SendYunsyqFrm("3002"))
+            {
+                Show(dlg);
+                var chosen = Field<DevExpress.XtraEditors.ListBoxControl>(dlg, "m_listTra");
+                chosen.Items.Add("ADMIN---Administrator");
+                chosen.Items.Add("TEST---Test User");
+                bool bRaised = false;
+                dlg.EventSendYunsyqSuccess += delegate { bRaised = true; };
+                Assert.Equal(new[] { CommonBase.STR_SendSuccess }, ClientFixture.CloseMessages(() => Call(dlg, "m_btnOK_Click", null, EventArgs.Empty)).ToArray());
+                Assert.True(bRaised);
+            }
+            Assert.Equal(1, Db("SELECT COUNT(*) FROM Tran_Lanhysyq WHERE str_XunjdID = '3002' AND str_UserID = 'ADMIN'"));
+            // The service refuses an enquiry that does not exist, and the dialog says so.
+            using (var dlg = new Ship_SendYunsyqFrm("NONE"))
+            {
+                Show(dlg);
+                Field<DevExpress.XtraEditors.ListBoxControl>(dlg, "m_listTra").Items.Add("TEST---Test User");
+                Assert.Equal(new[] { CommonBase.STR_SendFailure }, ClientFixture.CloseMessages(() => Call(dlg, "m_btnOK_Click", null, EventArgs.Empty)).ToArray());
+            }
+        }
+
+        [Fact]
+        public void BulkMail_IsLoggedForTheAddressees_AndListed()
+        {
+            using (var list = new Ship_SendEmailViewFrm())
+            {
+                Show(list);
+                var mp = new Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.MailParams { SendTo = "dongfang@mail.example; ops@nordsee.example", MailBody = "<p>New sailing schedule</p>" };
+                Assert.Empty(ClientFixture.CloseMessages(() => Call(list, "smf_SendCompleteEventHandler", null, new SendMailArgs("", mp))));
+                DataRow logged = Page(list).Rows.Cast<DataRow>().Single(r => (string)r["Txt_Note"] == "<p>New sailing schedule</p>");
+                Assert.Equal("dongfang@mail.example; ops@nordsee.example", logged["str_ToEmail"]);
+                Assert.Equal("admin@mail.example", logged["str_FromEmail"]);
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void CustomerProjects_ListOnlyTheCustomersDocuments()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Ship_KehxjMtl (str_CompanyID, str_XunjID, str_KehID, str_UserID) VALUES ('0000000', 'X-OTHER', 'K-OTHER', 'ADMIN')");
+            using (var pro = new Ship_CustomerProFrm("3001"))
+            {
+                Show(pro);
+                Assert.NotEmpty(Page(pro).Rows);
+                Assert.All(Page(pro).Rows.Cast<DataRow>(), r => Assert.Equal("3001", r["str_KehID"]));
+                pro.Close();
+            }
+        }
+
+        [Fact]
+        public void ServiceRules_NumbersBoxesAndNewDocumentShapes()
+        {
+            // Two series: shipping documents and projects, each counting up on its own.
+            decimal? a = Ship.GetShipRecordCount(Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed.AutoIncType.ShipDataTableType);
+            decimal? p = Ship.GetShipRecordCount(Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed.AutoIncType.ProjectType);
+            Assert.Equal(a + 1, Ship.GetShipRecordCount(Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed.AutoIncType.ShipDataTableType));
+            Assert.True(p > 6000 && p < 7000);
+
+            // UpdateBox: "DBNULL" stores NULL; names and values that do not pair up are refused by the box itself.
+            var box = new Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed.UpdateBox("Ship_KehxjMtl", new[] { "str_XunjID", "str_CompanyID" },
+                new[] { "3002", "0000000" }, new[] { "str_LanhhtID", "str_Guojwgh" }, new[] { "DBNULL", "O'Brien" });
+            Assert.True(Ship.UpdateSomeBox(new[] { box }));
+            Assert.Equal(1, Db("SELECT COUNT(*) FROM Ship_KehxjMtl WHERE str_XunjID = '3002' AND str_LanhhtID IS NULL"));
+            Assert.Equal("O'Brien", Db("SELECT str_Guojwgh FROM Ship_KehxjMtl WHERE str_XunjID = '3002'"));
+            Assert.Throws<Exception>(() => new Quadetra.UI.WinForm.Shipping.ShippingFrm.ShippingFacaed.UpdateBox("Ship_KehxjMtl", "str_XunjID", "3002", new[] { "a", "b" }, new[] { "1" }));
+
+            // New-document data sets have the local tables' columns in the same order (the forms copy them by position).
+            DataSet local = CommonBase.MySystemService.GetMoreDataTable(new[] {
+                new Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlCollection("Ship_LanhbjMtl", "!"), new Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlCollection("Ship_LanhbjDtl", "!") });
+            DataSet init = Ship.GetDSNewQuoteInit("str_XunjID", "3002", "3003");
+            for (int t = 0; t < 2; t++)
+                Assert.Equal(local.Tables[t].Columns.Cast<DataColumn>().Select(c => c.ColumnName), init.Tables[t].Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Null(Ship.GetDSNewQuoteInit("str_Other", "3002", "3003"));
+
+            // No carrier quote on the route: no automatic quote; no staff on either port: the rule sends nothing.
+            m_Client.Server.Host.Db.Execute("INSERT INTO Ship_KehxjMtl (str_CompanyID, str_XunjID, str_KehID, str_Qiyg, str_Mudg) VALUES ('0000000', 'X-LAX', '3001', 'ZZNOP', 'ZZNOQ')");
+            m_Client.Server.Host.Db.Execute("INSERT INTO Ship_KehxjDtl (str_CompanyID, str_XunjID, int_XunjzID, str_Shangpm) VALUES ('0000000', 'X-LAX', 1, 'Machine parts')");
+            Assert.Null(Ship.AutoBJFromXJ("0000000", "ADMIN", "X-LAX"));
+            string strTo = null;
+            Assert.False(Ship.AutoSendShipYunsyqRule("0000000", "X-LAX", "ADMIN", ref strTo));
+            Assert.Null(strTo);
+        }
+}
+}

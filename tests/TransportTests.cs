@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Quadetra.UI.WinForm.BaseFrm;
+using Quadetra.UI.WinForm.Shipping.TransportFrm;
+using Quadetra.UI.WinForm.Shipping.TransportFrm.TransportFacaed;
+using Xunit;
+using TranProxy = Quadetra.UI.WinForm.Shipping.TransportFrm.TransportFacaed.TransportFacaed;
+
+namespace Quadetra.Tests
+{
+    /// <summary>
+    /// Part 005 (transport) through its own forms and its TransportFacaed proxy (CommonGenerator.MyService), against the
+    /// server stand-in, logged in as ADMIN (ClientFixture). Seed (seed.sql, part 005): carrier 5001, sales requirement 6001
+    /// (Shanghai to Hamburg), shipping requirement 6002, transport task 6003, sales contract check 6004; part 004's passed
+    /// carrier quote 7001 on the same route.
+    /// </summary>
+    [Collection("Client")]
+    public class TransportTests
+    {
+        private const string Company = "0000000";
+        private readonly ClientFixture m_Client;
+
+        public TransportTests(ClientFixture client)
+        {
+            m_Client = client;
+        }
+
+        private static TranProxy Tran { get { return CommonGenerator.MyService; } }
+
+        private object Db(string strSql, params object[] values)
+        {
+            return m_Client.Server.Host.Db.Scalar(strSql, values);
+        }
+
+        private DataTable Rows(string strSql, string strTable, params object[] values)
+        {
+            return m_Client.Server.Host.Db.GetTable(strSql, strTable, values);
+        }
+
+        private static DataTable Page(object frm)
+        {
+            return (DataTable)typeof(PageDataBaseFrm).GetProperty("MainDataTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm, null);
+        }
+
+        private static object Call(object o, string strMethod, params object[] args)
+        {
+            MethodInfo mi = null;
+            for (Type t = o.GetType(); mi == null && t != null; t = t.BaseType)
+                mi = t.GetMethod(strMethod, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            return mi.Invoke(o, args);
+        }
+
+        private static DataRow Current(object frm)
+        {
+            return (DataRow)typeof(PageDataBaseFrm).GetProperty("MainDataRow", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm, null);
+        }
+
+        /// <summary>Runs a menu handler of a window (m_BtnItem_X_ItemClick), giving the messages shown.</summary>
+        private static List<string> Menu(object frm, string strHandler)
+        {
+            return ClientFixture.CloseMessages(() => { Call(frm, strHandler, null, null); Application.DoEvents(); }, DialogResult.OK);
+        }
+
+        /// <summary>A table's rows as the client holds them for saving: the base table's name, its key, changes pending.</summary>
+        private DataSet Changed(DataTable dt, params string[] keys)
+        {
+            var ds = new DataSet();
+            ds.Tables.Add(dt);
+            dt.PrimaryKey = keys.Select(k => dt.Columns[k]).ToArray();
+            return ds;
+        }
+
+        [Fact]
+        public void EntryForms_OpenFromTheirMenuTypes_AndShowTheirRows()
+        {
+            var menu = Rows("SELECT str_WebPage FROM Sys_Menu WHERE str_MenuType = 'Main' AND str_WebPage LIKE '%TransportFrm.Tran_%' ORDER BY int_ItemId", "Sys_Menu")
+                .Rows.Cast<DataRow>().Select(r => (string)r[0]).ToList();
+            Assert.Equal(15, menu.Count);
+            var empty = new[] { typeof(Tran_ContractViewFrm), typeof(Tran_LanhSuggestionHisViewFrm), typeof(Tran_MemberSuggestionViewFrm),
+                typeof(Tran_MemberXiangyssxjMtlViewFrm), typeof(Tran_XiangyssxjMtlViewFrm), typeof(Tran_MemberQuoteViewFrm) };
+            var opened = new List<string>();
+            foreach (string strWebPage in menu)
+            {
+                // Built inside CloseMessages: with the DevExpress stand-in, the lists with a radio group (sales requirements,
+                // enquiries) query once while they are still being built, before Init names their table, and the server's
+                // answer shows in a message box; the window then loads its rows.
+                Form frm = null;
+                ClientFixture.CloseMessages(() => { frm = (Form)Activator.CreateInstance(Type.GetType(strWebPage, true)); frm.Show(); Application.DoEvents(); });
+                using (frm)
+                {
+                    opened.Add(frm.GetType().Name);
+                    if (frm is PageDataBaseGrid && !empty.Contains(frm.GetType()))
+                        Assert.True(Page(frm).Rows.Count > 0, frm.GetType().Name);
+                    ClientFixture.CloseMessages(() => frm.Close());
+                }
+            }
+            Assert.Equal(menu.Select(w => w.Substring(w.LastIndexOf('.', w.IndexOf(',')) + 1, w.IndexOf(',') - w.LastIndexOf('.', w.IndexOf(',')) - 1)).ToArray(), opened.ToArray());
+        }
+
+        [Fact]
+        public void Carrier_AddChangeOwnerCopyToCustomerAndDelete()
+        {
+            string strID = Tran.GetTranRecordCount(AutoIncType.TranDataTableType).ToString();
+            DataTable dt = Rows("SELECT * FROM Tran_yunss WHERE 1 = 2", "Tran_yunss");
+            dt.Rows.Add(dt.NewRow().ItemArray);
+            DataRow r = dt.Rows[0];
+            r["str_CompanyID"] = Company; r["str_YunssID"] = strID; r["str_Gongsm"] = "Rail Cargo " + strID; r["str_UserID"] = "ADMIN"; r["int_Jilxgcs"] = 0;
+            Assert.NotNull(Tran.MultiTableSaveTran(Changed(dt, "str_CompanyID", "str_YunssID")));
+            Assert.True(Tran.ChangeYunssOwner(Company, "ADMIN", strID, "TEST"));
+            Assert.Equal("TEST", Db("SELECT str_UserID FROM Tran_yunss WHERE str_YunssID = @p0", strID));
+            Assert.True(Tran.FromYunssToKeh(Company, "ADMIN", strID));
+            Assert.Equal(1, Db("SELECT COUNT(*) FROM Ship_CustomerMTL WHERE str_Name = @p0", "Rail Cargo " + strID));
+            Assert.False(Tran.FromYunssToKeh(Company, "ADMIN", strID)); // copied once only
+
+            DataTable list = Rows("SELECT * FROM Tran_View_yunss_Win WHERE str_YunssID = @p0", "Tran_View_yunss_Win", strID);
+            var ds = new DataSet(); ds.Tables.Add(list); ds.AcceptChanges(); list.Rows[0].Delete();
+            Assert.True(Tran.DelAffairTransactTran(ds.GetChanges(), new[] { "Tran_yunss", "Tran_Yunsslxr" }, "str_YunssID"));
+            Assert.Equal(0, Db("SELECT COUNT(*) FROM Tran_yunss WHERE str_YunssID = @p0", strID));
+        }
+
+        [Fact]
+        public void Ports_AreAssignedToStaff_AndHandedOver()
+        {
+            Assert.True(Tran.SendGangkToUser(Company, "ADMIN", "ADMIN", new[] { "USLAX" }));
+            Assert.True(Tran.SendGangkToUser(Company, "ADMIN", "TEST", new[] { "USLAX" }));
+            Assert.Equal(1, Db("SELECT COUNT(*) FROM Tran_Gangk2User WHERE str_GangkID = 'USLAX'"));
+            Assert.Equal("TEST", Db("SELECT str_YewyID FROM Tran_Gangk2User WHERE str_GangkID = 'USLAX'"));
+            Assert.True(Tran.SendGangkToUserMDG(Company, "ADMIN", "ADMIN", new[] { "DEHAM" }));
+            Assert.Equal("ADMIN", Db("SELECT str_YewyID FROM Tran_DesPortLinkUser WHERE str_GangkID = 'DEHAM'"));
+            Assert.False(Tran.SendGangkToUser(Company, "ADMIN", "", new[] { "USLAX" })); // nobody picked
+        }
+
+        [Fact]
+        public void SalesRequirement_DistributeSubmitBestQuoteReturnAndRestore()
+        {
+            string strID = Tran.GetNewRecordID(RecordType.TransportID).ToString();
+            m_Client.Server.Host.Db.Execute("INSERT INTO Tran_Yunsyq (str_CompanyID, str_YunsyqID, str_UserID, str_Qiyg, str_Mudg, str_Visible, str_Shenhzt, int_Jilxgcs) VALUES (@p0, @p1, 'ADMIN', 'CNSHA', 'DEHAM', '1', '1', 0)", Company, strID);
+            string[] key = { Company, strID };
+            DataTable user = Rows("SELECT * FROM Sys_User WHERE str_UserID = 'TEST'", "Sys_User");
+            var dsUser = new DataSet(); dsUser.Tables.Add(user);
+            Assert.NotNull(Tran.TranSuggestionChangeUser(key, Company, "ADMIN", dsUser));
+            Assert.Equal("TEST", Db("SELECT str_UserID FROM Tran_Yunsyq WHERE str_YunsyqID = @p0", strID));
+
+            // Submit, as the form sends it: the date in the client's short form, stored as a date.
+            var box = new UpdateBox("Tran_Yunsyq", new[] { "str_YunsyqID", "str_CompanyID" }, new[] { strID, Company },
+                new[] { "str_Shenhzt", "Dat_Tijshrq" }, new[] { "2", DateTime.Now.ToShortDateString() });
+            Assert.True(Tran.UpdateSomeBox(new[] { box }));
+            DataRow row = Rows("SELECT * FROM Tran_Yunsyq WHERE str_YunsyqID = @p0", "Tran_Yunsyq", strID).Rows[0];
+            Assert.Equal("2", row["str_Shenhzt"]);
+            Assert.Equal(DateTime.Today, ((DateTime)row["dat_Tijshrq"]).Date);
+
+            DataTable quote = Rows("SELECT * FROM Tran_YunssbjMtl WHERE str_ToubID = '6005'", "Tran_YunssbjMtl");
+            var dsQuote = new DataSet(); dsQuote.Tables.Add(quote);
+            DataSet back = Tran.SelectBestQuotation(key, Company, "ADMIN", dsQuote);
+            Assert.Equal(1050m, back.Tables[1].Rows[0]["num_Danj"]);
+            Assert.Equal("5001", Db("SELECT str_YunssID FROM Tran_Yunsyq WHERE str_YunsyqID = @p0", strID));
+            Assert.Equal("28 days", Db("SELECT str_Hangc FROM Tran_Yunsyq WHERE str_YunsyqID = @p0", strID));
+
+            Assert.Equal(TransportExceptionQuery.TranDataSaveSuccessful, Tran.SendSalesSuggestion(key, Company, "ADMIN"));
+            Assert.Equal("0", Db("SELECT str_Visible FROM Tran_Yunsyq WHERE str_YunsyqID = @p0", strID));
+            Assert.Equal("3", Db("SELECT str_Fasjyzt FROM Tran_Yunsyq WHERE str_YunsyqID = @p0", strID));
+            DataSet restored = Tran.RenewYunsyqsalesFromHistroy(key, Company, "ADMIN");
+            Assert.Equal(strID, restored.Tables[0].Rows[0]["str_YunsyqID"]);
+            Assert.Equal("1", Db("SELECT str_Visible FROM Tran_Yunsyq WHERE str_YunsyqID = @p0", strID));
+        }
+
+        [Fact]
+        public void SendBack_Answers_MissingRequirementAndPromotionWithoutLink()
+        {
+            Assert.Equal(TransportExceptionQuery.TranDataNull, Tran.SendSalesSuggestion(new[] { Company, "" }, Company, "ADMIN"));
+            Assert.Equal(TransportExceptionQuery.TranDataSourceNotExist, Tran.SendSalesSuggestion(new[] { Company, "NONE" }, Company, "ADMIN"));
+            Assert.Equal(TransportExceptionQuery.TranDataRelateNotExist, Tran.SendCuxSalesSuggestion(new[] { Company, "6001" }, Company, "ADMIN"));
+            Assert.Equal("1", Db("SELECT str_Visible FROM Tran_Yunsyq WHERE str_YunsyqID = '6001'"));
+        }
+
+        [Fact]
+        public void UpdateSomeBox_StoresNull_AndChangesNothingWhenARowIsMissing()
+        {
+            var ok = new UpdateBox("Tran_Lanhysyq", new[] { "str_CompanyID", "str_YunsyqID" }, new[] { Company, "6002" }, new[] { "str_YunjdbDemo" }, new[] { "checked" });
+            var missing = new UpdateBox("Tran_Lanhysyq", new[] { "str_CompanyID", "str_YunsyqID" }, new[] { Company, "NONE" }, new[] { "str_YunjdbDemo" }, new[] { "x" });
+            Assert.False(Tran.UpdateSomeBox(new[] { ok, missing }));
+            Assert.Null(Db("SELECT str_YunjdbDemo FROM Tran_Lanhysyq WHERE str_YunsyqID = '6002'"));
+            Assert.True(Tran.UpdateSomeBox(new[] { ok }));
+            Assert.Equal("checked", Db("SELECT str_YunjdbDemo FROM Tran_Lanhysyq WHERE str_YunsyqID = '6002'"));
+            Assert.True(Tran.UpdateSomeBox(new[] { new UpdateBox("Tran_Lanhysyq", new[] { "str_CompanyID", "str_YunsyqID" }, new[] { Company, "6002" }, new[] { "str_YunjdbDemo" }, new[] { "DBNULL" }) }));
+            Assert.Null(Db("SELECT str_YunjdbDemo FROM Tran_Lanhysyq WHERE str_YunsyqID = '6002'"));
+        }
+
+        [Fact]
+        public void EnquiryFromRequirement_ThenQuote_ThenBestCheck_AndSendToMember()
+        {
+            string strXunjID = Tran.GetTranRecordCount(AutoIncType.TranDataTableType).ToString();
+            DataSet ds = Tran.CreateNewEnquiry("Tran_Yunsyq", new[] { Company, "6001" }, Company, "ADMIN", strXunjID);
+            DataTable mtl = Rows("SELECT * FROM Tran_XiangyssxjMtl WHERE 1 = 2", "Tran_XiangyssxjMtl");
+            DataTable dtl = Rows("SELECT * FROM Tran_XiangyssxjDtl WHERE 1 = 2", "Tran_XiangyssxjDtl");
+            // The forms copy the answer by column position, so it has the tables' columns in their order.
+            Assert.Equal(mtl.Columns.Cast<DataColumn>().Select(c => c.ColumnName), ds.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(dtl.Columns.Count, ds.Tables[1].Columns.Count);
+            Assert.Equal("DEHAM", ds.Tables[0].Rows[0]["str_Mudg"]);
+            Assert.Equal("SP0001", ds.Tables[1].Rows[0]["str_ShangpID"]);
+            mtl.Rows.Add(ds.Tables[0].Rows[0].ItemArray); dtl.Rows.Add(ds.Tables[1].Rows[0].ItemArray);
+            mtl.Rows[0]["str_YunssID"] = "5001"; mtl.Rows[0]["str_Yunssmc"] = "Oceanline Carrier";
+            var save = new DataSet(); save.Tables.Add(mtl); save.Tables.Add(dtl);
+            mtl.PrimaryKey = new[] { mtl.Columns["str_CompanyID"], mtl.Columns["str_XunjID"] };
+            dtl.PrimaryKey = new[] { dtl.Columns["str_CompanyID"], dtl.Columns["str_XunjID"], dtl.Columns["int_XunjmxID"] };
+            Assert.NotNull(Tran.MultiTableSave(save));
+            Assert.Equal(strXunjID, Db("SELECT str_XunjdID FROM Tran_Yunsyq WHERE str_YunsyqID = '6001'"));
+
+            string strToubID = Tran.GetTranRecordCount(AutoIncType.TranDataTableType).ToString();
+            DataSet q = Tran.CreateQuotation(new[] { Company, strXunjID, dtl.Rows[0]["int_XunjmxID"].ToString() }, Company, "ADMIN", strToubID);
+            Assert.Equal(strToubID, q.Tables[0].Rows[0]["str_ToubID"]);
+            Assert.Equal("5001", q.Tables[0].Rows[0]["str_YunssID"]);
+            Assert.Equal("6001", q.Tables[0].Rows[0]["str_YunsyqID"]);
+            Assert.Equal("Steel pipe", q.Tables[1].Rows[0]["str_Shangpmc"]);
+
+            Assert.True(Tran.IsBestQuotation("CNSHA", "DEHAM", "Y"));  // part 004's quote 7001 is the best on this route
+            Assert.False(Tran.IsBestQuotation("CNSHA", "USLAX", "Y"));
+            DataSet sent = Tran.SendMemberQuotation(new[] { Company, "6005" });
+            Assert.Equal("1", sent.Tables[0].Rows[0]["str_Fasbjzt"]);
+            Assert.Null(Tran.SendMemberQuotation(new[] { Company, "NONE" }));
+        }
+
+        [Fact]
+        public void MemberRequirement_MakesItsEnquiryAtOnce()
+        {
+            DataSet ds = Tran.MemberCreateNewEnquiry(new[] { Company, "6001" }, Company, "ADMIN");
+            string strXunjID = (string)ds.Tables[0].Rows[0]["str_XunjID"];
+            Assert.Equal(1, Db("SELECT COUNT(*) FROM Tran_XiangyssxjDtl WHERE str_XunjID = @p0 AND str_ShangpID = 'MEMBER'", strXunjID));
+            Assert.Null(Tran.MemberCreateNewEnquiry(new[] { Company, "NONE" }, Company, "ADMIN"));
+        }
+
+        [Fact]
+        public void Agreement_FromTaskAndQuote_SavedEffective_MarksTheQuotePassed()
+        {
+            DataSet ds = Tran.GetDSNewConFromBJ("6003", "6005");
+            DataTable dt = Rows("SELECT * FROM Tran_Dingcxy WHERE 1 = 2", "Tran_Dingcxy");
+            Assert.Equal(dt.Columns.Count, ds.Tables[0].Columns.Count);
+            DataRow c = ds.Tables[0].Rows[0];
+            Assert.Equal("6003", c["str_YunsrwID"]);
+            Assert.Equal("5001", c["str_YunssID"]);
+            Assert.Equal("021-5550001", c["str_Yunssdh"]);
+            Assert.Equal("Steel pipe", Tran.GetDSNewConFromRW("6003").Tables[0].Rows[0]["str_Shangpm"]);
+            Assert.Null(Tran.GetDSNewConFromBJRuleNoMission("NONE"));
+
+            string strID = Tran.GetTranRecordCount(AutoIncType.TranDataTableType).ToString();
+            dt.Rows.Add(c.ItemArray);
+            dt.Rows[0]["str_DingcxyID"] = strID; dt.Rows[0]["str_Effect"] = "b"; dt.Rows[0]["int_Jilxgcs"] = 0;
+            Assert.NotNull(Tran.MultiTableSaveTran(Changed(dt, "str_CompanyID", "str_DingcxyID")));
+            m_Client.Server.Host.Db.Execute("UPDATE Tran_YunssbjMtl SET str_Shenhzt = '2' WHERE str_ToubID = '6005'");
+            Assert.True(Tran.IsEffect(new[] { Company, strID }, Company, "ADMIN"));
+            Assert.Equal("3", Db("SELECT str_Shenhzt FROM Tran_YunssbjMtl WHERE str_ToubID = '6005'"));
+            Assert.Equal(strID, Db("SELECT str_YunjdbID FROM Tran_YunsrwMtl WHERE str_YunsrwID = '6003'"));
+        }
+
+        [Fact]
+        public void SalesContractApproval_Passes()
+        {
+            Assert.True(Tran.ConApprovelPass(Company, "ADMIN", "6004", "HT2026-009", "Route checked"));
+            Assert.Equal("1", Db("SELECT str_Zhuangt FROM Tran_Contractshd WHERE str_ShenhID = '6004'"));
+            Assert.Equal("Route checked", Db("SELECT txt_Shenhbz FROM Tran_Contractshd WHERE str_ShenhID = '6004'"));
+            Assert.False(Tran.ConApprovelPass(Company, "ADMIN", "6004", "OTHER", ""));
+        }
+
+        [Fact]
+        public void ShippingRequirement_ReturnDirect_LeavesTheOpenList()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Tran_Lanhysyq (str_CompanyID, str_YunsyqID, str_UserID, str_KChanpm, str_KQiyg, str_KMudg, str_Visible, int_Jilxgcs) VALUES (@p0, 'T-LH1', 'ADMIN', 'Valves', 'CNSHA', 'USLAX', '1', 0)", Company);
+            DataRow src = Rows("SELECT * FROM Tran_VIEW_Lanhysyq_win WHERE str_YunsyqID = 'T-LH1'", "Tran_VIEW_Lanhysyq_win").Rows[0];
+            Tran_LanhSuggestionEditFrm frm = null;
+            ClientFixture.CloseMessages(() => { frm = new Tran_LanhSuggestionEditFrm(src, "Tran_Lanhysyq", EditType.Edit); frm.Show(); Application.DoEvents(); });
+            using (frm)
+            {
+                Assert.Equal("T-LH1", Current(frm)["str_YunsyqID"]);
+                Menu(frm, "m_btnItem_SendShipSuggestion_ItemClick");
+                Assert.Equal("0", Db("SELECT str_Visible FROM Tran_Lanhysyq WHERE str_YunsyqID = 'T-LH1'"));
+                Assert.NotNull(Db("SELECT dat_Yunjhfsj FROM Tran_Lanhysyq WHERE str_YunsyqID = 'T-LH1'"));
+                ClientFixture.CloseMessages(() => frm.Close());
+            }
+        }
+    }
+}
