@@ -361,12 +361,36 @@ namespace Quadetra.Tests
             db.Execute("INSERT INTO Base_ProSchedule (str_CompanyID, str_ProjectID, str_Projdbh, str_UserPur, str_Rate) VALUES ('0000000', 'T-PUR', 'GJ-PUR-1', 'ADMIN', '1')");
             db.Execute("INSERT INTO Pur_EnquireMTL (str_CompanyID, str_XunjID, str_ProjectID, str_UserID) VALUES ('0000000', 'PX-T1', 'GJ-PUR-1', 'ADMIN'), ('0000000', 'PX-T2', 'GJ-OTHER', 'ADMIN')");
             db.Execute("INSERT INTO Pur_QuotePriceMTL (str_CompanyID, str_ToubID, str_ProjectID, str_UserID) VALUES ('0000000', 'TB-T1', 'GJ-PUR-1', 'ADMIN')");
+            db.Execute("INSERT INTO Pur_Sugesstion (str_CompanyID, str_PurSuggestionID, str_ProjectID, str_UserID, int_flag) VALUES ('0000000', 'PS-T1', 'GJ-PUR-1', 'ADMIN', 0)");
             using (var frm = new Pro_ProPurDataViewFrm(new[] { "0000000", "T-PUR", "ADMIN" }))
             {
                 Assert.Empty(ClientFixture.CloseMessages(() => { frm.Show(); Application.DoEvents(); }));
                 Assert.Equal("PX-T1", Rows(frm).Rows.Cast<DataRow>().Single()["str_XunjID"]);
+                Assert.Empty(ClientFixture.CloseMessages(() => Field<RadioGroup>(frm, "m_RadGrp_Propurdata").SelectedIndex = 1));
+                Assert.Equal("PS-T1", Rows(frm).Rows.Cast<DataRow>().Single()["str_PurSuggestionID"]);
                 Assert.Empty(ClientFixture.CloseMessages(() => Field<RadioGroup>(frm, "m_RadGrp_Propurdata").SelectedIndex = 2));
                 Assert.Equal("TB-T1", Rows(frm).Rows.Cast<DataRow>().Single()["str_ToubID"]);
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void ProjectFreightData_SwitchesBetweenCarrierEnquiriesRequirementsAndQuotesOfTheProject()
+        {
+            NewProject("T-TRAN", "ADMIN", "ADMIN");
+            var db = m_Client.Server.Host.Db;
+            db.Execute("INSERT INTO Base_ProSchedule (str_CompanyID, str_ProjectID, str_Projdbh, str_UserPur, str_Rate) VALUES ('0000000', 'T-TRAN', 'GJ-TRAN-1', 'ADMIN', '1')");
+            db.Execute("INSERT INTO Tran_XiangyssxjMtl (str_CompanyID, str_XunjID, str_ProjectID, str_UserID) VALUES ('0000000', 'TX-T1', 'GJ-TRAN-1', 'ADMIN'), ('0000000', 'TX-T2', 'GJ-OTHER', 'ADMIN')");
+            db.Execute("INSERT INTO Tran_Yunsyq (str_CompanyID, str_YunsyqID, str_ProjectID, str_UserID, str_Visible) VALUES ('0000000', 'TY-T1', 'GJ-TRAN-1', 'ADMIN', '1')");
+            db.Execute("INSERT INTO Tran_YunssbjMtl (str_CompanyID, str_ToubID, str_ProjectID, str_UserID) VALUES ('0000000', 'TB-TRAN1', 'GJ-TRAN-1', 'ADMIN')");
+            using (var frm = new Pro_ProTranDataViewFrm(new[] { "0000000", "T-TRAN", "ADMIN" }))
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { frm.Show(); Application.DoEvents(); }));
+                Assert.Equal("TX-T1", Rows(frm).Rows.Cast<DataRow>().Single()["str_XunjID"]);
+                Assert.Empty(ClientFixture.CloseMessages(() => Field<RadioGroup>(frm, "m_RadGrp_Protrandata").SelectedIndex = 1));
+                Assert.Equal("TY-T1", Rows(frm).Rows.Cast<DataRow>().Single()["str_YunsyqID"]);
+                Assert.Empty(ClientFixture.CloseMessages(() => Field<RadioGroup>(frm, "m_RadGrp_Protrandata").SelectedIndex = 2));
+                Assert.Equal("TB-TRAN1", Rows(frm).Rows.Cast<DataRow>().Single()["str_ToubID"]);
                 frm.Close();
             }
         }

@@ -72,6 +72,47 @@ namespace Quadetra.Tests
             return ClientFixture.CloseMessages(() => { Call(frm, strHandler, null, null); Application.DoEvents(); }, DialogResult.OK);
         }
 
+        /// <summary>Runs a menu handler that opens a modal window T and runs inside on it (its message boxes answered Yes),
+        /// then closes it; any other modal window is closed. Gives the texts of the message boxes and windows shown.</summary>
+        private static List<string> InDialog<T>(object frm, string strHandler, Action<T> inside) where T : Form
+        {
+            var texts = new List<string>();
+            Exception failure = null;
+            Action<Form> answer = f =>
+            {
+                FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                texts.Add(fi != null ? (string)fi.GetValue(f) : f.Text);
+                if (fi != null) f.DialogResult = DialogResult.Yes; else f.Close();
+            };
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        if (f is T)
+                        {
+                            using (var inner = new Timer { Interval = 50 })
+                            {
+                                inner.Tick += delegate { foreach (Form g in Application.OpenForms.Cast<Form>().Where(g => g.Modal && !(g is T)).ToList()) answer(g); };
+                                inner.Start();
+                                try { inside((T)f); } catch (Exception ex) { failure = ex; }
+                                f.Close();
+                            }
+                        }
+                        else
+                            answer(f);
+                    timer.Start();
+                };
+                timer.Start();
+                Call(frm, strHandler, null, null);
+                Application.DoEvents();
+            }
+            if (failure != null)
+                throw failure;
+            return texts;
+        }
+
         private static void Show(Form frm)
         {
             Assert.Empty(ClientFixture.CloseMessages(() => { frm.Show(); Application.DoEvents(); }));
@@ -361,5 +402,82 @@ namespace Quadetra.Tests
             Assert.False(Ship.AutoSendShipYunsyqRule("0000000", "X-LAX", "ADMIN", ref strTo));
             Assert.Null(strTo);
         }
+
+        [Fact]
+        public void CustomerMail_IsSentToTheCustomer_AndShowsInItsMailHistory()
+        {
+            using (var list = new Ship_CustomerMTLViewFrm())
+            {
+                Show(list);
+                Field<BindingSource>(list, "m_Source").Position = Page(list).Rows.IndexOf(Page(list).Rows.Cast<DataRow>().First(r => (string)r["str_KehID"] == "3001"));
+                Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "Ship_CustomerMTLViewFrm_ShowEditForm", list, null); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<Ship_CustomerMTLEditFrm>().Single())
+                {
+                    List<string> sent = InDialog<SendMailFrm>(edit, "m_BtnItem_Email_ItemClick", smf =>
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(smf, "m_edtMain").Text = "Sailings week 12";
+                        Call(smf, "OnSendOnly", smf, new SendMailArgs(""));
+                    });
+                    Assert.Equal(new[] { "是否发送邮件？", CommonBase.STR_SendSuccess }, sent.ToArray());
+                    Assert.Equal("dongfang@mail.example", Db("SELECT str_ToEmail FROM Sys_EmailHistory WHERE str_RecordType = '4001001' AND str_RecordID = '3001' AND str_Subject = 'Sailings week 12'"));
+                    Assert.Contains(System.IO.Directory.GetFiles(System.IO.Path.Combine(m_Client.Server.Folder, "Outbox"), "*.eml"), f => System.IO.File.ReadAllText(f).Contains("Sailings week 12"));
+
+                    int nHistory = -1;
+                    InDialog<EmaiHistoryFrm>(edit, "m_BtnItem_EmailHistory_ItemClick", h => nHistory = h.RecordTotal);
+                    Assert.Equal(1, nHistory);
+                    edit.Close();
+                }
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void Quote_OpensItsEnquiryToChangeGoods_PrintsFromTheLayout_AndMailsItsBill()
+        {
+            using (var list = new Ship_EnquiryMtlViewFrm())
+            using (var enquiry = OpenEnquiry(list, "3002"))
+            using (var quote = new Ship_QuoteEditFrm(Current(enquiry), Current(enquiry, "SecondDataRow"), "Ship_LanhbjMtl", EditType.Add))
+            {
+                Show(quote);
+                string strQuote = (string)Current(quote)["str_LanhbjID"];
+                Assert.Empty(Click(quote, "OnSaveItemClick"));
+                enquiry.Close();
+
+                // Change goods: the quote's enquiry opens for editing, with its line.
+                Assert.Empty(InDialog<Ship_EnquiryMtlEditFrm>(quote, "m_BtnItem_Huanp_ItemClick", e =>
+                {
+                    Assert.Equal("3002", Current(e)["str_XunjID"]);
+                    Assert.Equal("Machine parts", Current(e, "SecondDataRow")["str_Shangpm"]);
+                }));
+
+                // Print: the preview shows the quote's customer and goods.
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Assert.Empty(Menu(quote, "m_BtnItem_Print_ItemClick"));
+                Form preview = Application.OpenForms.Cast<Form>().Except(before).Single();
+                object system = preview.GetType().GetField("m_System", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(preview);
+                var texts = new List<string>();
+                foreach (object page in (System.Collections.IEnumerable)system.GetType().GetProperty("Pages", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system, null))
+                    foreach (object brick in (System.Collections.IEnumerable)page.GetType().GetField("Bricks").GetValue(page))
+                        texts.Add((string)brick.GetType().GetField("Text").GetValue(brick));
+                Assert.Contains("东方货运客户", texts);
+                Assert.Contains("Machine parts", texts);
+                preview.Close();
+
+                // Mail: the bill from the template goes to the customer and into the quote's mail history.
+                List<string> sent = InDialog<SendMailFrm>(quote, "m_BtnItem_Email_ItemClick", smf =>
+                {
+                    Call(smf, "OnBorwse", smf, new SendMailArgs(""));
+                    Call(smf, "OnSend", smf, new SendMailArgs(""));
+                });
+                // (Opening the fetched bill in a browser is refused under the test display: "Access denied" first.)
+                Assert.Equal(new[] { "是否发送邮件？", CommonBase.STR_SendSuccess }, sent.Skip(sent.Count - 2).ToArray());
+                DataTable h = m_Client.Server.Host.Db.GetTable("SELECT str_ToEmail, Txt_Content FROM Sys_EmailHistory WHERE str_RecordType = '4000000' AND str_RecordID = @p0", "h", strQuote);
+                Assert.Equal("dongfang@mail.example", h.Rows[0][0]);
+                Assert.Contains("Machine parts", (string)h.Rows[0][1]);
+                quote.Close();
+                list.Close();
+            }
+        }
+
 }
 }

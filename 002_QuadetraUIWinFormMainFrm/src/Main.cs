@@ -964,7 +964,7 @@ namespace Quadetra.UI.WinForm.MainFrm
 
         /// <summary>
         /// Announcement polling runs off the UI thread through delegate BeginInvoke. The completion
-        /// callback sleeps for DT_ShowCallBoardSpace and then starts the next round, so this one
+        /// callback has a background thread sleep for DT_ShowCallBoardSpace and then start the next round, so this one
         /// call begins a loop that lasts for the life of the process.
         /// </summary>
         private void RunReadCallBoard()
@@ -987,13 +987,17 @@ namespace Quadetra.UI.WinForm.MainFrm
             {
                 rc.EndInvoke(ar);
 
-                // The sleep blocks a pool thread, not the UI thread. The polling interval is
+                // The sleep blocks a background thread, not the UI thread (Mono waits at exit for
+                // a sleep inside this completion callback). The polling interval is
                 // DT_ShowCallBoardSpace plus the time SetNotifyText takes to start its
                 // asynchronous request.
+                new System.Threading.Thread(delegate ()
+                {
                 System.Threading.Thread.Sleep(CommonGenerator.DT_ShowCallBoardSpace);
 
                 ReadCallBoard rc1 = new ReadCallBoard(SetNotifyText);
                 rc1.BeginInvoke(SetNotifyTextCompleted, rc1);
+                }) { IsBackground = true }.Start();
             }
         }
 
@@ -1075,6 +1079,9 @@ namespace Quadetra.UI.WinForm.MainFrm
 
         private void ShowCallBoard(CallBoardInfo CallInfo)
         {
+            // The poll completes on a thread-pool thread; the tray icon belongs to the UI thread.
+            if (InvokeRequired) { BeginInvoke(new Action<CallBoardInfo>(ShowCallBoard), CallInfo); return; }
+
             m_notifyIcon.BalloonTipTitle = string.Format("{0}  [{1}]", CallInfo.InfoTitle, CallInfo.InfoDate.ToString());
             m_notifyIcon.BalloonTipText = CallInfo.InfoText;
             m_notifyIcon.Tag = BalloonTipType.CallBoardInfo;

@@ -424,8 +424,9 @@ namespace DevExpress.XtraEditors
                     Controls.Add(b);
                 }
                 ResumeLayout(false);
-                int found = items.GetItemIndexByValue(EditValue);
-                if (found != m_nSelectedIndex) SetSelectedIndex(found);
+                // A new set of options only shows the value held: the form's handlers are not called
+                // while its designer code is still building it.
+                m_nSelectedIndex = items.GetItemIndexByValue(EditValue);
             }
             for (int i = 0; i < items.Count; i++) m_Buttons[i].Enabled = items[i].Enabled;
             ShowSelection();

@@ -189,6 +189,18 @@ CREATE VIEW Pur_View_Enquirepro_win AS
 CREATE VIEW Pur_View_QuotePricepro_win AS
   SELECT q.IID, q.str_CompanyID, q.str_ToubID, q.str_XunjID, q.str_ProjectID, q.str_UserID, q.str_GongysID, p.str_Gongsmc, q.dat_Toubrq
   FROM Pur_QuotePriceMTL q LEFT JOIN Pur_Provider p ON p.str_CompanyID = q.str_CompanyID AND p.str_GongysID = q.str_GongysID;
+-- Purchase requirements: the whole row (the requirement window opens on it; int_flag '0' = history version).
+CREATE VIEW Pur_View_Suggestionpro_win AS SELECT * FROM Pur_Sugesstion;
+-- A project's freight data (part 005's tables), by follow-up number (str_Projdbh) in str_ProjectID: carrier
+-- enquiries with the carrier's name (str_Gongsm) and their first goods, transport requirements, carrier quotes.
+CREATE VIEW Tran_VIEW_XiangyssxjSalepro_win AS
+  SELECT x.*, (SELECT y.str_Gongsm FROM Tran_yunss y WHERE y.str_YunssID = x.str_YunssID) AS str_Gongsm,
+    (SELECT d.str_Shangpmc FROM Tran_XiangyssxjDtl d WHERE d.str_CompanyID = x.str_CompanyID AND d.str_XunjID = x.str_XunjID LIMIT 1) AS str_Shangpm
+  FROM Tran_XiangyssxjMtl x;
+CREATE VIEW Tran_VIEW_Yunsyqpro_win AS SELECT * FROM Tran_VIEW_Yunsyq_Win;
+CREATE VIEW Tran_View_Yunssbj2pro_win AS
+  SELECT b.*, (SELECT d.str_Shangpmc FROM Tran_YunssbjDtl d WHERE d.str_CompanyID = b.str_CompanyID AND d.str_ToubID = b.str_ToubID LIMIT 1) AS str_Shangpm
+  FROM Tran_View_Yunssbj_Win b;
 
 -- ===== Part 006: administration (SysAdminFacaed) =====
 -- (Sys_User, Sys_LanguageContent, Base_Shangp, Tran_Gangk and Tran_Guoj above carry this part's columns too.)

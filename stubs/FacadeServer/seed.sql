@@ -204,6 +204,19 @@ INSERT INTO Base_ProLog (int_ID, str_ProjectID, str_UserID, dat_AddTime, str_Fro
 INSERT INTO Base_ProTask (str_CompanyID, str_Projdbh, str_Accepteuser, str_Leib, str_zhuangt, dat_Tasktime, str_Content) VALUES
   ('0000000', 'GJ2026-001-01', 'TEST', '1', '0', '2026-01-10 09:00:00', 'Send the sample pipes.'),
   ('0000000', 'GJ2026-001-01', 'TEST', '1', '1', '2026-01-08 09:00:00', 'Ask for the drawing.');
+-- Purchase and freight data of ADMIN's follow-up GJ2026-002-01 (the project data views of P2026-002).
+INSERT INTO Pur_Sugesstion (str_CompanyID, str_PurSuggestionID, str_ProjectID, str_UserID, str_Shangpm, str_Mudg, int_flag) VALUES
+  ('0000000', 'PS2026-GJ1', 'GJ2026-002-01', 'ADMIN', 'Copper wire', 'DEHAM', 1);
+INSERT INTO Tran_XiangyssxjMtl (str_CompanyID, str_XunjID, str_UserID, str_ProjectID, str_YunssID, str_Yunssmc, str_Qiyg, str_Mudg, dat_Xunjrq) VALUES
+  ('0000000', '7991', 'ADMIN', 'GJ2026-002-01', '5001', 'Oceanline Carrier', 'CNSHA', 'DEHAM', '2026-02-03 09:00:00');
+INSERT INTO Tran_XiangyssxjDtl (str_CompanyID, str_XunjID, int_XunjmxID, str_UserID, str_Shangpmc, num_Shul, str_Shuldw) VALUES
+  ('0000000', '7991', 7992, 'ADMIN', 'Copper wire', 500, 'KG');
+INSERT INTO Tran_Yunsyq (str_CompanyID, str_YunsyqID, str_ProjectID, str_UserID, str_Shangpm, str_Qiyg, str_Mudg, str_Visible, str_Fasjyzt) VALUES
+  ('0000000', '7993', 'GJ2026-002-01', 'ADMIN', 'Copper wire', 'CNSHA', 'DEHAM', '1', '1');
+INSERT INTO Tran_YunssbjMtl (str_CompanyID, str_ToubID, str_UserID, str_YunssID, str_Yunssmc, str_YunsyqID, str_ProjectID, str_Qiyg, str_Mudg, dat_Toubrq) VALUES
+  ('0000000', '7994', 'ADMIN', '5001', 'Oceanline Carrier', '7993', 'GJ2026-002-01', 'CNSHA', 'DEHAM', '2026-02-04 09:00:00');
+INSERT INTO Tran_YunssbjDtl (str_CompanyID, str_ToubID, int_ToubmxID, str_UserID, str_Shangpmc, num_Shul, str_Shuldw) VALUES
+  ('0000000', '7994', 7995, 'ADMIN', 'Copper wire', 500, 'KG');
 INSERT INTO Sys_DetailType (str_TypeName, str_ListValue, str_Chinese, str_English, int_Order) VALUES
   ('str_Prolevel', '1', '重要', 'High', 1), ('str_Prolevel', '2', '一般', 'Normal', 2),
   ('str_Rate', '1', '进行中', 'Running', 1), ('str_Rate', '2', '已结束', 'Ended', 2), ('str_Rate', '3', '已取消', 'Cancelled', 3),
@@ -247,7 +260,21 @@ INSERT INTO Sys_FieldLanguage (str_TableName, str_FieldName, str_Chinese, str_En
   ('Pur_View_QuotePricepro_win', 'str_ToubID', '报价编号', 'Quote', 1),
   ('Pur_View_QuotePricepro_win', 'str_ProjectID', '跟进编号', 'Follow-up', 2),
   ('Pur_View_QuotePricepro_win', 'str_Gongsmc', '供应商', 'Supplier', 3),
-  ('Pur_View_QuotePricepro_win', 'dat_Toubrq', '报价日期', 'Quoted', 4);
+  ('Pur_View_QuotePricepro_win', 'dat_Toubrq', '报价日期', 'Quoted', 4),
+  ('Pur_View_Suggestionpro_win', 'str_PurSuggestionID', '采购要求编号', 'Purchase requirement', 1),
+  ('Pur_View_Suggestionpro_win', 'str_ProjectID', '跟进编号', 'Follow-up', 2),
+  ('Pur_View_Suggestionpro_win', 'str_Shangpm', '商品名', 'Goods', 3),
+  ('Tran_VIEW_XiangyssxjSalepro_win', 'str_XunjID', '询价编号', 'Enquiry', 1),
+  ('Tran_VIEW_XiangyssxjSalepro_win', 'str_ProjectID', '跟进编号', 'Follow-up', 2),
+  ('Tran_VIEW_XiangyssxjSalepro_win', 'str_Gongsm', '运输商', 'Carrier', 3),
+  ('Tran_VIEW_XiangyssxjSalepro_win', 'str_Shangpm', '商品名', 'Goods', 4),
+  ('Tran_VIEW_Yunsyqpro_win', 'str_YunsyqID', '运输要求编号', 'Transport requirement', 1),
+  ('Tran_VIEW_Yunsyqpro_win', 'str_ProjectID', '跟进编号', 'Follow-up', 2),
+  ('Tran_VIEW_Yunsyqpro_win', 'str_Shangpm', '商品名', 'Goods', 3),
+  ('Tran_View_Yunssbj2pro_win', 'str_ToubID', '报价编号', 'Quote', 1),
+  ('Tran_View_Yunssbj2pro_win', 'str_ProjectID', '跟进编号', 'Follow-up', 2),
+  ('Tran_View_Yunssbj2pro_win', 'str_Yunssmc', '运输商', 'Carrier', 3),
+  ('Tran_View_Yunssbj2pro_win', 'str_Shangpm', '商品名', 'Goods', 4);
 INSERT INTO Sys_LanguageContent (str_Identifiers, str_Chinese, str_Language1) VALUES
   ('STR_Pro_ProMTLViewFrm_name', '项目一期浏览', 'Projects'),
   ('STR_Pro_ProMTLViewFrm_m_RadGrp_ProEnd1', '进行的项目', 'Running projects'),
