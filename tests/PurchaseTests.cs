@@ -125,7 +125,7 @@ namespace Quadetra.Tests
                     Current(edit)["str_Jiagbhqs"] = "N";
                     Current(edit)["txt_Beiz2"] = "Price held until March";
                     // A firm-price requirement (str_Shipxp 'A') needs its purchase terms: the first one missing is named.
-                    Assert.Equal(new[] { "STR_Pur_SuggestionEdit_str_Yunsfs" }, Click(edit, "OnSaveItemClick"));
+                    Assert.Equal(new[] { "请填写运输方式！" }, Click(edit, "OnSaveItemClick"));
                     Assert.Null(Db("SELECT txt_Beiz2 FROM Pur_Sugesstion WHERE str_PurSuggestionID = 'PS2026-001'"));
                     // Filled in the window's own editors, as the user does.
                     foreach (var v in new[] { Tuple.Create("m_lk_str_Yunsfs", (object)"SEA"), Tuple.Create("m_Lk_str_Jiagtk", (object)"FOB"),

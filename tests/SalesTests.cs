@@ -128,6 +128,45 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void CustomerEdit_ScopeAndRawMaterialProducts_SavedAsLinksAndText()
+        {
+            using (var list = Open<Sales_CustomerMtlViewFrm>())
+            {
+                ClientFixture.CloseMessages(() => { Call(list, "Sales_CustomerMtlViewFrm_Add", list, null); Application.DoEvents(); });
+                using (var edit = Application.OpenForms.OfType<Sales_CustomerMtlEditFrm>().Single())
+                {
+                    string strID = Convert.ToString(Current(edit)["str_KehuID"]);
+                    Current(edit)["str_Name"] = "Scope Test Ltd";
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    Field<DevExpress.XtraTab.XtraTabControl>(edit, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(edit, "xtraTabPage2");
+                    Application.DoEvents();
+                    var goods = new DataTable("Base_Shangp");
+                    goods.Columns.Add("str_ShangpID"); goods.Columns.Add("str_Shangpm");
+                    goods.Rows.Add("SP0001", "Steel pipe");
+                    Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "sf_SelectedJingyfwGoodsDataEventHandle", new TableEventArgs(goods, "Current"))));
+                    Field<DevExpress.XtraTab.XtraTabControl>(edit, "m_Tabl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(edit, "m_Tab_txt_Yuanlchp");
+                    Application.DoEvents();
+                    goods.Rows[0].ItemArray = new object[] { "SP0002", "Copper wire" };
+                    Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "sf_SelectedYuanlchpGoodsDataEventHandle", new TableEventArgs(goods, "Current"))));
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    Assert.Equal("SP0001", Db("SELECT str_ChanpID FROM Sale_Customerchp WHERE str_KehuID = @p0", strID));
+                    Assert.Equal("SP0002", Db("SELECT str_YuanlcpID FROM Sale_Customerylcp WHERE str_KehuID = @p0", strID));
+                    Assert.Equal("Steel pipe", Db("SELECT txt_Jingyfw FROM Sale_CustomerMTL WHERE str_KehuID = @p0", strID));
+                    Assert.Equal("Copper wire", Db("SELECT txt_Yuanlchp FROM Sale_CustomerMTL WHERE str_KehuID = @p0", strID));
+                    // A second scope product is added beside the first.
+                    Field<DevExpress.XtraTab.XtraTabControl>(edit, "m_Tabl").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(edit, "m_Tab_txt_Jingyfw");
+                    Application.DoEvents();
+                    Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "sf_SelectedJingyfwGoodsDataEventHandle", new TableEventArgs(goods, "Current"))));
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    Assert.Equal(2, Db("SELECT COUNT(*) FROM Sale_Customerchp WHERE str_KehuID = @p0", strID));
+                    Assert.Equal("Steel pipe;Copper wire", Db("SELECT txt_Jingyfw FROM Sale_CustomerMTL WHERE str_KehuID = @p0", strID));
+                    edit.Close();
+                }
+                list.Close();
+            }
+        }
+
+        [Fact]
         public void CustomerDelete_RemovesTheCustomerAndItsProductLinks()
         {
             var db = m_Client.Server.Host.Db;

@@ -285,6 +285,32 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void Quote_NewQuoteFromAQuote_CopiesItAndLeavesTheSourceWhole()
+        {
+            using (var list = new Ship_EnquiryMtlViewFrm())
+            using (var enquiry = OpenEnquiry(list, "3002"))
+            using (var quote = new Ship_QuoteEditFrm(Current(enquiry), Current(enquiry, "SecondDataRow"), "Ship_LanhbjMtl", EditType.Add))
+            {
+                Show(quote);
+                string strSource = (string)Current(quote)["str_LanhbjID"];
+                Current(quote, "SecondDataRow")["num_Danj"] = 1350m;
+                Assert.Empty(Click(quote, "OnSaveItemClick"));
+                Assert.Empty(Menu(quote, "m_BtnItem_NewQuote_ItemClick"));
+                DataRow m = Current(quote), d = Current(quote, "SecondDataRow");
+                Assert.NotEqual(strSource, m["str_LanhbjID"]);
+                Assert.Equal("3002", m["str_XunjID"]);
+                Assert.Equal(m["str_LanhbjID"], d["str_LanhbjID"]);
+                Assert.Equal(1350m, d["num_Danj"]);
+                Assert.Empty(Click(quote, "OnSaveItemClick"));
+                Assert.Equal(1350m, Db("SELECT num_Danj FROM Ship_LanhbjDtl WHERE str_LanhbjID = @p0", strSource));
+                Assert.Equal("3001", Db("SELECT str_KehID FROM Ship_LanhbjMtl WHERE str_LanhbjID = @p0", m["str_LanhbjID"]));
+                quote.Close();
+                enquiry.Close();
+                list.Close();
+            }
+        }
+
+        [Fact]
         public void Requirement_MakesAQuoteFromItsLine_AndIsMarkedReplied()
         {
             using (var list = new Ship_LanhyqMtlViewFrm())

@@ -288,6 +288,38 @@ namespace Quadetra.Tests
             Assert.Equal(nBefore + 1, Convert.ToInt32(Db("SELECT int_Jilxgcs FROM Sys_UserAddr WHERE str_FaxTitle = 'ADMIN'")));
         }
 
+        /// <summary>The translation list as the menu opens it; the edit window is opened by the list's own DefineEditForm.</summary>
+        private class TranslationList : SysAdmin_TranslateViewFrm
+        {
+            public BindingSource Source { get { return MainSource; } }
+        }
+
+        private static object Invoke(object o, Type t, string strMethod, params object[] args)
+        {
+            return t.GetMethod(strMethod, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(o, args);
+        }
+
+        [Fact]
+        public void TranslationCopyChineseIsSavedForBothLanguages()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Sys_LanguageContent (str_companyID, str_Identifiers, str_Chinese) VALUES ('0000000', 'STR_Test_Copy', '复制的文字')");
+            using (var list = new TranslationList())
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { list.Show(); Application.DoEvents(); }));
+                list.Source.Position = list.Source.List.Cast<DataRowView>().ToList().FindIndex(r => (string)r["str_Identifiers"] == "STR_Test_Copy");
+                Assert.Empty(ClientFixture.CloseMessages(() => { Invoke(list, typeof(SysAdmin_TranslateViewFrm), "DefineEditForm", EditType.Edit); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<SysAdmin_TranslateEditFrm>().Single())
+                {
+                    // The copy button sets the two editors' text by code; the value must reach the bound row.
+                    ((Button)typeof(SysAdmin_TranslateEditFrm).GetField("m_Btn_Copy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(edit)).PerformClick();
+                    Assert.Empty(ClientFixture.CloseMessages(() => Invoke(edit, typeof(PageDataBaseFrm), "OnSaveItemClick", null, null)));
+                    Assert.Empty(ClientFixture.CloseMessages(edit.Close));
+                }
+            }
+            Assert.Equal("复制的文字", Db("SELECT str_Language1 FROM Sys_LanguageContent WHERE str_Identifiers = 'STR_Test_Copy'"));
+            Assert.Equal("复制的文字", Db("SELECT str_Language2 FROM Sys_LanguageContent WHERE str_Identifiers = 'STR_Test_Copy'"));
+        }
+
         /// <summary>The port window in Add mode, as the port list's Add opens it.</summary>
         private class PortEditor : SysAdmin_GangkEditFrm
         {

@@ -696,7 +696,8 @@ namespace Quadetra.UI.WinForm.BaseFrm
                 SetDataTablePrimaryKey(m_dsMain.Tables[RelatingSubTableName], RelatingPrimaryKey);
 
                 SetBindingDataSource(SecondSource, m_dsMain, RelatingSubTableName);
-                SecondSource.AddNew();
+                // Current is the new row, as on .NET (Mono's AddNew leaves Position where it was).
+                SecondSource.Position = SecondSource.IndexOf(SecondSource.AddNew());
             }
         }
 
@@ -710,7 +711,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
             // from an earlier load.
             if (RelatingPK != null && RelatingSubTableName != null)
             {
-                SecondSource.AddNew();
+                SecondSource.Position = SecondSource.IndexOf(SecondSource.AddNew());
             }
         }
 

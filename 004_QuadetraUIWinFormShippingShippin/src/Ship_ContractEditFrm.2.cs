@@ -176,47 +176,48 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             {
                 #region 按钮权限
                 // The review status drives the toolbar: "1" and any unknown value allow editing
-                // and submitting; "2" (submitted) allows withdrawing; "3" turns off the main menu
-                // and unlocks m_lk_str_Shengx. The Others flags are in item order, and the submit
-                // and withdraw handlers set the same patterns as "2" and "1".
+                // and submitting; "2" (submitted) allows approving or withdrawing; "3" shows the
+                // main menu (send transport task) and cancel-approve, and unlocks m_lk_str_Shengx.
+                // The Others flags are in item order (submit, approve, cancel-submit, cancel-approve),
+                // and the submit and withdraw handlers set the same patterns as "2" and "1".
                 switch (Convert.ToString(MainDataRow["str_Shenhzt"]).Trim())
                 {
                     case "1": //初始状态
                         ToolBarControlList["m_PMenu_mains"].ShowToolBarItem
-                            (OptionSwitch.ON);
-                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                            (OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON);
-                        ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
                             (OptionSwitch.OFF);
+                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
+                            (OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF);
+                        ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
+                            (OptionSwitch.ON);
 
                         m_lk_str_Shengx.Properties.ReadOnly = true;
                         break;                         				//复审
                     case "2":
                         ToolBarControlList["m_PMenu_mains"].ShowToolBarItem
-                           (OptionSwitch.ON);
+                           (OptionSwitch.OFF);
                         ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                            (OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.ON);
+                            (OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
                         ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
-                            (OptionSwitch.OFF);
+                            (OptionSwitch.ON);
                         m_lk_str_Shengx.Properties.ReadOnly = true;
                         break;                                 	//审批
                     case "3":
                         ToolBarControlList["m_PMenu_mains"].ShowToolBarItem
-                            (OptionSwitch.OFF);
+                            (OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                            (OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
+                            (OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.ON);
                         ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
-                            (OptionSwitch.OFF);
+                            (OptionSwitch.ON);
 
                         m_lk_str_Shengx.Properties.ReadOnly = false;
                         break;
                     default:
                         ToolBarControlList["m_PMenu_mains"].ShowToolBarItem
-                            (OptionSwitch.ON);
-                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                            (OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON);
-                        ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
                             (OptionSwitch.OFF);
+                        ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
+                            (OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF);
+                        ToolBarControlList["m_PMenu_Another"].ShowToolBarItem
+                            (OptionSwitch.ON);
 
                         m_lk_str_Shengx.Properties.ReadOnly = true;
                         break;
@@ -400,7 +401,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 MainDataRow["dat_Tijshrq"] = DateTime.Now;
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + DateTime.Now.ToString() + "  Submit!  " + m_Mem_str_ShenhDemo.Text.Trim();
                 ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                     (OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.ON);
+                     (OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.OFF);
                 BtnActionAfter();
             }
             try
@@ -468,7 +469,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 MainDataRow["dat_Tijshrq"] = DBNull.Value;
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + DateTime.Now.ToString() + "  Cancle Submit!  " + m_Mem_str_ShenhDemo.Text.Trim();
                 ToolBarControlList["m_PMenu_Others"].ShowToolBarItem
-                     (OptionSwitch.OFF, OptionSwitch.ON, OptionSwitch.ON, OptionSwitch.ON);
+                     (OptionSwitch.ON, OptionSwitch.OFF, OptionSwitch.OFF, OptionSwitch.OFF);
                 BtnActionAfter();
             }
             try

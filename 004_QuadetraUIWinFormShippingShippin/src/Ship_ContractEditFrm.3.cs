@@ -83,12 +83,11 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 // sent to the service uses one. The text shown can therefore differ from the
                 // stored text until the contract is reloaded.
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + System.DateTime.Now.ToString() + "  Pass!  " + m_Mem_str_ShenhDemo.Text.Trim();
-                // After approval the first three items of the other menu are enabled and the
-                // fourth is left as it is. The main menu goes the opposite way from the withdrawal
-                // handler.
-                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON,
-                                                                    OptionSwitch.ON,
-                                                                        OptionSwitch.ON,
+                // After approval only cancel-approve is left in the other menu, and the main menu
+                // (send transport task) shows; the withdrawal handler goes the opposite way.
+                ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF,
+                                                                    OptionSwitch.OFF,
+                                                                        OptionSwitch.OFF,
                                                                     OptionSwitch.ON);
                 ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON);
                 // The effective-status lookup can be edited only while the contract is approved.
@@ -161,13 +160,13 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 MainDataRow["str_Shenhr"] = "";
                 MainDataRow["dat_Tonggshrq"] = System.DBNull.Value;
                 MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID + "  " + System.DateTime.Now.ToString() + "  Cancle Pass!  " + m_Mem_str_ShenhDemo.Text.Trim();
-                // These settings reverse the approval handler: the first menu item is ignored, the
-                // fourth is enabled, and the main menu is enabled again.
+                // These settings reverse the approval handler: only submit is left in the other
+                // menu, and the main menu hides again.
                 ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON,
-                                                                    OptionSwitch.ON,
-                                                                        OptionSwitch.ON,
-                                                                    OptionSwitch.ON);
-                ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON);
+                                                                    OptionSwitch.OFF,
+                                                                        OptionSwitch.OFF,
+                                                                    OptionSwitch.OFF);
+                ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF);
                 m_lk_str_Shengx.Properties.ReadOnly = true;
                 BtnActionAfter();
             }

@@ -107,10 +107,10 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 MainDataRow["str_ShenhDemo"] = BaseFrm.CommonBase.GA_UserID + "  " + DateTime.Now.ToString() + "  Submit!  " + m_Mem_str_ShenhDemo.Text.Trim();
 
                 ToolBarPopupMenu ToolBarMenu = base.ToolBarControlList["m_PMenu_Others"];
-                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.ON,
-                                    BaseFrm.OptionSwitch.OFF,
-                                    BaseFrm.OptionSwitch.OFF,
-                                     BaseFrm.OptionSwitch.ON});
+                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.ON,
+                                     BaseFrm.OptionSwitch.OFF});
 
                 BtnActionAfter();
             }
@@ -164,10 +164,10 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
                 ToolBarPopupMenu ToolBarMenu = base.ToolBarControlList["m_PMenu_Others"];
 
-                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.OFF,
-                                    BaseFrm.OptionSwitch.ON,
-                                    BaseFrm.OptionSwitch.ON,
-                                     BaseFrm.OptionSwitch.ON});
+                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.OFF,
+                                     BaseFrm.OptionSwitch.OFF});
 
 
                 BtnActionAfter();
@@ -222,16 +222,16 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
                 ToolBarPopupMenu ToolBarMenu = base.ToolBarControlList["m_PMenu_Others"];
 
-                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.ON,
-                                    BaseFrm.OptionSwitch.ON,
-                                    BaseFrm.OptionSwitch.ON,
-                                    BaseFrm.OptionSwitch.OFF});
+                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.ON});
 
                 ToolBarPopupMenu ToolBarMenu1 = base.ToolBarControlList["m_PMenu_mains"];
 
                 ToolBarMenu1.ShowToolBarItem(new BaseFrm.OptionSwitch[] {  BaseFrm.OptionSwitch.ON,
                                      BaseFrm.OptionSwitch.ON,
-                                     BaseFrm.OptionSwitch.OFF});
+                                     BaseFrm.OptionSwitch.ON});
 
                 BtnActionAfter();
             }
@@ -287,16 +287,16 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
                 ToolBarPopupMenu ToolBarMenu = base.ToolBarControlList["m_PMenu_Others"];
 
-                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.OFF,
-                                    BaseFrm.OptionSwitch.ON,
-                                    BaseFrm.OptionSwitch.ON,
-                                    BaseFrm.OptionSwitch.ON});
+                ToolBarMenu.ShowToolBarItem(new BaseFrm.OptionSwitch[] { BaseFrm.OptionSwitch.ON,
+                                    BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.OFF,
+                                    BaseFrm.OptionSwitch.OFF});
 
                 ToolBarPopupMenu ToolBarMenu1 = base.ToolBarControlList["m_PMenu_mains"];
 
                 ToolBarMenu1.ShowToolBarItem(new BaseFrm.OptionSwitch[] {  BaseFrm.OptionSwitch.ON,
                                      BaseFrm.OptionSwitch.ON,
-                                     BaseFrm.OptionSwitch.ON});
+                                     BaseFrm.OptionSwitch.OFF});
 
                 BtnActionAfter();
             }

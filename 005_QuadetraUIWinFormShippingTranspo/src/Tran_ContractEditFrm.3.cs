@@ -278,7 +278,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 // filter text. This keeps a quote in an ID from ending the string literal early.
                 string tablecondition = "(str_UserID = '"
                                 + this.MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") + "') AND ("
-                                + "str_CompanyID = '" + "2061855" + "') AND ("
+                                + "str_CompanyID = '" + CommonBase.GA_CompanyID + "') AND ("
                                 + "str_DingcxyID = '" + MainDataRow["str_DingcxyID"].ToString().Trim().Replace("'", "''") + "')";
                 DataSet ds = CommonBase.MySystemService.GetAnyTableData(tablename, tablecondition, null);
                 CommonBase.ShowSoapSystemMsg();
@@ -310,7 +310,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     // the same record as the printed contract.
                     string MyTableFilter = "(str_UserID = '"
                                     + this.MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") + "') AND ("
-                                    + "str_CompanyID = '" + "2061855" + "') AND ("
+                                    + "str_CompanyID = '" + CommonBase.GA_CompanyID + "') AND ("
                                     + "str_DingcxyID = '" + MainDataRow["str_DingcxyID"].ToString().Trim().Replace("'", "''") + "')";
                     // The record type "3001002" tags sent mail for this kind of contract. The
                     // history screen filters on the same code, so the two values must stay equal.
@@ -368,7 +368,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                                 + this.MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") + "') AND ("
                                 + "str_RecordType = '3001002') AND ("
                                 + "str_RecordID = '" + MainDataRow["str_DingcxyID"].ToString().Trim().Replace("'", "''")
-                                + "') and (str_CompanyID = '" + "2061855" + "')";
+                                + "') and (str_CompanyID = '" + CommonBase.GA_CompanyID + "')";
             string[] fieldList = new string[] { "str_UserID", "str_FromEmail", "str_ToEmail", "Txt_Note", "Txt_Content", "dat_OnDataTime" };
             string[] keyList = new string[] { "str_UserID", "str_FromEmail", "str_ToEmail" };
             // Only the sender, recipient and user columns are passed as keys. The value 10 is

@@ -526,7 +526,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 // inside its quoted literal in the filter. For example, O'Neil becomes O''Neil.
                 DataSet ds = g.GetAnyTableData("Tran_VIEW_XiangyssxjPrint", "(str_UserID = '" +
                     this.MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") + "') AND (str_CompanyID = '" +
-                    "2061855" +
+                    CommonBase.GA_CompanyID +
                     "') AND (str_XunjID = '" +
                     this.MainDataRow["str_XunjID"].ToString().Trim().Replace("'", "''") + "')", null);
                 CommonBase.ShowSoapSystemMsg();
@@ -566,7 +566,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     string Clause = "(str_UserID = '" +
                        this.MainDataRow["str_UserID"].ToString().Trim().Replace("'", "''") +
                        "') AND (str_CompanyID = '" +
-                       "2061855" +
+                       CommonBase.GA_CompanyID +
                        "') AND (str_XunjID = '" +
                        this.MainDataRow["str_XunjID"].ToString().Trim().Replace("'", "''") +
                        "')";

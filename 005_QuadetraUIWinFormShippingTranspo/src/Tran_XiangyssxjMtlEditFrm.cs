@@ -765,7 +765,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             {
                 //主表
                 ds = CommonBase.MySystemService.GetAnyTableData("Tran_VIEW_XiangyssxjPrint", "(str_UserID = '" + EscapeFilterValue(MainDataRow["str_UserID"].ToString().Trim()) + 
-                    "') AND (str_CompanyID = '2061855') AND (str_XunjID = '" + EscapeFilterValue(MainDataRow["str_XunjID"].ToString().Trim()) + "')",null);
+                    "') AND (str_CompanyID = '" + EscapeFilterValue(CommonBase.GA_CompanyID) + "') AND (str_XunjID = '" + EscapeFilterValue(MainDataRow["str_XunjID"].ToString().Trim()) + "')",null);
                 CommonBase.ShowSoapSystemMsg();
                 return ds;
             }
@@ -803,7 +803,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     string strReportName = "Tran_XunjPrint_zh-CN.htm";
                     string strMailSubject = "";
                     SendMailFrm smf = new SendMailFrm(strPrittingTable, strReportName, strMailSubject, 
-                        "(str_UserID = '" + EscapeFilterValue(MainDataRow["str_UserID"].ToString().Trim()) + "') AND (str_CompanyID = '2061855') AND (str_XunjID = '" + EscapeFilterValue(MainDataRow["str_XunjID"].ToString().Trim()) + "')"
+                        "(str_UserID = '" + EscapeFilterValue(MainDataRow["str_UserID"].ToString().Trim()) + "') AND (str_CompanyID = '" + EscapeFilterValue(CommonBase.GA_CompanyID) + "') AND (str_XunjID = '" + EscapeFilterValue(MainDataRow["str_XunjID"].ToString().Trim()) + "')"
                             , "3001001", MainDataRow["str_XunjID"].ToString().Trim());
                     smf.ShowSelectLanguage = true;
                     smf.AllowSelectAddressee = true;
@@ -873,7 +873,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // email was sent.
             string strFilter = "(str_UserID = '" + EscapeFilterValue(MainDataRow["str_UserID"].ToString().Trim()) +
                 "') AND (str_RecordType = '3001001') AND (str_RecordID = '" + EscapeFilterValue(MainDataRow["str_XunjID"].ToString().Trim()) +
-                "') and (str_CompanyID = '2061855')";
+                "') and (str_CompanyID = '" + EscapeFilterValue(CommonBase.GA_CompanyID) + "')";
             string[] strCols = new string[] { "str_UserID", "str_FromEmail", "str_ToEmail", "Txt_Note", "Txt_Content", "dat_OnDataTime" };
 
             //Emai历史记录窗体

@@ -2195,7 +2195,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         if (blFlag)
                         {
                             Context += dr["str_Shangpm"].ToString() + ";";
-                            DtlBs.AddNew();
+                            DtlBs.Position = DtlBs.IndexOf(DtlBs.AddNew()); // as its twin in 008: Current is the new row (under Mono AddNew leaves Position where it was)
                             InitOtherSourceData(DtlBs);
                             ((System.Data.DataRowView)DtlBs.Current)[DtlField[0]] = dr["str_shangpID"].ToString();
                             ((System.Data.DataRowView)DtlBs.Current)[DtlField[1]] = dr["str_shangpm"].ToString();
@@ -2222,7 +2222,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         if (blFlag)
                         {
                             Context += ";" + dr["str_Shangpm"].ToString();
-                            DtlBs.AddNew();
+                            DtlBs.Position = DtlBs.IndexOf(DtlBs.AddNew()); // as its twin in 008: Current is the new row (under Mono AddNew leaves Position where it was)
                             InitOtherSourceData(DtlBs);
                             ((System.Data.DataRowView)DtlBs.Current)[DtlField[0]] = dr["str_shangpID"].ToString();
                             ((System.Data.DataRowView)DtlBs.Current)[DtlField[1]] = dr["str_shangpm"].ToString();

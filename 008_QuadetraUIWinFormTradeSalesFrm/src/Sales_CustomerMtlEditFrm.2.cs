@@ -147,7 +147,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 						if(NotHave)
 						{
 							Context+=dr["str_Shangpm"].ToString()+";";
-							DtlBs.AddNew();
+							// Mono's AddNew leaves Position on the old row (WinForms moves it to the new one).
+							DtlBs.Position=DtlBs.IndexOf(DtlBs.AddNew());
 							// Fills the company, customer, entry user, entry date and change count
 							// on the row AddNew just made Current. It must run before the ID and
 							// name are set and before EndEdit commits the row.
@@ -178,7 +179,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 						}
 						if(NotHave)
 						{   Context+=";"+dr["str_Shangpm"].ToString();
-							DtlBs.AddNew();
+							DtlBs.Position=DtlBs.IndexOf(DtlBs.AddNew());
 							InitOtherSourceData(DtlBs);
 							((DataRowView)DtlBs.Current)[DtlField[0]]=dr["str_ShangpID"].ToString();
 							((DataRowView)DtlBs.Current)[DtlField[1]]=dr["str_Shangpm"].ToString();

@@ -133,8 +133,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.m_GridSelect.AllowDrop = true;
             this.n_GridSelect.AllowDrop = true;
 
-            this.m_GridSelect.DoubleClick += new EventHandler(m_GridSelect_DoubleClick);
-            this.n_GridSelect.DoubleClick += new EventHandler(n_GridSelect_DoubleClick);
+            // The designer already hooks the lists' DoubleClick; hooked here as well, one double-click removed two rows.
 
             this.m_GridControl.MouseDown += new MouseEventHandler(m_GridControl_MouseDown);
             this.m_GridControl.MouseUp += new MouseEventHandler(m_GridControl_MouseUp);

@@ -4,6 +4,8 @@
 // "EditValue" (and on "Text"/"Checked"/"Image" in the derived editors) works both ways. A value the user
 // changes is written to the bound data at once: Mono's Form.Validate() does not validate the focused
 // control, so a binding that waited for validation would miss the last edit when a toolbar saves.
+// A value set by code is written at once too (WinForms' EndCurrentEdit takes it to the row; Mono's does
+// not); a value the binding itself reads into an editor is not written back.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -68,6 +70,33 @@ namespace DevExpress.XtraEditors
         public override void AddValueChanged(object component, EventHandler handler) { m_Inner.AddValueChanged(component, handler); }
         public override void RemoveValueChanged(object component, EventHandler handler) { m_Inner.RemoveValueChanged(component, handler); }
     }
+
+    /// <summary>An editor property as data binding sees it, counting the binding's writes into the editor
+    /// (BaseEdit.s_nBindingPush), so that only values set by code are written back to the bound row.</summary>
+    internal sealed class PushCountingPropertyDescriptor : PropertyDescriptor
+    {
+        private readonly PropertyDescriptor m_Inner;
+
+        public PushCountingPropertyDescriptor(PropertyDescriptor inner) : base(inner) { m_Inner = inner; }
+
+        public override Type ComponentType { get { return m_Inner.ComponentType; } }
+        public override Type PropertyType { get { return m_Inner.PropertyType; } }
+        public override bool IsReadOnly { get { return m_Inner.IsReadOnly; } }
+        public override TypeConverter Converter { get { return m_Inner.Converter; } }
+        public override bool CanResetValue(object component) { return m_Inner.CanResetValue(component); }
+        public override void ResetValue(object component) { m_Inner.ResetValue(component); }
+        public override bool ShouldSerializeValue(object component) { return m_Inner.ShouldSerializeValue(component); }
+        public override bool SupportsChangeEvents { get { return m_Inner.SupportsChangeEvents; } }
+        public override object GetValue(object component) { return m_Inner.GetValue(component); }
+        public override void SetValue(object component, object value)
+        {
+            BaseEdit.s_nBindingPush++;
+            try { m_Inner.SetValue(component, value); }
+            finally { BaseEdit.s_nBindingPush--; }
+        }
+        public override void AddValueChanged(object component, EventHandler handler) { m_Inner.AddValueChanged(component, handler); }
+        public override void RemoveValueChanged(object component, EventHandler handler) { m_Inner.RemoveValueChanged(component, handler); }
+    }
 }
 
 namespace DevExpress.XtraEditors.DXErrorProvider
@@ -119,6 +148,8 @@ namespace DevExpress.XtraEditors
         private int m_nUserEdit;
         private bool m_bUserChanged;
         private bool m_bWriting;
+        /// <summary>Binding writes into editors now running (any editor: a change one causes in another is not code's).</summary>
+        [ThreadStatic] internal static int s_nBindingPush;
 
         public BaseEdit()
         {
@@ -179,6 +210,14 @@ namespace DevExpress.XtraEditors
             m_EditValue = e.NewValue;
             if (m_nUserEdit > 0) m_bUserChanged = true;
             OnEditValueChanged();
+            // A value set by code (not typed, not read from the row) reaches the row as WinForms' EndCurrentEdit
+            // would take it there; Mono's does not.
+            if (m_nUserEdit == 0 && s_nBindingPush == 0 && !m_bWriting)
+            {
+                m_bWriting = true;
+                try { WriteBindings(); }
+                finally { m_bWriting = false; }
+            }
             return true;
         }
 
@@ -306,7 +345,7 @@ namespace DevExpress.XtraEditors
         private PropertyDescriptorCollection Adapt(PropertyDescriptorCollection props)
         {
             PropertyDescriptor[] list = new PropertyDescriptor[props.Count];
-            for (int i = 0; i < props.Count; i++) list[i] = GetBindingProperty(props[i]);
+            for (int i = 0; i < props.Count; i++) list[i] = new PushCountingPropertyDescriptor(GetBindingProperty(props[i]));
             return new PropertyDescriptorCollection(list, true);
         }
         #endregion

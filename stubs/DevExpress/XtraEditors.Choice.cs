@@ -570,9 +570,17 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             // The selection follows the value before the change is raised, so TextChanged handlers
-            // read the new SelectedItem.
-            UpdateSelectedIndex(FindIndex(EditValue));
+            // read the new SelectedItem; SelectedIndexChanged is raised once the text shows the new
+            // item (handlers read Text, e.g. the port dialog's country "English---Chinese").
+            int nOld = m_nSelectedIndex;
+            m_nSelectedIndex = FindIndex(EditValue);
             base.OnEditValueChanged();
+            if (nOld != m_nSelectedIndex)
+            {
+                int nNew = m_nSelectedIndex;
+                m_nSelectedIndex = nOld;
+                UpdateSelectedIndex(nNew);
+            }
         }
 
         protected internal override void OnPropertiesChanged()

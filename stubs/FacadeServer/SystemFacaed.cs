@@ -185,8 +185,8 @@ namespace FacadeServer
         }
 
         /// <summary>
-        /// For each item: a table with the key column FilterFiled[0] and text column FilterFiled[1], one row per
-        /// Filter value in the same order (a null value gives an empty row).
+        /// For each item: a table with the key column FilterFiled[0] and the further FilterFiled columns (text,
+        /// e.g. a customer's name, mail and credit limits), one row per Filter value in the same order (a null value gives an empty row).
         /// </summary>
         public DataSet GetSyncDataTable(SqlSyncDataCollection[] SqlSync)
         {
@@ -194,9 +194,9 @@ namespace FacadeServer
             foreach (SqlSyncDataCollection sc in SqlSync ?? new SqlSyncDataCollection[0])
             {
                 if (sc == null || string.IsNullOrEmpty(sc.TableName) || sc.FilterFiled == null || sc.FilterFiled.Length < 2) continue;
-                string strKey = sc.FilterFiled[0], strText = sc.FilterFiled[1];
+                string strKey = sc.FilterFiled[0];
                 List<object> values = (sc.Filter ?? new string[0]).Where(v => v != null).Distinct().Cast<object>().ToList();
-                DataTable dtFound = Db.GetRowsIn(sc.TableName, new[] { strKey, strText }, strKey, values, null);
+                DataTable dtFound = Db.GetRowsIn(sc.TableName, sc.FilterFiled, strKey, values, null);
                 DataTable dt = dtFound.Clone();
                 dt.TableName = string.IsNullOrEmpty(sc.ByName) ? sc.TableName : sc.ByName;
                 foreach (string v in sc.Filter ?? new string[0])
