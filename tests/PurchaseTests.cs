@@ -162,9 +162,12 @@ namespace Quadetra.Tests
                     var goods = new DataTable("Base_Shangp");
                     goods.Columns.Add("str_ShangpID"); goods.Columns.Add("str_Shangpm");
                     goods.Rows.Add("SP0002", "Copper wire");
+                    goods.Rows.Add("SP0001", "Steel pipe");
                     Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "sf_SelectedJingyfwGoodsDataEventHandle", new TableEventArgs(goods, "Current"))));
                     Assert.Empty(Click(edit, "OnSaveItemClick"));
                     Assert.Equal("Copper wire", Db("SELECT str_Chanpm FROM Pur_View_Providerjyfw_Win WHERE str_GongysID = @p0 AND str_ChanpID = 'SP0002'", strID));
+                    // Each product picked at once is a row of its own (not only the last one).
+                    Assert.Equal(2, Db("SELECT COUNT(*) FROM Pur_Providerjyfw WHERE str_GongysID = @p0", strID));
                     edit.Close();
                 }
                 list.Close();
@@ -298,6 +301,28 @@ namespace Quadetra.Tests
             // The print data (both report layouts read it).
             DataSet print = CommonBase.MySystemService.GetAnyTableData("Pur_View_EnquireBaob", string.Format("str_XunjID = '{0}'", strID), null);
             Assert.Equal("Second Mill", print.Tables[0].Rows[0]["str_Gongsmc"]);
+        }
+
+        [Fact]
+        public void Enquiry_PrintsFromTheLayoutOfTheChosenLanguage()
+        {
+            Exec("INSERT INTO Pur_EnquireMTL (str_CompanyID, str_XunjID, str_GongysID, str_UserID, dat_Xunjrq) VALUES ('0000000', 'T-PRN', 'GYS2026-001', 'ADMIN', '2026-02-01')");
+            Exec("INSERT INTO Pur_EnquireDTL (str_CompanyID, str_XunjID, str_ShangpID, num_Shul) VALUES ('0000000', 'T-PRN', 'SP0001', 10)");
+            using (var list = new Pur_EnquireMtlViewFrm())
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { list.Show(); Application.DoEvents(); }));
+                MoveTo(list, "str_XunjID", "T-PRN");
+                // The language dialog answers 0 (Chinese) or 1 (English): the preview is of that layout.
+                foreach (var lang in new[] { Tuple.Create(0, "Pur_Enquire_zh-CN"), Tuple.Create(1, "Pur_Enquire_en-GB") })
+                {
+                    var before = Application.OpenForms.Cast<Form>().ToList();
+                    Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "slf_SelectedLanguageEventHandle", lang.Item1); Application.DoEvents(); }));
+                    Form preview = Application.OpenForms.Cast<Form>().Except(before).Single();
+                    Assert.Equal(lang.Item2, preview.Text);
+                    preview.Close();
+                }
+                list.Close();
+            }
         }
 
         [Fact]

@@ -347,6 +347,8 @@ namespace Quadetra.Tests
             Assert.False(Sales.CreateNewPurSuggestion("Sale_KehxjMTL", new[] { "0000000", "2001", "SP0001" }, "0000000", "ADMIN", Users("Sys_User")));
             Assert.True(Sales.CreateNewPurSuggestion("Sale_KehxjMTL", new[] { "0000000", "2001", "SP0001" }, "0000000", "ADMIN", Users("Sys_User", "TEST")));
             Assert.Equal("TEST", Db("SELECT str_UserIDPur FROM Pur_SaleSuggestion WHERE str_KehxjID = '2001' AND str_Leib = 'Enquiry'"));
+            // The buyer finds it as a current purchase requirement (part 007's list).
+            Assert.Equal("SP0001 TEST", Db("SELECT str_ShangpID || ' ' || str_UserID FROM Pur_View_Suggestion_Win WHERE str_PurSuggestionID IN (SELECT str_PurSuggestionID FROM Pur_Sugesstion WHERE str_XunjdID = '2001')"));
             m_Client.Server.Host.Db.Execute("INSERT INTO Sale_SuggestionMTL (str_CompanyID, str_SaleSuggestionID, str_Saleyqzt, str_KehxjID, str_UserIDPur, str_UserIDTran) VALUES ('0000000', 'T-RE', '2', '2001', 'TEST', 'ADMIN')");
             Assert.True(Sales.ReEnquiry(new[] { "0000000", "2001", "SP0001" }, "0000000", "ADMIN", "T-RE", "Pur"));
             Assert.Equal("1", Db("SELECT str_Saleyqzt FROM Sale_SuggestionMTL WHERE str_SaleSuggestionID = 'T-RE'"));

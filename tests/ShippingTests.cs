@@ -310,6 +310,47 @@ namespace Quadetra.Tests
             }
         }
 
+        private static string[] Shown(object frm, params string[] items)
+        {
+            return items.Where(i => Field<DevExpress.XtraBars.BarButtonItem>(frm, i).Visibility == DevExpress.XtraBars.BarItemVisibility.Always).ToArray();
+        }
+
+        [Fact]
+        public void ApprovalMenus_OfferTheNextStepOnly()
+        {
+            string[] steps = { "m_BtnItem_Submit", "m_BtnItem_Pass", "m_BtnItem_CancleSub", "m_BtnItem_CanclePass" };
+            using (var list = new Ship_EnquiryMtlViewFrm())
+            using (var enquiry = OpenEnquiry(list, "3002"))
+            using (var quote = new Ship_QuoteEditFrm(Current(enquiry), Current(enquiry, "SecondDataRow"), "Ship_LanhbjMtl", EditType.Add))
+            {
+                Show(quote);
+                Assert.Empty(Click(quote, "OnSaveItemClick"));
+                Assert.Equal(new[] { "m_BtnItem_Submit" }, Shown(quote, steps));
+                Assert.Empty(Menu(quote, "m_BtnItem_Submit_ItemClick"));
+                Assert.Equal(new[] { "m_BtnItem_Pass", "m_BtnItem_CancleSub" }, Shown(quote, steps));
+                Assert.Empty(Menu(quote, "m_BtnItem_Pass_ItemClick"));
+                Assert.Equal(new[] { "m_BtnItem_CanclePass" }, Shown(quote, steps));
+                Assert.Equal(new[] { "m_BtnItem_CreatContact" }, Shown(quote, "m_BtnItem_CreatContact"));
+
+                // A new contract can only be submitted; its transport task is sent once it has passed.
+                using (var contract = new Ship_ContractEditFrm(Current(quote), Current(quote, "SecondDataRow"), "Ship_LanhhtMtl", EditType.Add))
+                {
+                    Show(contract);
+                    Assert.Empty(Click(contract, "OnSaveItemClick"));
+                    Assert.Equal(new[] { "m_BtnItem_Submit" }, Shown(contract, steps));
+                    Assert.Empty(Shown(contract, "m_BtnItem_SendYunsrw"));
+                    Assert.Empty(Menu(contract, "m_BtnItem_Submit_ItemClick"));
+                    Assert.Empty(Menu(contract, "m_BtnItem_Pass_ItemClick"));
+                    Assert.Equal(new[] { "m_BtnItem_CanclePass" }, Shown(contract, steps));
+                    Assert.Equal(new[] { "m_BtnItem_SendYunsrw", "m_BtnItem_SelectKeh" }, Shown(contract, "m_BtnItem_SendYunsrw", "m_BtnItem_SelectKeh"));
+                    contract.Close();
+                }
+                quote.Close();
+                enquiry.Close();
+                list.Close();
+            }
+        }
+
         [Fact]
         public void Requirement_MakesAQuoteFromItsLine_AndIsMarkedReplied()
         {

@@ -147,6 +147,9 @@ namespace DevExpress.XtraGrid.Views.Base
         private int m_nColumnsUpdate;
         private bool m_bSyncing;
         private CurrencyManager m_HookedManager;
+        /// <summary>The list's fields when the grid's columns were last made (Mono's DataGridView binds a column to the
+        /// field at the same place when the column is added, and keeps that place when the list is reset with other fields).</summary>
+        private string m_strBoundFields;
         private BaseEdit m_InplaceEditor;
         private GridColumn m_InplaceColumn;
         private int m_nInplaceRow = -1;
@@ -402,6 +405,22 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Manager_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded) FocusFirstRow();
+            // Another table in the same source (a list switching tables): the columns are made again, bound by name.
+            if ((e.ListChangedType == ListChangedType.Reset || e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
+                && FieldNames(m_HookedManager) != m_strBoundFields) SyncColumns();
+        }
+
+        private static string FieldNames(CurrencyManager cm)
+        {
+            var names = new System.Text.StringBuilder();
+            try
+            {
+                if (cm != null) foreach (PropertyDescriptor pd in cm.GetItemProperties()) names.Append(pd.Name).Append(';');
+            }
+            catch (Exception)
+            {
+            }
+            return names.ToString();
         }
 
         /// <summary>The bound list moved (toolbar, code): the grid's current row follows.</summary>
@@ -538,6 +557,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!order.Contains(column)) order.Add(column);
             }
             CurrencyManager manager = Manager;
+            m_strBoundFields = FieldNames(manager);
             int position = manager != null && manager.Count > 0 ? manager.Position : -1;
             m_bSyncing = true;
             try

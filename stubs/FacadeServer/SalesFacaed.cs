@@ -546,7 +546,10 @@ namespace FacadeServer
             using (SqliteTransaction tran = conn.BeginTransaction())
             {
                 foreach (string strBuyer in users)
+                {
                     AddPurRequest(conn, tran, strCompanyID, strKeyField[1], strKeyField[2], null, strBuyer, null, strUserID, "Enquiry");
+                    AddPurSuggestion(conn, tran, strKeyField[0], strKeyField[1], strKeyField[2], strBuyer, strUserID);
+                }
                 tran.Commit();
             }
             return true;
@@ -559,6 +562,10 @@ namespace FacadeServer
             using (SqliteTransaction tran = conn.BeginTransaction())
             {
                 AddPurRequest(conn, tran, strCompanyID, strKeyField[1], strKeyField[2], null, null, null, strUserID, "System");
+                // The system's buyer is the product's manager (Base_Shangp.str_Chanpjl), else the sender.
+                object oManager = Db.Scalar(conn, tran, "SELECT str_Chanpjl FROM Base_Shangp WHERE str_ShangpID = @p0", strKeyField[2]);
+                AddPurSuggestion(conn, tran, strKeyField[0], strKeyField[1], strKeyField[2],
+                    oManager == null || oManager == DBNull.Value || Convert.ToString(oManager) == "" ? strUserID : Convert.ToString(oManager), strUserID);
                 tran.Commit();
             }
             return true;
@@ -708,6 +715,24 @@ namespace FacadeServer
         {
             Db.Execute(conn, tran, "INSERT INTO Pur_SaleSuggestion (str_CompanyID, str_KehxjID, str_ShangpID, str_SaleSuggestionID, str_UserID, str_UserIDPur, str_UserIDTran, str_Fenpr, str_Leib, dat_Fenpsj) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p4, @p7, @p8)",
                 strCompanyID, strKehxjID, strShangpID, strSaleSuggestionID, strUserID, strPur, strTran, strLeib, DateTime.Now);
+        }
+
+        /// <summary>
+        /// The purchase requirement (Pur_Sugesstion, current, draft) that the buyer strBuyer sees in part 007's list, made from
+        /// the enquiry item {company, KehxjID, ShangpID}: project, ports, terms and dates from the enquiry, quantity, unit,
+        /// transport mode and packing from the item.
+        /// </summary>
+        private void AddPurSuggestion(SqliteConnection conn, SqliteTransaction tran, string strCompanyID, string strKehxjID, string strShangpID,
+            string strBuyer, string strUserID)
+        {
+            string strID = NextNumber(conn, tran, "PurDataTableType").ToString();
+            Db.Execute(conn, tran, "INSERT INTO Pur_Sugesstion (str_CompanyID, str_PurSuggestionID, str_XunjdID, str_ProjectID, str_ShangpID, str_Shangpm, str_Mudg, " +
+                "str_Jiagtk, str_Fuktk, dat_Youxq, num_Shul, str_Danw, str_Yunsfs, str_Baoz, str_UserIDSales, str_UserID, dat_Fenprq, str_Shenhzt, str_Fasjyzt, int_flag, int_Jilxgcs) " +
+                "SELECT m.str_CompanyID, @p0, m.str_KehxjID, m.str_ProjectID, d.str_ShangpID, s.str_Shangpm, m.str_Mudg, m.str_Jiagtk, m.str_Fuktk, m.dat_Youxq, " +
+                "d.num_Shul, d.str_Shuldw, d.str_Yunsfs, d.str_Baoz, @p1, @p2, @p3, '1', '1', 1, 0 " +
+                "FROM Sale_KehxjMTL m JOIN Sale_KehxjDTL d ON d.str_CompanyID = m.str_CompanyID AND d.str_KehxjID = m.str_KehxjID " +
+                "LEFT JOIN Base_Shangp s ON s.str_ShangpID = d.str_ShangpID WHERE m.str_CompanyID = @p4 AND m.str_KehxjID = @p5 AND d.str_ShangpID = @p6 LIMIT 1",
+                strID, strUserID, strBuyer, DateTime.Now, strCompanyID, strKehxjID, strShangpID);
         }
 
         #endregion

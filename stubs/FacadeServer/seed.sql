@@ -946,7 +946,25 @@ INSERT INTO Sys_LanguageContent (str_Identifiers, str_Chinese, str_Language1) VA
   ('STR_Pur_SuggestionEdit_str_Caigfkfs', '请填写采购付款方式！', 'Please enter the purchase payment mode.'),
   ('STR_Pur_SuggestionEdit_str_Biz', '请填写币种！', 'Please enter the currency.'),
   ('STR_Pur_SuggestionEdit_str_xiangx', '请填写详细说明！', 'Please enter the container details.'),
-  ('STR_Pur_SuggestionEdit_dat_YouxqPur', '请填写要求供应商最晚报价时间！', 'Please enter the latest quote date for the supplier.');
+  ('STR_Pur_SuggestionEdit_dat_YouxqPur', '请填写要求供应商最晚报价时间！', 'Please enter the latest quote date for the supplier.'),
+  ('STR_Pur_Common_ChangeProduct', '确定要更换商品吗？', 'Change the product?'),
+  ('STR_Pur_Common_ChangeProvider', '确定要更换供应商吗？', 'Change the supplier?'),
+  ('STR_Pur_Common_Copid', '该供应商已复制为客户。', 'This supplier was already copied as a customer.'),
+  ('STR_Pur_Common_FOB_Error', '价格条款不是FOB时必须填写起运港！', 'Enter the port of loading when the price terms are not FOB.'),
+  ('STR_Pur_Common_LostSelData', '没有接收选择数据的窗口。', 'No window takes the chosen data.'),
+  ('STR_Pur_Common_PortIsNotNull', '请填写起运港！', 'Please enter the port of loading.'),
+  ('STR_Pur_Common_ProviderToCustomer', '确定要把该供应商复制为客户吗？', 'Copy this supplier as a customer?'),
+  ('STR_Pur_Common_RecordsError', '取编号失败！', 'No number could be had.'),
+  ('STR_Pur_Common_SelProvider', '请选择供应商！', 'Please choose a supplier.'),
+  ('STR_Pur_Common_SendSaleTranSuggestion', '发送销售运价要求', 'Send to sales and forwarder'),
+  ('STR_Pur_Common_Update', '更新(&U)', 'Update'),
+  ('STR_Pur_ContractLTView_m_RadGrp0', '未审核', 'Not passed'),
+  ('STR_Pur_ContractLTView_m_RadGrp1', '已审核', 'Passed'),
+  ('STR_Pur_WebProviderQuoteEdit_CustomerInfor', '客户信息', 'Customer'),
+  ('STR_Pur_WebProviderQuoteEdit_CustomerQuoteInfor', '报价客户详细信息', 'Quoting customer'),
+  ('STR_Pur_WebProviderQuoteEdit_MainInfor', '主要信息', 'Main'),
+  ('STR_Pur_WebProviderQuoteEdit_ProductInfor', '产品信息', 'Product'),
+  ('STR_Pur_WebProviderQuoteEdit_RelationInfor', '相关信息', 'Related');
 -- Captions of the sales windows (LoadLocalLanguage keys): the Chinese text the forms' designer code carries, an
 -- English one from the control's name; the window titles in English.
 INSERT INTO Sys_LanguageContent (str_Identifiers, str_Chinese, str_Language1) VALUES
@@ -1128,8 +1146,8 @@ INSERT INTO Sys_LanguageContent (str_Identifiers, str_Chinese, str_Language1) VA
   ('STR_Sales_Common_ReSendVerifyBill', '确定要重新发送审核单吗？', 'Send the verify bill again?'),
   ('STR_Sales_Common_RecordsError', '记录错误！', 'The record is wrong.'),
   ('STR_Sales_Common_SameName', '合同名称已存在！', 'A contract of that name exists.'),
-  ('STR_Sales_Common_SendTask', '确定要发送任务吗？', 'Send the tasks?'),
-  ('STR_Sales_Common_SendVerifyBill', '确定要发送审核单吗？', 'Send the verify bill?'),
+  ('STR_Sales_Common_SendTask', '发送任务', 'Send tasks'),
+  ('STR_Sales_Common_SendVerifyBill', '发送审核单', 'Send verify bill'),
   ('STR_Sales_Common_UnSelfPass', '不能审核自己的单据！', 'You cannot pass your own record.'),
   ('STR_Sales_Common_Update', '确定(&O)', 'OK'),
   ('STR_Sales_ContractDtl_CostPrint', '打印成本单', 'Print cost sheet'),
