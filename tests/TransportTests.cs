@@ -54,6 +54,16 @@ namespace Quadetra.Tests
             return mi.Invoke(o, args);
         }
 
+        private static T Field<T>(object o, string strName)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            return default(T);
+        }
+
         private static DataRow Current(object frm)
         {
             return (DataRow)typeof(PageDataBaseFrm).GetProperty("MainDataRow", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm, null);
@@ -263,6 +273,41 @@ namespace Quadetra.Tests
             Assert.Equal("1", Db("SELECT str_Zhuangt FROM Tran_Contractshd WHERE str_ShenhID = '6004'"));
             Assert.Equal("Route checked", Db("SELECT txt_Shenhbz FROM Tran_Contractshd WHERE str_ShenhID = '6004'"));
             Assert.False(Tran.ConApprovelPass(Company, "ADMIN", "6004", "OTHER", ""));
+        }
+
+        [Fact]
+        public void EnquiryList_OpensTheEnquiry_WithItsCarrierContact()
+        {
+            Tran_XiangyssxjMtlViewFrm list = null;
+            ClientFixture.CloseMessages(() => { list = new Tran_XiangyssxjMtlViewFrm(); list.Show(); Application.DoEvents(); });
+            using (list)
+            {
+                ClientFixture.CloseMessages(() => { Field<DevExpress.XtraEditors.RadioGroup>(list, "m_RadGrp_FromWhere").SelectedIndex = 1; Application.DoEvents(); });
+                Assert.Equal("7991", Page(list).Rows[0]["str_XunjID"]); // seeded enquiry for a shipping requirement
+                var shown = ClientFixture.CloseMessages(() => { Call(list, "Tran_XiangyssxjMtlViewFrm_ShowEditForm", list, null); Application.DoEvents(); });
+                Tran_XiangyssxjMtlEditFrm edit = Application.OpenForms.OfType<Tran_XiangyssxjMtlEditFrm>().Single();
+                Assert.Empty(shown);
+                Assert.Equal("Mr. Wave", Field<DevExpress.XtraEditors.TextEdit>(edit, "m_edt_str_Fuzer").Text);
+                ClientFixture.CloseMessages(() => { edit.Close(); edit.Dispose(); list.Close(); });
+            }
+        }
+
+        [Fact]
+        public void CarrierOverview_SwitchedToQuotes_ShowsEachValueInItsColumn()
+        {
+            Tran_YunssProFrm frm = null;
+            ClientFixture.CloseMessages(() => { frm = new Tran_YunssProFrm("5001"); frm.Show(); Application.DoEvents(); });
+            using (frm)
+            {
+                ClientFixture.CloseMessages(() => { Field<DevExpress.XtraEditors.CheckEdit>(frm, "checkEdit_Baoj").Checked = true; Application.DoEvents(); });
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(frm, "m_GridControl").Controls.OfType<DataGridView>().First(); // the main rows (the detail rows come second)
+                foreach (string strField in new[] { "str_ToubID", "str_Chuand" })
+                {
+                    DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == strField);
+                    Assert.Equal(Page(frm).Rows[0][strField], grid.Rows[0].Cells[column.Index].Value);
+                }
+                ClientFixture.CloseMessages(() => frm.Close());
+            }
         }
 
         [Fact]

@@ -545,12 +545,13 @@ namespace Quadetra.UI.WinForm.BaseFrm
                         // FileStream has no effect.
                         fs.Dispose();
 
-                        Process.Start(HtmFile[m_MailParams.HtmlName]);
-
                         // Records that a document is attached, so the timer re-enables Send after
-                        // a send only when a document exists.
+                        // a send only when a document exists. Set before the file is shown: where no
+                        // viewer opens it (Mono refuses to start a document) the bill is still sent.
                         m_bIsBill = true;
                         m_BarItem_Send.Enabled = true;
+
+                        Process.Start(HtmFile[m_MailParams.HtmlName]);
 
                     }
                     #endregion

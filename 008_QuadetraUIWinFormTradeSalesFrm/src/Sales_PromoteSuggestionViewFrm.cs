@@ -78,7 +78,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                         ToolBarControlList.Enable = true;
                         // Any state other than ended ("1") shows the end button; ended rows hide
                         // it via ShowAll below.
-                        ToolBarControlList["m_PMenu_PromoteSuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_EndPromoteSuggestion }, OptionSwitch.OFF);
+                        ToolBarControlList["m_PMenu_PromoteSuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_EndPromoteSuggestion }, OptionSwitch.ON);
 
                         if (Convert.ToString(MainDataRow["str_Cuxyqzt"]).Trim() == "2")
                         {
@@ -89,7 +89,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     }
                     else
                     {
-                        ToolBarControlList["m_PMenu_PromoteSuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_EndPromoteSuggestion }, OptionSwitch.ON);
+                        ToolBarControlList["m_PMenu_PromoteSuggestion"].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_EndPromoteSuggestion }, OptionSwitch.OFF);
                     }
 
 
