@@ -190,6 +190,22 @@ namespace Quadetra.Tests
             Assert.Equal(1, Db("SELECT COUNT(*) FROM Sale_CustomerMTL WHERE str_KehuID = '1001'"));
         }
 
+        [Fact]
+        public void UserPicker_OneDoubleClickOnTheChosenList_RemovesOneUser()
+        {
+            var frm = new Sales_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "(str_Isywry = 'Y')", new[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_GroupName" }, "str_UserID", "str_UserName", "str_GroupName", false, "OK");
+            using (frm)
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { frm.Show(); Application.DoEvents(); }));
+                foreach (string u in new[] { "TEST", "ADMIN" }) { MoveTo(frm, "str_UserID", u); Call(frm, "OnGridControl_DoubleClick"); }
+                DataTable chosen = Field<DataTable>(frm, "m_dtTarget");
+                Assert.Equal(2, chosen.Rows.Count);
+                Call(Field<DevExpress.XtraGrid.GridControl>(frm, "m_GridSelect"), "OnDoubleClick", EventArgs.Empty);
+                Assert.Equal(1, chosen.Rows.Count);
+                frm.Close();
+            }
+        }
+
         private static SalesFacaed Sales { get { return CommonGenerator.MyService; } }
 
         private static DataSet Users(string strTable, params string[] users)
@@ -330,6 +346,22 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void PromotionRequirementList_OffersEndForAnOpenRequirement_AndEndsIt()
+        {
+            m_Client.Server.Host.Db.Execute("UPDATE Sale_CuxSuggestion SET str_Cuxyqzt = '0' WHERE str_CuxyqID = 'CX2026-001'");
+            using (var list = Open<Sales_PromoteSuggestionViewFrm>())
+            {
+                MoveTo(list, "str_CuxyqID", "CX2026-001");
+                Call(list, "ControlState");
+                Assert.NotEqual(DevExpress.XtraBars.BarItemVisibility.Never, Field<DevExpress.XtraBars.BarButtonItem>(list, "m_BtnItem_EndPromoteSuggestion").Visibility);
+                Assert.Equal(new[] { "确定要结束此促销要求吗？", CommonBase.STR_OperatorSuccess },
+                    ClientFixture.CloseMessages(() => Call(list, "m_BtnItem_EndPromoteSuggestion_ItemClick", null, null), DialogResult.Yes).ToArray());
+                list.Close();
+            }
+            Assert.Equal("1", Db("SELECT str_Cuxyqzt FROM Sale_CuxSuggestion WHERE str_CuxyqID = 'CX2026-001'"));
+        }
+
+        [Fact]
         public void CustomerToSupplier_OnceOnly_AndOwnerChange()
         {
             Assert.Equal("Success", Sales.CustomerToProvider(new[] { "0000000", "1001" }, "0000000", "ADMIN"));
@@ -432,6 +464,26 @@ namespace Quadetra.Tests
                 Assert.Contains("Steel pipe", texts);
                 Assert.Contains("Hamburg Metals GmbH", texts);
                 preview.Close();
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void ContractList_OffersTheNextApprovalStep()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Sale_ContractMTL (str_CompanyID, str_WaixhtID, str_WaixhtName, str_KehuID, str_Effect, str_Shenhzt, str_ProjectID, str_UserID) VALUES ('0000000', 'T-MNU', 'Menus', '1001', 'a', '1', 'P2026-002', 'ADMIN')");
+            using (var list = Open<Sales_ContractMtlViewFrm>())
+            {
+                MoveTo(list, "str_WaixhtID", "T-MNU");
+                Func<string, bool> shown = name => Field<DevExpress.XtraBars.BarButtonItem>(list, name).Visibility != DevExpress.XtraBars.BarItemVisibility.Never;
+                Call(list, "ControlState");
+                Assert.True(shown("m_BtnItem_SendCheckNote"));
+                Assert.False(shown("m_BtnItem_PassLookThrough") || shown("m_BtnItem_CancelLookThrough"));
+                Current(list)["str_Shenhzt"] = "3"; // passed: cancel, mail and (with a project) effective are offered
+                Call(list, "ControlState");
+                Assert.True(shown("m_BtnItem_CancelLookThrough") && shown("m_BtnItem_SendEmail") && shown("m_BtnItem_LetEffect"));
+                Assert.False(shown("m_BtnItem_PassLookThrough"));
+                Current(list).RejectChanges();
                 list.Close();
             }
         }

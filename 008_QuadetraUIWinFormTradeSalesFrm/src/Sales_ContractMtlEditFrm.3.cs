@@ -93,48 +93,48 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     ToolBarControlList.Enable = true;
 
-                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.ON);
-                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendEmail }, OptionSwitch.ON);
+                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.OFF);
+                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
                     // The approval state picks which menu items show: "0" and "1" before submit,
                     // "2" submitted, "3" passed. Any other value is handled like "1".
                     switch (Convert.ToString(this.MainDataRow["str_Shenhzt"]).Trim())
                     {
                         case "0":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote }, OptionSwitch.OFF);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.ON);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
                             break;
                         case "1":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote }, OptionSwitch.OFF);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.ON);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
                             break;
                         case "2":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.ON);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_PassLookThrough }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                             // Once submitted or passed, the product name can no longer be edited.
                             this.m_edt_str_Shangpm.Enabled = false;
                             break;
                         case "3":
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough }, OptionSwitch.ON);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendEmail }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote, this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendEmail }, OptionSwitch.ON);
                             this.m_edt_str_Shangpm.Enabled = false;
                             // In state "3", str_Effect "b" locks the record: Save and Delete are
-                            // turned off, and SendTasks is offered only while no project id is
+                            // turned off, and SendTasks is offered only once a project id is
                             // set.
                             if (Convert.ToString(this.MainDataRow["str_Effect"]).Trim() == "b")
                             {
-                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.ON);
+                                ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.OFF);
                                 if (Convert.ToString(this.MainDataRow["str_ProjectID"]).Trim().Length == 0)
                                 {
-                                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.ON);
+                                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.OFF);
                                 }
                                 else
                                 {
-                                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.OFF);
+                                    ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.ON);
                                 }
                                 this.m_tsDelete.Enabled = false;
                                 this.m_tsSave.Enabled = false;
@@ -143,22 +143,22 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                             {
                                 if (Convert.ToString(this.MainDataRow["str_ProjectID"]).Trim().Length == 0)
                                 {
-                                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.ON);
+                                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.OFF);
                                 }
                                 else
                                 {
-                                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.OFF);
+                                    ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_LetEffect }, OptionSwitch.ON);
                                 }
-                                ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.ON);
+                                ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendTasks }, OptionSwitch.OFF);
                                 this.m_tsDelete.Enabled = true;
                                 this.m_tsSave.Enabled = true;
 
                             }
                             break;
                         default:
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote }, OptionSwitch.OFF);
-                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.ON);
-                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SendCheckNote }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_ReSendCheckNote, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough, this.m_BtnItem_LetEffect }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_SelectCustomer }, OptionSwitch.ON);
                             break;
                     }
                     this.OnSetControlPower();

@@ -102,48 +102,48 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 				if(MainDataRow!=null && Convert.ToString(MainDataRow["str_WaixhtID"]).Trim().Length!=0)
 				{
 					this.ToolBarControlList.Enable =true;	
-					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.ON);
-					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendEmail},OptionSwitch.ON);
+					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.OFF);
+					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendEmail},OptionSwitch.OFF);
 
 					// The review status codes match what LkThrough writes: cancel sets 1, submit
-					// sets 2 and pass sets 3. Status 0 and any unknown code both allow a first
-					// send but block the customer change.
+					// sets 2 and pass sets 3. Status 0 offers the re-send, 1 and any unknown code
+					// the first send; both allow the customer change.
 					switch(Convert.ToString(MainDataRow["str_Shenhzt"]).Trim())
 					{
 						case "0":
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote},OptionSwitch.OFF);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.ON);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.ON);
 							break;
 						case "1":
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote},OptionSwitch.OFF);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.ON);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.ON);
 							break;
 						case "2":
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.ON);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_PassLookThrough},OptionSwitch.OFF);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.ON);							
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_PassLookThrough},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.OFF);							
 							break;
-						// Status 3 is passed review. Only here can email be blocked and delete or
+						// Status 3 is passed review. Only here is email offered and delete or
 						// save be switched.
 						case "3":
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough},OptionSwitch.ON);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_CancelLookThrough},OptionSwitch.OFF);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.ON);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendEmail},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_CancelLookThrough},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendEmail},OptionSwitch.ON);
 							// Effect "b" means the contract is in effect, so delete and save are
-							// locked. Tasks can then be sent only while no project ID is set.
+							// locked. Tasks can then be sent only once a project ID is set.
 							if(Convert.ToString(MainDataRow["str_Effect"]).Trim()=="b")
 							{
-								this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.ON);
+								this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.OFF);
 								if(Convert.ToString(MainDataRow["str_ProjectID"]).Trim().Length==0)
 								{
-									this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.ON);									
+									this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.OFF);									
 								}
 								else
 								{
-									this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.OFF);	
+									this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.ON);	
 								}
 								// Delete and save are changed only in the status 3 branch. Other
 								// statuses keep whatever state the last status 3 row left.
@@ -153,24 +153,24 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 							else
 							{
 								// For a passed contract that is not yet in effect, making it
-								// effective is allowed only while no project ID is set.
+								// effective is allowed only once a project ID is set.
 								if(Convert.ToString(MainDataRow["str_ProjectID"]).Trim().Length==0)
-								{
-									this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.ON);
-								}
-								else
 								{
 									this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.OFF);
 								}
-								this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.ON);
+								else
+								{
+									this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_LetEffect},OptionSwitch.ON);
+								}
+								this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.OFF);
 								this.m_tsDelete.Enabled=true;
 								this.m_tsSave.Enabled=true;
 							}
 							break;
 						default:
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote},OptionSwitch.OFF);
-							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.ON);
-							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.OFF);							
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote},OptionSwitch.ON);
+							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough,this.m_BtnItem_CancelLookThrough,this.m_BtnItem_LetEffect},OptionSwitch.OFF);
+							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.ON);							
 							break;
 					}
 					// The permission settings are applied last, so they can still disable items
