@@ -386,6 +386,9 @@ namespace Quadetra.Tests
             Assert.Equal("1", Db("SELECT str_Saleyqzt FROM Sale_SuggestionMTL WHERE str_SaleSuggestionID = 'T-RE'"));
             Assert.Equal("TEST", Db("SELECT str_UserIDPur FROM Pur_SaleSuggestion WHERE str_SaleSuggestionID = 'T-RE'"));
             Assert.Null(Db("SELECT str_UserIDTran FROM Pur_SaleSuggestion WHERE str_SaleSuggestionID = 'T-RE'"));
+            Assert.True(Sales.ReEnquiry(new[] { "0000000", "2001", "SP0001" }, "0000000", "ADMIN", "T-RE", "Tran"));
+            // The transport user finds it among the transport requirements from sales (part 005's list).
+            Assert.Equal("ADMIN SP0001", Db("SELECT str_UserID || ' ' || str_ShangpID FROM Tran_VIEW_Yunsyq_Win WHERE str_XiaosdbID = 'T-RE' AND str_Visible = '1'"));
         }
 
         [Fact]
@@ -486,6 +489,28 @@ namespace Quadetra.Tests
                 Current(list).RejectChanges();
                 list.Close();
             }
+        }
+
+        [Fact]
+        public void ContractList_SendVerifyBill_SubmitsTheContract_SoPassIsOffered()
+        {
+            var db = m_Client.Server.Host.Db;
+            db.Execute("INSERT INTO Sale_ContractMTL (str_CompanyID, str_WaixhtID, str_WaixhtName, str_KehuID, str_Effect, str_Shenhzt, str_UserID) VALUES ('0000000', 'T-SUB', 'Submit', '1001', 'a', '1', 'ADMIN')");
+            db.Execute("INSERT INTO Sale_ContractDTL (str_CompanyID, str_WaixhtID, str_ShangpID, num_Shul, str_UserID) VALUES ('0000000', 'T-SUB', 'SP0001', 10, 'ADMIN')");
+            using (var list = Open<Sales_ContractMtlViewFrm>())
+            {
+                MoveTo(list, "str_WaixhtID", "T-SUB");
+                DataSet both = Users("Pur_Contractshd", "TEST");
+                both.Tables.Add(Users("Tran_Contractshd", "ADMIN").Tables[0].Copy());
+                typeof(Sales_ContractMtlViewFrm).GetField("strEventHandle", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(list, "Verify");
+                Assert.Equal(new[] { CommonBase.STR_SendSuccess }, ClientFixture.CloseMessages(() => Call(list, "senduser_SelectedDatasEventHandle", both)).ToArray());
+                Call(list, "OnRefreshItemClick", null, null);
+                MoveTo(list, "str_WaixhtID", "T-SUB");
+                Call(list, "ControlState");
+                Assert.NotEqual(DevExpress.XtraBars.BarItemVisibility.Never, Field<DevExpress.XtraBars.BarButtonItem>(list, "m_BtnItem_PassLookThrough").Visibility);
+                list.Close();
+            }
+            Assert.Equal("2", Db("SELECT str_Shenhzt FROM Sale_ContractMTL WHERE str_WaixhtID = 'T-SUB'"));
         }
 
         [Fact]

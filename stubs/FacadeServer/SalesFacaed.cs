@@ -586,6 +586,9 @@ namespace FacadeServer
                 AddPurRequest(conn, tran, strCompanyID, strKeyField[1], strKeyField[2], strSaleSuggetionID,
                     strParams == "Tran" ? null : Convert.ToString(s["str_UserIDPur"]), strParams == "Pur" ? null : Convert.ToString(s["str_UserIDTran"]),
                     strUserID, "Re" + strParams);
+                // The answering users get the item again as a requirement of their own part's list.
+                if (strParams != "Tran") AddPurSuggestion(conn, tran, strKeyField[0], strKeyField[1], strKeyField[2], Convert.ToString(s["str_UserIDPur"]), strUserID);
+                if (strParams != "Pur") AddTranSuggestion(conn, tran, strKeyField[0], strKeyField[1], strKeyField[2], Convert.ToString(s["str_UserIDTran"]), strSaleSuggetionID);
                 Db.Execute(conn, tran, "UPDATE Sale_SuggestionMTL SET str_Saleyqzt = '1' WHERE str_CompanyID = @p0 AND str_SaleSuggestionID = @p1",
                     strKeyField[0], strSaleSuggetionID);
                 tran.Commit();
@@ -605,7 +608,9 @@ namespace FacadeServer
         /// <summary>As ContractSendTask, for the verify bills (a second sending replaces the earlier bills).</summary>
         public bool ContractSendVerifyBill(string[] strKeyField, string strCompanyID, string strUserID, DataSet dsUser)
         {
-            return SendToPurAndTran(strKeyField, strCompanyID, strUserID, dsUser, "Verify");
+            // Sending the approval sheets submits the contract (state 2), where its pass is offered.
+            return SendToPurAndTran(strKeyField, strCompanyID, strUserID, dsUser, "Verify")
+                && LookThrough("Sale_ContractMTL", "str_WaixhtID", strKeyField, strUserID, "Up");
         }
 
         private bool SendToPurAndTran(string[] strKeyField, string strCompanyID, string strUserID, DataSet dsUser, string strLeib)
@@ -733,6 +738,22 @@ namespace FacadeServer
                 "FROM Sale_KehxjMTL m JOIN Sale_KehxjDTL d ON d.str_CompanyID = m.str_CompanyID AND d.str_KehxjID = m.str_KehxjID " +
                 "LEFT JOIN Base_Shangp s ON s.str_ShangpID = d.str_ShangpID WHERE m.str_CompanyID = @p4 AND m.str_KehxjID = @p5 AND d.str_ShangpID = @p6 LIMIT 1",
                 strID, strUserID, strBuyer, DateTime.Now, strCompanyID, strKehxjID, strShangpID);
+        }
+
+        /// <summary>
+        /// The transport requirement from sales (Tran_Yunsyq, visible, not answered) for the transport user strTranUser, made
+        /// from the enquiry item {company, KehxjID, ShangpID} of the sales requirement strSaleSuggestionID.
+        /// </summary>
+        private void AddTranSuggestion(SqliteConnection conn, SqliteTransaction tran, string strCompanyID, string strKehxjID, string strShangpID,
+            string strTranUser, string strSaleSuggestionID)
+        {
+            string strID = NextNumber(conn, tran, "TransportID").ToString();
+            Db.Execute(conn, tran, "INSERT INTO Tran_Yunsyq (str_CompanyID, str_YunsyqID, str_ProjectID, str_XunjdID, str_XiaosdbID, str_ShangpID, str_Shangpm, str_Mudg, " +
+                "num_Shul, str_Danw, str_Yunsfs, str_Baoz, str_UserID, dat_Yunjfpsj, str_Visible, str_Fasjyzt) " +
+                "SELECT m.str_CompanyID, @p0, m.str_ProjectID, m.str_KehxjID, @p1, d.str_ShangpID, s.str_Shangpm, m.str_Mudg, d.num_Shul, d.str_Shuldw, d.str_Yunsfs, d.str_Baoz, @p2, @p3, '1', '1' " +
+                "FROM Sale_KehxjMTL m JOIN Sale_KehxjDTL d ON d.str_CompanyID = m.str_CompanyID AND d.str_KehxjID = m.str_KehxjID " +
+                "LEFT JOIN Base_Shangp s ON s.str_ShangpID = d.str_ShangpID WHERE m.str_CompanyID = @p4 AND m.str_KehxjID = @p5 AND d.str_ShangpID = @p6 LIMIT 1",
+                strID, strSaleSuggestionID, strTranUser, DateTime.Now, strCompanyID, strKehxjID, strShangpID);
         }
 
         #endregion
