@@ -119,6 +119,7 @@ namespace Quadetra.Tests
             public DataTable Page { get { return MainDataTable; } }
             public string SentFilter { get { return WPI.Filter; } }
             public void NextPage() { OnNext(); }
+            public void SelectRow(int nRow) { m_Source.Position = nRow; }
             public void QueryFirstBox(string strText) { m_edtOne.Text = strText; OnQuery(); }
             public void AdvancedQuery(string strSql) { OnExtractSqlString(strSql); }
             public bool HasBarItem(string strName) { return barManager.Items.Cast<DevExpress.XtraBars.BarItem>().Any(i => i.Name == strName); }
@@ -142,7 +143,11 @@ namespace Quadetra.Tests
                 Assert.Contains("str_CompanyID = '0000000'", frm.SentFilter);
                 Assert.Contains("str_ShareToUserID = 'ADMIN'", frm.SentFilter);
 
-                frm.QueryFirstBox("0002");
+                // Two rows a page, the 2nd selected: a query that gives one row shows no error box.
+                frm.PageSize = 2;
+                frm.QueryFirstBox("");
+                frm.SelectRow(1);
+                Assert.Empty(ClientFixture.CloseMessages(() => frm.QueryFirstBox("0002")));
                 Assert.Equal(1, frm.RecordTotal);
                 Assert.Equal("SP0002", frm.Page.Rows.Cast<DataRow>().Single()["str_ShangpID"]);
                 Assert.Contains("str_ShangpID LIKE '%0002%'", frm.SentFilter);
@@ -154,6 +159,7 @@ namespace Quadetra.Tests
         {
             public MailFrm() : base(null, null, "li@mail.example", "", "Test", "1") { }
             public void SendTextOnly(string strSubject) { m_edtMain.Text = strSubject; OnSendOnly(this, new SendMailArgs("")); }
+            public void Attach() { m_BarItem_Att_ItemClick(this, null); }
         }
 
         [Fact]
@@ -172,6 +178,30 @@ namespace Quadetra.Tests
                 Assert.Equal(1, history.RecordTotal);
                 history.Close();
             }
+        }
+
+        [Fact]
+        public void SendMail_AttachedFileGoesWithTheMail()
+        {
+            string strFile = Path.Combine(m_Client.Folder, "Offer_v2.txt");
+            File.WriteAllText(strFile, "Offer text");
+            using (var frm = new MailFrm())
+            {
+                ClientFixture.CloseMessages(frm.Show);
+                // The file dialog opens on the file; its Open button takes it.
+                ((OpenFileDialog)typeof(SendMailFrm).GetField("m_openFileDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).FileName = strFile;
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) if (f.AcceptButton != null) f.AcceptButton.PerformClick(); else f.Close(); };
+                    timer.Start();
+                    frm.Attach();
+                }
+                ClientFixture.CloseMessages(() => frm.SendTextOnly("Offer 43"), DialogResult.Yes);
+                frm.Close();
+            }
+            string strMail = Directory.GetFiles(Path.Combine(m_Client.Server.Folder, "Outbox"), "*.eml").Select(File.ReadAllText).Single(s => s.Contains("Offer 43"));
+            Assert.Contains("filename=Offer_v2.txt", strMail);
+            Assert.Contains(Convert.ToBase64String(Encoding.UTF8.GetBytes("Offer text")), strMail);
         }
 
         [Fact]

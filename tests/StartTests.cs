@@ -15,7 +15,7 @@ namespace Quadetra.Tests
 {
     /// <summary>
     /// The start (011 Login, 002 main window) against the server stand-in, through the programs' own classes:
-    /// log in, forgot password, login settings, the menus' form types, the screen lock, the bylaw group rename.
+    /// log in, forgot password, login settings, the menus' form types, the screen lock, the bylaw group rename and delete.
     /// </summary>
     [Collection("Client")]
     public class StartTests
@@ -188,6 +188,22 @@ namespace Quadetra.Tests
             DataTable groups = CommonBase.MySystemService.GetCustomTableData("SELECT str_Suosml FROM Guizzd_renszhd GROUP BY str_Suosml", null).Tables[0];
             Assert.Contains(groups.Rows.Cast<DataRow>(), r => (string)r[0] == "Accounts");
             Assert.DoesNotContain(groups.Rows.Cast<DataRow>(), r => (string)r[0] == "Finance");
+        }
+
+        [Fact]
+        public void DeletingABylawGroupDeletesItOnTheServerAndTakesItOutOfTheTree()
+        {
+            CommonBase.MySystemService.Sy_BylawAddNew("ADMIN", "en-GB", "Archive", "Old.txt", "AR-001", new byte[] { 65 });
+            using (var frm = new HumanResource_BylawEditFrm())
+            {
+                ClientFixture.CloseMessages(frm.Show);
+                var tree = (TreeView)Field(frm, "m_treeView");
+                tree.SelectedNode = tree.Nodes.Find("Archive", true).Single();
+                ClientFixture.CloseMessages(() => Click(frm, "m_miTreeDel_Click"), DialogResult.Yes);
+                Assert.Empty(tree.Nodes.Find("Archive", true));
+                frm.Close();
+            }
+            Assert.Equal(0, Convert.ToInt32(m_Client.Server.Host.Db.Scalar("SELECT COUNT(*) FROM Guizzd_renszhd WHERE str_Suosml = @p0", "Archive")));
         }
     }
 }

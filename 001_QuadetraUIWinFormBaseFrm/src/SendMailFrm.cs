@@ -885,7 +885,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
                 if (m_openFileDialog.ShowDialog() == DialogResult.OK && m_openFileDialog.FileName != null)
                 {
                     // Only the first selected file is added, although the dialog allows several.
-                    FileInfo fiFile = new FileInfo(m_openFileDialog.FileName.ToUpper());
+                    FileInfo fiFile = new FileInfo(m_openFileDialog.FileName);
 
                     SendMailAttachments objMailAttachments = new SendMailAttachments(m_openFileDialog.FileName, fiFile.Length);
 

@@ -131,6 +131,8 @@ namespace Quadetra.UI.WinForm.MainFrm
 			this.EnableAdd = false;
 			this.EnableDelete = false;
 			this.EnableEdit = false;
+			this.EnablePrint = true;
+			this.EnablePrintPreview = true;
 			this.EnableQueryFunction = true;
 			this.EnableSave = false;
 			this.Name = "AddressBookViewFrm";

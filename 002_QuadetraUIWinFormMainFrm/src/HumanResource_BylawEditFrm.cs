@@ -314,7 +314,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                     TreeNode[] tmpNode = m_treeView.Nodes.Find(strGroupName, true);
                     if (tmpNode != null && tmpNode.Length > 0)
                     {
-                        m_treeView.Nodes.Remove(tmpNode[0]);
+                        tmpNode[0].Remove();
                     }
                 }
             }
@@ -433,7 +433,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                                 TreeNode[] tmpNode = m_treeView.TopNode.Nodes.Find(oldGroupName, true);
                                 if (tmpNode!=null && tmpNode.Length>0)
                                 {
-                                    m_treeView.Nodes.Remove(tmpNode[0]);
+                                    tmpNode[0].Remove();
                                 }
                             }
                         }
@@ -503,7 +503,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                             TreeNode[] tmpNode = m_treeView.TopNode.Nodes.Find(strGroupName, true);
                             if (tmpNode != null && tmpNode.Length > 0)
                             {
-                                m_treeView.Nodes.Remove(tmpNode[0]);
+                                tmpNode[0].Remove();
                             }
                         }
                     }

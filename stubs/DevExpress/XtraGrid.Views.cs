@@ -374,12 +374,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     m_HookedManager.PositionChanged -= Manager_PositionChanged;
                     m_HookedManager.ListChanged -= Manager_ListChanged;
+                    m_HookedManager.MetaDataChanged -= Manager_MetaDataChanged;
                 }
                 m_HookedManager = cm;
                 if (cm != null)
                 {
                     cm.PositionChanged += Manager_PositionChanged;
                     cm.ListChanged += Manager_ListChanged;
+                    cm.MetaDataChanged += Manager_MetaDataChanged;
                 }
             }
             FocusFirstRow();
@@ -408,6 +410,15 @@ namespace DevExpress.XtraGrid.Views.Base
             // Another table in the same source (a list switching tables): the columns are made again, bound by name.
             if ((e.ListChangedType == ListChangedType.Reset || e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
                 && FieldNames(m_HookedManager) != m_strBoundFields) SyncColumns();
+        }
+
+        /// <summary>The source got another list (BindingSource.DataSource set again): Mono's CurrencyManager tells the grid
+        /// of the new fields, and the grid moves to the old position, before it brings the position into the new list.
+        /// A refresh brings it in first, so a shorter list never moves the grid to a row that is gone.</summary>
+        private void Manager_MetaDataChanged(object sender, EventArgs e)
+        {
+            CurrencyManager cm = (CurrencyManager)sender;
+            if (cm.Position >= cm.Count) cm.Refresh();
         }
 
         private static string FieldNames(CurrencyManager cm)

@@ -1,6 +1,6 @@
 // Stand-in for the program's server: the SOAP services behind SystemFacaed, SalesFacaed, PurchaseFacaed,
 // ShippingFacaed, TransportFacaed, ProjectFirstFacaed and SysAdminFacaed, which cannot be had. A console
-// program: HttpListener on 127.0.0.1, SOAP 1.1 dispatcher (SoapHost.cs), data in SQLite (FacadeDb.cs).
+// program: HttpListener on 127.0.0.1 and localhost, SOAP 1.1 dispatcher (SoapHost.cs), data in SQLite (FacadeDb.cs).
 //
 // Start:  mono FacadeServer.exe [port] [dbfile]      (defaults: 8080, FacadeServer.db beside the program)
 // A new database file is made from schema.sql + seed.sql (embedded resources of this project).

@@ -127,6 +127,7 @@ namespace FacadeServer
         public void Start()
         {
             m_Listener.Prefixes.Add(BaseUrl + "/");
+            m_Listener.Prefixes.Add(string.Format("http://localhost:{0}/", Port));
             m_Listener.Start();
             m_Listener.BeginGetContext(OnContext, null);
         }

@@ -469,7 +469,7 @@ namespace Login
 		/// <returns>完整路径</returns>
 		private static string GetPathInside(string strBaseDir,string strRelative)
 		{
-			string strBase=Path.GetFullPath(strBaseDir).TrimEnd('\\','/')+"\\";
+			string strBase=Path.GetFullPath(strBaseDir).TrimEnd('\\','/')+Path.DirectorySeparatorChar;
 			string strFull=Path.GetFullPath(string.Format("{0}\\{1}",strBaseDir,strRelative));
 			if(!strFull.StartsWith(strBase,StringComparison.OrdinalIgnoreCase))
 			{
