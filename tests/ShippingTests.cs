@@ -123,7 +123,7 @@ namespace Quadetra.Tests
         {
             var menu = m_Client.Server.Host.Db.GetTable("SELECT str_WebPage FROM Sys_Menu WHERE str_MenuType = 'Main' AND str_WebPage LIKE '%ShippingFrm.Ship_%' ORDER BY int_ItemId", "Sys_Menu")
                 .Rows.Cast<DataRow>().Select(r => (string)r[0]).ToList();
-            Assert.Equal(7, menu.Count);
+            Assert.Equal(6, menu.Count);
             var seen = new List<string>();
             foreach (string strWebPage in menu)
             {
@@ -387,25 +387,26 @@ namespace Quadetra.Tests
         [Fact]
         public void SendYunsyqDialog_SendsTheEnquiryToTheChosenUsers()
         {
-            using (var dlg = new Ship_SendYunsyqFrm("3002"))
+            // An enquiry on ports no staff handles: its 发送运输要求 opens the dialog, which sends it to the users picked there.
+            m_Client.Server.Host.Db.Execute("INSERT INTO Ship_KehxjMtl (str_CompanyID, str_XunjID, str_KehID, str_UserID, str_Qiyg, str_Mudg, int_Jilxgcs) VALUES ('0000000', 'X-PICK', '3001', 'ADMIN', 'ZZNOP', 'ZZNOQ', 0)");
+            m_Client.Server.Host.Db.Execute("INSERT INTO Ship_KehxjDtl (str_CompanyID, str_XunjID, int_XunjzID, str_Shangpm, int_Jilxgcs) VALUES ('0000000', 'X-PICK', 1, 'Machine parts', 0)");
+            using (var list = new Ship_EnquiryMtlViewFrm())
+            using (var edit = OpenEnquiry(list, "X-PICK"))
             {
-                Show(dlg);
-                var chosen = Field<DevExpress.XtraEditors.ListBoxControl>(dlg, "m_listTra");
-                chosen.Items.Add("ADMIN---Administrator");
-                chosen.Items.Add("TEST---Test User");
-                bool bRaised = false;
-                dlg.EventSendYunsyqSuccess += delegate { bRaised = true; };
-                Assert.Equal(new[] { CommonBase.STR_SendSuccess }, ClientFixture.CloseMessages(() => Call(dlg, "m_btnOK_Click", null, EventArgs.Empty)).ToArray());
-                Assert.True(bRaised);
+                List<string> shown = InDialog<Ship_SendYunsyqFrm>(edit, "m_BtnItem_NewYunsyq_ItemClick", dlg =>
+                {
+                    var chosen = Field<DevExpress.XtraEditors.ListBoxControl>(dlg, "m_listTra");
+                    chosen.Items.Add("ADMIN---Administrator");
+                    chosen.Items.Add("TEST---Test User");
+                    Call(dlg, "m_btnOK_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { CommonBase.STR_SendSuccess }, shown.ToArray());
+                // The enquiry is reloaded on the dialog's success: it shows its send time.
+                Assert.NotEqual(DBNull.Value, Current(edit)["dat_Fenpsj"]);
+                edit.Close();
+                list.Close();
             }
-            Assert.Equal(1, Db("SELECT COUNT(*) FROM Tran_Lanhysyq WHERE str_XunjdID = '3002' AND str_UserID = 'ADMIN'"));
-            // The service refuses an enquiry that does not exist, and the dialog says so.
-            using (var dlg = new Ship_SendYunsyqFrm("NONE"))
-            {
-                Show(dlg);
-                Field<DevExpress.XtraEditors.ListBoxControl>(dlg, "m_listTra").Items.Add("TEST---Test User");
-                Assert.Equal(new[] { CommonBase.STR_SendFailure }, ClientFixture.CloseMessages(() => Call(dlg, "m_btnOK_Click", null, EventArgs.Empty)).ToArray());
-            }
+            Assert.Equal(2, Db("SELECT COUNT(*) FROM Tran_Lanhysyq WHERE str_XunjdID = 'X-PICK' AND str_UserID IN ('ADMIN', 'TEST')"));
         }
 
         [Fact]

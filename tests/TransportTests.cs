@@ -133,6 +133,20 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void CarrierEdit_ChangeOwner_OpensThePickerOfActiveStaff()
+        {
+            Tran_YunssViewFrm list = null;
+            ClientFixture.CloseMessages(() => { list = new Tran_YunssViewFrm(); list.Show(); Application.DoEvents(); });
+            using (list)
+            {
+                ClientFixture.CloseMessages(() => { Call(list, "Tran_YunssViewFrm_ShowEditForm", list, null); Application.DoEvents(); });
+                Tran_YunssEditFrm edit = Application.OpenForms.OfType<Tran_YunssEditFrm>().Single();
+                Assert.Equal(new[] { "选择" }, Menu(edit, "m_BtnItem_ChangeUser_ItemClick")); // the picker, no error
+                ClientFixture.CloseMessages(() => { edit.Close(); edit.Dispose(); list.Close(); });
+            }
+        }
+
+        [Fact]
         public void Ports_AreAssignedToStaff_AndHandedOver()
         {
             Assert.True(Tran.SendGangkToUser(Company, "ADMIN", "ADMIN", new[] { "USLAX" }));
@@ -142,6 +156,23 @@ namespace Quadetra.Tests
             Assert.True(Tran.SendGangkToUserMDG(Company, "ADMIN", "ADMIN", new[] { "DEHAM" }));
             Assert.Equal("ADMIN", Db("SELECT str_YewyID FROM Tran_DesPortLinkUser WHERE str_GangkID = 'DEHAM'"));
             Assert.False(Tran.SendGangkToUser(Company, "ADMIN", "", new[] { "USLAX" })); // nobody picked
+        }
+
+        [Fact]
+        public void PortStaffList_DestinationPortRowDeleted_LeavesItsTable()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Tran_DesPortLinkUser (str_CompanyID, str_GangkID, str_YewyID) VALUES (@p0, 'USLAX', 'TEST')", Company);
+            Tran_GangkUserViewFrm list = null;
+            ClientFixture.CloseMessages(() => { list = new Tran_GangkUserViewFrm(); list.Show(); Application.DoEvents(); });
+            using (list)
+            {
+                ClientFixture.CloseMessages(() => { Field<DevExpress.XtraEditors.RadioGroup>(list, "m_RadGrp_Port").SelectedIndex = 1; Application.DoEvents(); });
+                Assert.Equal("USLAX", Current(list)["str_GangkID"]);
+                Menu(list, "OnDeleteItemClick");
+                Menu(list, "OnSaveItemClick");
+                Assert.Equal(0, Db("SELECT COUNT(*) FROM Tran_DesPortLinkUser WHERE str_GangkID = 'USLAX'"));
+                ClientFixture.CloseMessages(() => list.Close());
+            }
         }
 
         [Fact]
@@ -288,6 +319,27 @@ namespace Quadetra.Tests
                 Tran_XiangyssxjMtlEditFrm edit = Application.OpenForms.OfType<Tran_XiangyssxjMtlEditFrm>().Single();
                 Assert.Empty(shown);
                 Assert.Equal("Mr. Wave", Field<DevExpress.XtraEditors.TextEdit>(edit, "m_edt_str_Fuzer").Text);
+                ClientFixture.CloseMessages(() => { edit.Close(); edit.Dispose(); list.Close(); });
+            }
+        }
+
+        [Fact]
+        public void CarrierQuote_WithoutUnitPrice_IsRefused_AndSavesWhenFull()
+        {
+            Tran_QuoteViewFrm list = null;
+            ClientFixture.CloseMessages(() => { list = new Tran_QuoteViewFrm(); list.Show(); Application.DoEvents(); });
+            using (list)
+            {
+                ClientFixture.CloseMessages(() => { Call(list, "Tran_QuoteViewFrm_ShowEditForm", list, null); Application.DoEvents(); });
+                Tran_QuoteEditFrm edit = Application.OpenForms.OfType<Tran_QuoteEditFrm>().Single();
+                DataRow line = (DataRow)typeof(PageDataBaseFrm).GetProperty("SecondDataRow", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit, null);
+                Assert.Equal("6005", line["str_ToubID"]);
+                line["dat_Youxq"] = new DateTime(2026, 6, 30); line["num_Danj"] = DBNull.Value;
+                Assert.Single(Menu(edit, "OnSaveItemClick")); // 单价 不能为空
+                Assert.Null(Db("SELECT dat_Youxq FROM Tran_YunssbjDtl WHERE str_ToubID = '6005'"));
+                line["num_Danj"] = 1050m;
+                Assert.Empty(Menu(edit, "OnSaveItemClick"));
+                Assert.NotNull(Db("SELECT dat_Youxq FROM Tran_YunssbjDtl WHERE str_ToubID = '6005'"));
                 ClientFixture.CloseMessages(() => { edit.Close(); edit.Dispose(); list.Close(); });
             }
         }

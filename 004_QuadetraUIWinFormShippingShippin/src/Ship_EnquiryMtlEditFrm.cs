@@ -1832,8 +1832,12 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                     CommonGenerator.ShowSoapMsg();
                     if (!flag)
                     {
-
-                        DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.STR_SendFailure);
+                        // No staff handles the enquiry's ports: the user picks whom it goes to.
+                        Ship_SendYunsyqFrm frm = new Ship_SendYunsyqFrm(MainDataRow["str_XunjID"].ToString());
+                        frm.EventSendYunsyqSuccess += new Ship_SendYunsyqFrm.SendYunsyqSuccess(this.ReloadCurrentPage);
+                        frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+                        frm.ShowInTaskbar = false;// 在任务栏不出现
+                        frm.ShowDialog();
                         return;
                     }
                     // Shows the send time locally. The service call above is what records the

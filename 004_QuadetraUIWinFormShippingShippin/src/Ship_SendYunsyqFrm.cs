@@ -305,8 +305,6 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
         public Ship_SendYunsyqFrm(string s1)
         {
             InitializeComponent();
-            // The form built with the parameterless constructor leaves this ID null, and that null
-            // is what gets sent.
             this.strXunjID = s1;
         }
 

@@ -73,10 +73,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             try
             {
 
-                // Whichever port mode is selected, the save always targets "Tran_Gangk2User" keyed
-                // by "str_GangkID", so rows changed in destination-port mode go through the same
-                // table name.
-                CommonGenerator.MyService.DelAffairTransactTran(e.ChangedDataSet, new string[] { "Tran_Gangk2User" }, "str_GangkID");
+                CommonGenerator.MyService.DelAffairTransactTran(e.ChangedDataSet, this.RelatingTableName, "str_GangkID");
                 CommonGenerator.ShowSoapMsg();
             }
             catch (Exception ex)

@@ -421,7 +421,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // 
             this.dataValidate1.BaseCtrl = this.m_Lk_GDA_PortData;
             this.dataValidate1.TipLabel = this.m_lbl_str_Qiyg;
-            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
+            this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_Lk_GDA_PortData
             // 
@@ -449,7 +449,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // 
             this.dataValidate2.BaseCtrl = this.m_Lk_GDA_PortData;
             this.dataValidate2.TipLabel = this.m_lbl_str_Mudg;
-            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
+            this.dataValidate2.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_lbl_str_Mudg
             // 
@@ -466,7 +466,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // 
             this.dataValidate3.BaseCtrl = this.m_dte_dat_Youxq;
             this.dataValidate3.TipLabel = this.m_lbl_dat_Youxq;
-            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
+            this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_dte_dat_Youxq
             // 
@@ -495,7 +495,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // 
             this.dataValidate4.BaseCtrl = this.s_lk_str_Xiangx;
             this.dataValidate4.TipLabel = this.m_lbl_str_Xiangx;
-            this.dataValidate4.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
+            this.dataValidate4.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // s_lk_str_Xiangx
             // 
@@ -523,7 +523,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // 
             this.dataValidate5.BaseCtrl = this.m_edt_num_Danj;
             this.dataValidate5.TipLabel = this.m_lbl_num_Danj;
-            this.dataValidate5.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.None;
+            this.dataValidate5.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
             // m_edt_num_Danj
             // 

@@ -14,6 +14,8 @@ CREATE TABLE Sys_User (
   str_EMail nvarchar(100), str_Business nvarchar(50), str_Quarters nvarchar(50), str_FaxTitle nvarchar(50),
   str_SMTP nvarchar(100), str_POP3 nvarchar(100), str_EMailUser nvarchar(100), str_EMailPwd nvarchar(100),
   int_PageSize int, bit_Internal bit, dat_LastLoginDate datetime,
+  -- part 005 (transport user pickers): active user 'Y'
+  str_Active nvarchar(1),
   -- part 006 (SysAdmin: staff list, personal settings): salesperson flag 'Y', page size text, last login text, audit stamps
   str_Isywry nvarchar(1), str_PageRecordCount nvarchar(10), str_Lastlogindate nvarchar(30), str_Jilxgr nvarchar(50), dat_Jilxgsj datetime, int_Jilxgcs int
 );

@@ -8,6 +8,7 @@ INSERT INTO Sys_Group (str_CompanyID, str_GroupID, str_GroupName) VALUES ('00000
 INSERT INTO Sys_User (str_CompanyID, str_UserID, str_UserName, str_PassWord, str_GroupID, str_Gangw, str_Zhiw, str_EMail, str_SMTP, str_POP3, str_EMailUser, str_EMailPwd, int_PageSize, bit_Internal) VALUES
   ('0000000', 'ADMIN', 'Administrator', '21232F297A57A5A743894A0E4A801FC3', 'G01', 'Manager', 'General Manager', 'admin@mail.example', 'smtp.mail.example', 'pop3.mail.example', 'admin', '', 20, 1),
   ('0000000', 'TEST', 'Test User', '098F6BCD4621D373CADE4E832627B4F6', 'G02', 'Sales', 'Clerk', 'test@mail.example', 'smtp.mail.example', 'pop3.mail.example', 'test', '', 20, 1);
+UPDATE Sys_User SET str_Active = 'Y';
 INSERT INTO Sys_DefShare (str_CompanyID, str_UserID, str_ShareToUserID) VALUES ('0000000', 'TEST', 'ADMIN');
 
 -- Menus: every form a menu opens (main menu and left navigation).
@@ -29,7 +30,6 @@ INSERT INTO Sys_Menu (str_MenuType, int_ItemId, int_ParentItemId, str_Chinese, s
   ('Main', 304, 300, '揽货合同浏览', 'Contract', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_ContractViewFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 20),
   ('Main', 305, 300, '群发邮件浏览', 'Send Email', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_SendEmailViewFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 21),
   ('Main', 306, 300, '客户项目查看', 'Customer Pro', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_CustomerProFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 22),
-  ('Main', 307, 300, '发送运输要求', 'Send Transport Requirement', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_SendYunsyqFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 22),
   ('Main', 400, NULL, '运输', 'Transport', '', 23),
   ('Main', 401, 400, '销售合同审核单浏览', 'Approvel', 'Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_ApprovelViewFrm,Quadetra.UI.WinForm.Shipping.TransportFrm', 24),
   ('Main', 402, 400, '定舱协议浏览', 'Contract', 'Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_ContractViewFrm,Quadetra.UI.WinForm.Shipping.TransportFrm', 25),
@@ -95,7 +95,6 @@ INSERT INTO Sys_Menu (str_MenuType, int_ItemId, int_ParentItemId, str_Chinese, s
   ('Left', 1304, 1300, '揽货合同浏览', 'Contract', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_ContractViewFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 20),
   ('Left', 1305, 1300, '群发邮件浏览', 'Send Email', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_SendEmailViewFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 21),
   ('Left', 1306, 1300, '客户项目查看', 'Customer Pro', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_CustomerProFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 22),
-  ('Left', 1307, 1300, '发送运输要求', 'Send Transport Requirement', 'Quadetra.UI.WinForm.Shipping.ShippingFrm.Ship_SendYunsyqFrm,Quadetra.UI.WinForm.Shipping.ShippingFrm', 22),
   ('Left', 1400, NULL, '运输', 'Transport', '', 23),
   ('Left', 1401, 1400, '销售合同审核单浏览', 'Approvel', 'Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_ApprovelViewFrm,Quadetra.UI.WinForm.Shipping.TransportFrm', 24),
   ('Left', 1402, 1400, '定舱协议浏览', 'Contract', 'Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_ContractViewFrm,Quadetra.UI.WinForm.Shipping.TransportFrm', 25),
@@ -757,7 +756,7 @@ INSERT INTO Sys_LanguageContent (str_Identifiers, str_Chinese, str_Language1) VA
 
 -- ===== Part 008: sales (SalesFacaed) =====
 -- Number series of GetAutoIncRecordCount: customers, enquiries, quotes, contracts and promotion quotes take SaleType.
-INSERT INTO Sys_AutoIncOther (str_Type, int_Value) VALUES ('SaleType', 5000), ('ProjectType', 6000);
+INSERT INTO Sys_AutoIncOther (str_Type, int_Value) VALUES ('SaleType', 5000), ('ProjectType', 6001);
 -- One customer of ADMIN; its enquiry 2001 for steel pipe in project P2026-002 (submitted, so a quote can be made from it),
 -- a sales requirement for it, a promotion requirement, a purchase offer (superior goods) and a transport requirement.
 INSERT INTO Sale_CustomerMTL (str_CompanyID, str_KehuID, str_UserID, str_Lurz, str_Name, str_ShortName, str_Level, str_Country, str_Lianxr, str_Email, str_Lianxdh, str_Fax, str_DAxyed, str_DPxyed, str_LCxyed, num_DAlrl, num_DPlrl, num_LClrl, dat_Lurrq, int_Jilxgcs) VALUES
@@ -1239,7 +1238,7 @@ INSERT INTO Sys_FieldLanguage (str_TableName, str_FieldName, str_Chinese, str_En
   ('Sale_ContractMTL', 'str_Mudg', '目的港', 'Destination', 2);
 
 -- ===== Part 004 (shipping: ShippingFacaed) =====
--- Rights: the menu rows above (300-307); no Sys_WinFormPower row means full rights to the part's forms.
+-- Rights: the menu rows above (300-306); no Sys_WinFormPower row means full rights to the part's forms.
 INSERT INTO Sys_AutoIncOther (str_Type, int_Value) VALUES ('ShipDataTableType', 4000), ('TranDataTableType', 7000);
 INSERT INTO Sys_DetailType (str_TypeName, str_ListValue, str_Chinese, str_English, int_Order) VALUES
   ('str_TradeType', 'IM', '进口', 'Import', 1), ('str_TradeType', 'EX', '出口', 'Export', 2),
