@@ -15,7 +15,8 @@ namespace Quadetra.Tests
 {
     /// <summary>
     /// The start (011 Login, 002 main window) against the server stand-in, through the programs' own classes:
-    /// log in, forgot password, login settings, the menus' form types, the screen lock, the bylaw group rename and delete.
+    /// log in, forgot password, login settings, the menus' form types, the screen lock, the bylaw group rename and delete,
+    /// the read-message window's buttons.
     /// </summary>
     [Collection("Client")]
     public class StartTests
@@ -165,6 +166,23 @@ namespace Quadetra.Tests
                 pw.Text = "admin";
                 Click(frm, "m_btnOK_Click");
                 Assert.True((bool)Field(frm, "m_bOK"));
+            }
+        }
+
+        [Fact]
+        public void TheReadMessageWindowShowsDownloadReplyAndExitWithinItsOwnSize()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("str_MessageID"); dt.Columns.Add("str_From"); dt.Columns.Add("str_Zhuangt");
+            using (var frm = new Msg_ReadMsgEditFrm(dt.Rows.Add("M1", "ADMIN", "1"), true, "Mes_InformationMtl", EditType.Browse, null))
+            {
+                ClientFixture.CloseMessages(frm.Show);
+                foreach (string strName in new[] { "m_BtnDownLoad", "m_btnRevert", "m_btnExit" })
+                {
+                    var btn = (Control)Field(frm, strName);
+                    Assert.True(btn.Parent.ClientRectangle.Contains(btn.Bounds), strName);
+                }
+                frm.Close();
             }
         }
 

@@ -31,10 +31,12 @@ namespace Quadetra.UI.WinForm.BaseFrm
             public Type DataType;
             public string Operator;
             public object Value;
+            public string Caption;
 
-            public QueryCondition(string strFieldName, Type dataType, string strOperator, object objValue)
+            public QueryCondition(string strFieldName, Type dataType, string strOperator, object objValue, string strCaption)
             {
                 FieldName = strFieldName;
+                Caption = strCaption;
                 DataType = dataType;
                 Operator = strOperator;
                 Value = objValue;
@@ -60,6 +62,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
         private sealed class QueryRow
         {
             public string FieldName;
+            public string Caption;
             public Type DataType;
             public ComboBox Operator;
             public Control Value;
@@ -172,6 +175,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
 
                 Label lbl = new Label();
                 lbl.Text = string.IsNullOrEmpty(col.Caption) ? col.FieldName : col.Caption;
+                row.Caption = lbl.Text;
                 lbl.AutoSize = false;
                 lbl.Dock = DockStyle.Fill;
                 lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -233,7 +237,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
                 object objValue = (row.Value is LookUpEdit) ? ((LookUpEdit)row.Value).EditValue : row.Value.Text;
                 if (objValue == null || objValue == DBNull.Value || objValue.ToString().Trim().Length == 0)
                     continue;
-                lstCondition.Add(new QueryCondition(row.FieldName, row.DataType, row.Operator.Text, objValue));
+                lstCondition.Add(new QueryCondition(row.FieldName, row.DataType, row.Operator.Text, objValue, row.Caption));
             }
             SortItem sort = m_cmbSortField.SelectedItem as SortItem;
             string strSql;
@@ -272,7 +276,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
             {
                 if (sb.Length > 0)
                     sb.Append(" AND ");
-                sb.AppendFormat("{0} {1} {2}", cond.FieldName, cond.Operator, FormatSqlValue(cond.DataType, cond.Operator, cond.Value));
+                sb.AppendFormat("{0} {1} {2}", cond.FieldName, cond.Operator, FormatSqlValue(cond.DataType, cond.Operator, cond.Value, cond.Caption));
             }
             if (!string.IsNullOrEmpty(strSortField))
             {
@@ -283,7 +287,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
             return sb.ToString();
         }
 
-        private static string FormatSqlValue(Type dataType, string strOperator, object objValue)
+        private static string FormatSqlValue(Type dataType, string strOperator, object objValue, string strCaption)
         {
             string strValue = Convert.ToString(objValue, CultureInfo.CurrentCulture).Trim();
             if (strOperator == "LIKE")
@@ -293,14 +297,14 @@ namespace Quadetra.UI.WinForm.BaseFrm
             {
                 decimal dValue;
                 if (!decimal.TryParse(strValue, NumberStyles.Number, CultureInfo.CurrentCulture, out dValue))
-                    throw new FormatException(CommonBase.LoadLocalLanguage("STR_Sys_DataValidate_NumberFormat"));
+                    throw new FormatException(string.Format(CommonBase.LoadLocalLanguage("STR_Sys_DataValidate_NumberFormat"), strCaption));
                 return dValue.ToString(CultureInfo.InvariantCulture);
             }
             if (dataType == typeof(DateTime))
             {
                 DateTime dtValue = (objValue is DateTime) ? (DateTime)objValue : DateTime.MinValue;
                 if (!(objValue is DateTime) && !DateTime.TryParse(strValue, CultureInfo.CurrentCulture, DateTimeStyles.None, out dtValue))
-                    throw new FormatException(CommonBase.LoadLocalLanguage("STR_Sys_DataValidate_ErrorFormat"));
+                    throw new FormatException(string.Format(CommonBase.LoadLocalLanguage("STR_Sys_DataValidate_ErrorFormat"), strCaption));
                 return string.Format("'{0}'", dtValue.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
             }
             if (dataType == typeof(bool))

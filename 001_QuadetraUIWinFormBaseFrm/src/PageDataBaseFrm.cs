@@ -2255,9 +2255,10 @@ namespace Quadetra.UI.WinForm.BaseFrm
         {
             // monitor & deal
             EndAllEdit();
-            var nReturn = DialogResult.None;
+            var nReturn = DialogResult.No;
             // The prompt appears only when the prompt is on, the main table has rows, Save is
-            // usable and something changed. Otherwise None is returned.
+            // usable and something changed. Otherwise No is returned: nothing to save, so the
+            // main window's closing does not ask either.
             if (IsSaveTip && IsDataTableData() && EnableSave && CheckDataSetIsModify())
             {
                 nReturn = XtraMessageBox.Show(Text + CustomSaveTip, CommonBase.STR_Waring, MessageBoxButtons.YesNoCancel,

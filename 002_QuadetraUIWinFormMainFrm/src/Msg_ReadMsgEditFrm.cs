@@ -71,12 +71,14 @@ namespace Quadetra.UI.WinForm.MainFrm {
 
         protected override void Init() {
             base.Init();
-            this.Width = 770;
+            // The sizes are at the designer's font (AutoScaleDimensions 6x12): scale them as the controls were scaled.
+            System.Drawing.SizeF scale = new System.Drawing.SizeF(CurrentAutoScaleDimensions.Width / 6F, CurrentAutoScaleDimensions.Height / 12F);
+            this.Width = (int)(770 * scale.Width);
             // Chinese uses a height of 533; any other language gets 580.
             if (CommonBase.GA_Language == CommonBase.STR_zh_CN) {
-                this.Height = 533;
+                this.Height = (int)(533 * scale.Height);
             } else {
-                this.Height = 580;
+                this.Height = (int)(580 * scale.Height);
             }
         }
 

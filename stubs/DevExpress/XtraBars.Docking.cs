@@ -202,7 +202,8 @@ namespace DevExpress.XtraBars.Docking
 
         internal void SetPanelVisible(bool visible)
         {
-            if (base.Visible != visible) base.Visible = visible;
+            // Visible reads false while the form is not shown yet: set the panel's own state every time.
+            base.Visible = visible;
         }
 
         private List<DockPanel> OpenChildren
