@@ -273,6 +273,29 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void StaffAddedFromTheStaffListIsStoredWithItsStamps_AndItsNextEditToo()
+        {
+            Func<Adm_UserEditFrm, string, DevExpress.XtraEditors.TextEdit> editor = (frm, f) => (DevExpress.XtraEditors.TextEdit)typeof(Adm_UserEditFrm)
+                .GetField("m_edt_" + f, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm);
+            using (var list = new Adm_UserViewFrm())
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { list.Show(); Application.DoEvents(); }));
+                Assert.Empty(ClientFixture.CloseMessages(() => { Invoke(list, typeof(Adm_UserViewFrm), "Adm_UserViewFrm_Add", list, null); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<Adm_UserEditFrm>().Single())
+                {
+                    editor(edit, "str_UserID").Text = "T-STAFF";
+                    editor(edit, "str_UserName").Text = "New Staff";
+                    Assert.Empty(ClientFixture.CloseMessages(() => Invoke(edit, typeof(PageDataBaseFrm), "OnSaveItemClick", null, null)));
+                    editor(edit, "str_Zhiw").Text = "Clerk";
+                    Assert.Empty(ClientFixture.CloseMessages(() => Invoke(edit, typeof(PageDataBaseFrm), "OnSaveItemClick", null, null)));
+                    Assert.Empty(ClientFixture.CloseMessages(edit.Close));
+                }
+                list.Close();
+            }
+            Assert.Equal("0000000|New Staff|Clerk|ADMIN|2", Db("SELECT str_CompanyID || '|' || str_UserName || '|' || str_Zhiw || '|' || str_Jilxgr || '|' || int_Jilxgcs FROM Sys_User WHERE str_UserID = 'T-STAFF'"));
+        }
+
+        [Fact]
         public void OwnLetterheadSavesWithItsAuditStamps()
         {
             int nBefore = Convert.ToInt32(Db("SELECT int_Jilxgcs FROM Sys_UserAddr WHERE str_FaxTitle = 'ADMIN'"));

@@ -333,7 +333,7 @@ INSERT INTO Web_Trade_Kehbj (str_CompanyID, str_Shangpm, str_Baoz, str_Gongysmc,
   ('0000000', 'Copper wire', 'Reels', 'Delta Copper', 'Wang Fang', 'quote@copper.example', 860, 'USD', 'Los Angeles', 'Caigyq', '2026-01-07 11:30:00');
 INSERT INTO Sys_DetailType (str_TypeName, str_ListValue, str_Chinese, str_English, int_Order) VALUES
   ('str_IsGangk', '1', '是', 'Yes', 1), ('str_IsGangk', '0', '否', 'No', 2),
-  ('str_Guifsp', '1', '规范化', 'standardization', 1), ('str_Guifsp', '0', '非规范化', 'non-standard', 2),
+  ('str_Guifsp', 'standardization', '规范化', 'standardization', 1), ('str_Guifsp', '0', '非规范化', 'non-standard', 2),
   ('str_Isimportant', '1', '重要', 'Important', 1), ('str_Isimportant', '0', '一般', 'Normal', 2),
   ('str_publish', '1', '发布', 'Published', 1), ('str_publish', '0', '不发布', 'Not published', 2),
   ('str_biz', 'KG', '千克', 'kg', 1), ('str_biz', 'MT', '吨', 'metric ton', 2), ('str_biz', 'PCS', '个', 'pieces', 3);
@@ -561,6 +561,7 @@ INSERT INTO Sys_FieldLanguage (str_TableName, str_FieldName, str_Chinese, str_En
   ('Sys_User', 'str_GroupID', '部门', 'Group', 12),
   ('Sys_User', 'str_Gangw', '岗位', 'Post', 13),
   ('Sys_User', 'str_Zhiw', '职务', 'Title', 14),
+  ('Sys_User', 'str_Isywry', '业务员', 'Salesperson', 15),
   ('Sys_UserAddr', 'str_FaxTitle', '抬头编号', 'Letterhead ID', 1),
   ('Sys_UserAddr', 'str_Fdesc', '抬头名称', 'Letterhead', 2),
   ('Sys_UserAddr', 'str_OtheName', '公司英文名', 'Company (English)', 3),
@@ -758,7 +759,8 @@ INSERT INTO Sys_LanguageContent (str_Identifiers, str_Chinese, str_Language1) VA
 -- Number series of GetAutoIncRecordCount: customers, enquiries, quotes, contracts and promotion quotes take SaleType.
 INSERT INTO Sys_AutoIncOther (str_Type, int_Value) VALUES ('SaleType', 5000), ('ProjectType', 6001);
 -- One customer of ADMIN; its enquiry 2001 for steel pipe in project P2026-002 (submitted, so a quote can be made from it),
--- a sales requirement for it, a promotion requirement, a purchase offer (superior goods) and a transport requirement.
+-- a sales requirement for it (of ADMIN's follow-up GJ2026-002-01, as the project's sales data view reads it), a promotion
+-- requirement, a purchase offer (superior goods) and a transport requirement.
 INSERT INTO Sale_CustomerMTL (str_CompanyID, str_KehuID, str_UserID, str_Lurz, str_Name, str_ShortName, str_Level, str_Country, str_Lianxr, str_Email, str_Lianxdh, str_Fax, str_DAxyed, str_DPxyed, str_LCxyed, num_DAlrl, num_DPlrl, num_LClrl, dat_Lurrq, int_Jilxgcs) VALUES
   ('0000000', '1001', 'ADMIN', 'ADMIN', 'Hamburg Metals GmbH', 'HM', 'a', 'DE', 'Anna Becker', 'anna@hm.example', '+49 40 000000', '+49 40 000001', '100000', '100000', '100000', 5, 5, 5, '2026-01-05 00:00:00', 0);
 INSERT INTO Sale_KehxjMTL (str_CompanyID, str_KehxjID, str_ProjectID, str_KehuID, str_UserID, str_Lurz, str_Xunjlb, str_Mudg, str_Jiagtk, str_Fukfs, str_Biz, str_Shenhzt, dat_Xunjrq, int_Jilxgcs) VALUES
@@ -766,7 +768,7 @@ INSERT INTO Sale_KehxjMTL (str_CompanyID, str_KehxjID, str_ProjectID, str_KehuID
 INSERT INTO Sale_KehxjDTL (str_CompanyID, str_KehxjID, str_ShangpID, str_UserID, str_Shuldw, str_Baoz, num_Shul, num_Yujdj, num_Yujzj, txt_Kehyqgg, int_Jilxgcs) VALUES
   ('0000000', '2001', 'SP0001', 'ADMIN', 'PCS', 'Bundles', 1000, 12.5, 12500, '20 x 2 mm', 0);
 INSERT INTO Sale_SuggestionMTL (str_CompanyID, str_SaleSuggestionID, str_Saleyqzt, str_ProjectID, str_KehxjID, str_UserID, str_UserIDPur, str_UserIDTran, int_Jilxgcs) VALUES
-  ('0000000', 'XY2026-001', '1', 'P2026-002', '2001', 'ADMIN', 'TEST', 'TEST', 0);
+  ('0000000', 'XY2026-001', '1', 'GJ2026-002-01', '2001', 'ADMIN', 'TEST', 'TEST', 0);
 INSERT INTO Sale_SuggestionDTL (str_CompanyID, str_SaleSuggestionID, str_ShangpID, str_Baoz, str_Shuldw, str_Jiagtk, num_Shul, num_Shangpdj, num_Shangpzj, str_QiygPur, str_Guig) VALUES
   ('0000000', 'XY2026-001', 'SP0001', 'Bundles', 'PCS', 'CIF', 1000, 10.8, 10800, 'Shanghai', '20 x 2 mm');
 INSERT INTO Sale_CuxSuggestion (str_CompanyID, str_CuxyqID, str_Cuxyqzt, str_ProjectID, str_ShangpID, str_Shuldw, str_Mudg, str_Biz, str_Jiaohrq, str_Qiyg, str_Baoz, str_Jiagtk, str_UserID, str_UserIDPur, num_Shul, num_Shangpdj, num_Zongje, int_Jilxgcs) VALUES
