@@ -143,6 +143,27 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void SeededRequirement_TakesTheFirstListedCurrency_AndSaves()
+        {
+            using (var list = new Pur_SuggestionViewFrm())
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { list.Show(); Application.DoEvents(); }));
+                MoveTo(list, "str_PurSuggestionID", "PS0002");
+                Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "DefineEditForm", EditType.Edit); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<Pur_SuggestionEditFrm>().Single())
+                {
+                    Field<DevExpress.XtraEditors.LookUpEdit>(edit, "m_Lk_str_Biz").ItemIndex = 0;
+                    Application.DoEvents();
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    edit.Close();
+                }
+                list.Close();
+            }
+            Assert.Equal("USD", Db("SELECT str_Biz FROM Pur_Sugesstion WHERE str_PurSuggestionID = 'PS0002'"));
+            Assert.Equal(1, Db("SELECT int_Jilxgcs FROM Pur_Sugesstion WHERE str_PurSuggestionID = 'PS0002'"));
+        }
+
+        [Fact]
         public void Supplier_AddedInItsWindow_SavesWithANewNumber()
         {
             using (var list = new Pur_ProviderMtlViewFrm())
@@ -366,6 +387,22 @@ namespace Quadetra.Tests
             Assert.Equal("BEST", Db("SELECT str_Zuiy FROM Pur_QuotePriceMTL WHERE str_ToubID = @p0", strToubID));
             Assert.Equal(9.4m, Convert.ToDecimal(Db("SELECT num_Danj FROM Pur_Sugesstion WHERE str_PurSuggestionID = 'PS2026-001'")));
             Assert.Null(Pur.ModifyTables("Pur_QuotePriceMTL", new[] { "str_CompanyID", "str_ToubID" }, new[] { "0000000", "NONE" }, new[] { "str_Zuiy" }, new[] { "BEST" }, save));
+        }
+
+        [Fact]
+        public void Quote_FromEnquiryForNoRequirement_OffersNoReply()
+        {
+            Exec("INSERT INTO Pur_EnquireMTL (str_CompanyID, str_XunjID, str_GongysID, str_UserID) VALUES ('0000000', 'T-XJ2', 'GYS2026-001', 'ADMIN')");
+            Exec("INSERT INTO Pur_EnquireDTL (str_CompanyID, str_XunjID, str_ShangpID) VALUES ('0000000', 'T-XJ2', 'SP0001')");
+            DataSet ds = Pur.CreateNewQuote("Pur_EnquireMTL", new[] { "0000000", "T-XJ2", "SP0001" }, "0000000", "ADMIN");
+            Assert.NotNull(Pur.MultiTableSave(Saved(ds.Tables[0], ds.Tables[1])));
+            using (var list = new Pur_QuotePriceMtlViewFrm())
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { list.Show(); Application.DoEvents(); }));
+                MoveTo(list, "str_ToubID", (string)ds.Tables[0].Rows[0]["str_ToubID"]);
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, Field<DevExpress.XtraBars.BarButtonItem>(list, "m_BtnItem_ReplySuggestion").Visibility);
+                list.Close();
+            }
         }
 
         [Fact]

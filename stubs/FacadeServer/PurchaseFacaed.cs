@@ -227,6 +227,8 @@ namespace FacadeServer
                             DataRow ed = OneDtl(conn, tran, "Pur_EnquireDTL", "str_XunjID", strKeyField);
                             if (e == null || ed == null) return null;
                             Copy(e, m, "str_XunjID", "str_ProjectID", "str_GongysID", "str_SugesstionID=str_CaigyqID");
+                            // An enquiry for no requirement gives a quote for none: a blank id, as the quote list tells it.
+                            if (m["str_SugesstionID"] == DBNull.Value) m["str_SugesstionID"] = "";
                             Copy(ed, d, "str_ShangpID", "num_Shul", "str_Shuldw", "str_Qiyg", "str_Qiyguo", "str_Yuancd", "str_Mudg", "str_Jiagtk", "str_Baoz",
                                 "str_Biz", "str_Fukfs", "str_Fktk", "str_Jiagtkbc", "str_Xiangx", "num_Xiangl", "str_Weixdj", "str_Xiangxxl", "str_ChangsspID",
                                 "str_KehspID", "dat_Youxq", "str_Youxq", "txt_Guig=str_Guigbz", "txt_Beiz");

@@ -565,6 +565,7 @@ CREATE TABLE Pur_Provider (
 -- by str_ShenhID; str_Zhuangt '0' open, '1' passed), tasks (Pur_Mission; str_Zhuangt '0' = history), suppliers
 -- (Pur_Provider, Pur_ProviderDTL, business scope Pur_Providerjyfw) and web quotes (Web_Trade_Kehbj). Review states
 -- (str_Shenhzt): 1 draft, 2 submitted, 3 passed. Tables another part made above get 007's columns by ALTER TABLE.
+-- int_Jilxgcs (edits) starts at 0: the windows add 1 to it on each save.
 -- Pur_Sugesstion (made above by another part) with the columns part 007 reads and writes.
 ALTER TABLE Pur_Sugesstion ADD COLUMN str_XunjdID nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Sugesstion ADD COLUMN str_Fasjyzt nvarchar(200) COLLATE NOCASE;
@@ -622,14 +623,14 @@ ALTER TABLE Pur_Sugesstion ADD COLUMN str_Baoz nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Sugesstion ADD COLUMN num_Mubjg decimal(18,4);
 ALTER TABLE Pur_Sugesstion ADD COLUMN str_Guig nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Sugesstion ADD COLUMN txt_Beiz nvarchar(4000) COLLATE NOCASE;
-ALTER TABLE Pur_Sugesstion ADD COLUMN int_Jilxgcs int;
+ALTER TABLE Pur_Sugesstion ADD COLUMN int_Jilxgcs int DEFAULT 0;
 ALTER TABLE Pur_Sugesstion ADD COLUMN str_Jilxgr nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Sugesstion ADD COLUMN dat_Jilxgsj datetime;
 CREATE TABLE Pur_EnquireMTL (
   IID int identity, str_CompanyID nvarchar(200), str_ProjectID nvarchar(200), str_XunjID nvarchar(200),
   dat_Fenprq datetime, str_GongysID nvarchar(200), str_CaigyqID nvarchar(200), dat_Xunjrq datetime,
   dat_Huifrq datetime, str_Lurz nvarchar(200), dat_Lurrq datetime, str_UserID nvarchar(200), txt_Caigbz nvarchar(4000),
-  txt_Xiaosbz nvarchar(4000), str_IsQunf nvarchar(200), int_Jilxgcs int, str_Jilxgr nvarchar(200),
+  txt_Xiaosbz nvarchar(4000), str_IsQunf nvarchar(200), int_Jilxgcs int DEFAULT 0, str_Jilxgr nvarchar(200),
   dat_Jilxgsj datetime
 );
 CREATE TABLE Pur_EnquireDTL (
@@ -640,7 +641,7 @@ CREATE TABLE Pur_EnquireDTL (
   str_Xiangxxl nvarchar(200), str_Weixdj nvarchar(200), str_Baoz nvarchar(200), str_Mudg nvarchar(200),
   str_Guigbz nvarchar(200), txt_Beiz nvarchar(4000), str_Lurr nvarchar(200), dat_Lurrq datetime,
   str_Jiaohrq nvarchar(200), str_Fktk nvarchar(200), str_Jiagtkbc nvarchar(200), str_Xiangx nvarchar(200),
-  num_Xiangl decimal(18,4), dat_Youxq datetime, str_Youxq nvarchar(200), int_Jilxgcs int, str_Jilxgr nvarchar(200),
+  num_Xiangl decimal(18,4), dat_Youxq datetime, str_Youxq nvarchar(200), int_Jilxgcs int DEFAULT 0, str_Jilxgr nvarchar(200),
   dat_Jilxgsj datetime
 );
 CREATE TABLE Pur_QuotePriceMTL (
@@ -648,7 +649,7 @@ CREATE TABLE Pur_QuotePriceMTL (
   str_XunjID nvarchar(200), str_GongysID nvarchar(200), Dat_Tijshrq datetime, Dat_Tonggshrq datetime,
   str_Shenhzt nvarchar(200), str_Shenhr nvarchar(200), str_Shenhbz nvarchar(200), str_Lurz nvarchar(200),
   dat_Lurrq datetime, str_UserID nvarchar(200), dat_Toubrq datetime, str_ProjectID nvarchar(200),
-  str_Zuiy nvarchar(200), txt_Beiz nvarchar(4000), int_Jilxgcs int, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
+  str_Zuiy nvarchar(200), txt_Beiz nvarchar(4000), int_Jilxgcs int DEFAULT 0, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
 );
 CREATE TABLE Pur_QuotePriceDTL (
   IID int identity, str_CompanyID nvarchar(200), str_ToubID nvarchar(200), str_ShangpID nvarchar(200),
@@ -660,7 +661,7 @@ CREATE TABLE Pur_QuotePriceDTL (
   num_Zhuhl decimal(18,4), str_Biz nvarchar(200), str_Jiagbhqs nvarchar(200), str_Mudg nvarchar(200),
   str_Weixdj nvarchar(200), str_Zuiczq nvarchar(200), str_ChangsspID nvarchar(200), str_Qiyguo nvarchar(200),
   str_Youxq nvarchar(200), str_KehspID nvarchar(200), str_Yuancd nvarchar(200), str_Xiangxxl nvarchar(200),
-  txt_Beiz nvarchar(4000), txt_Guig nvarchar(4000), int_Jilxgcs int, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
+  txt_Beiz nvarchar(4000), txt_Guig nvarchar(4000), int_Jilxgcs int DEFAULT 0, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
 );
 CREATE TABLE Pur_CuXiaoQuote (
   IID int identity, str_CompanyID nvarchar(200), str_CuxbjID nvarchar(200), str_GongysID nvarchar(200),
@@ -674,7 +675,7 @@ CREATE TABLE Pur_CuXiaoQuote (
   str_Xiangxxl nvarchar(200), str_Youxq nvarchar(200), str_CaightID nvarchar(200), str_Jiagbhqs nvarchar(200),
   num_Caigyhcb decimal(18,4), dat_Tijshrq datetime, dat_Tonggshrq datetime, str_Shenhr nvarchar(200),
   str_Shenhzt nvarchar(200), str_Shenhbz nvarchar(200), str_Guig nvarchar(200), txt_Beiz nvarchar(4000),
-  int_Jilxgcs int, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
+  int_Jilxgcs int DEFAULT 0, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
 );
 CREATE TABLE Pur_ContractMTL (
   IID int identity, str_CompanyID nvarchar(200), str_CaightID nvarchar(200), str_CaightName nvarchar(200),
@@ -684,7 +685,7 @@ CREATE TABLE Pur_ContractMTL (
   dat_Hetrq datetime, str_Shengx nvarchar(200), str_UserIDSales nvarchar(200), str_UserID nvarchar(200),
   str_Lurz nvarchar(200), str_Cund nvarchar(200), dat_Tijshrq datetime, dat_Tonggshrq datetime,
   str_Shenhzt nvarchar(200), str_Shenhr nvarchar(200), str_Shenhbz nvarchar(200), str_Baozfs nvarchar(200),
-  str_Houztk nvarchar(200), str_Mot nvarchar(200), str_Qianztk nvarchar(200), int_Jilxgcs int,
+  str_Houztk nvarchar(200), str_Mot nvarchar(200), str_Qianztk nvarchar(200), int_Jilxgcs int DEFAULT 0,
   str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
 );
 CREATE TABLE Pur_ContractDTL (
@@ -693,7 +694,7 @@ CREATE TABLE Pur_ContractDTL (
   str_Weixdj nvarchar(200), str_Size nvarchar(200), str_Shuldw nvarchar(200), str_Jiagtkbc nvarchar(200),
   str_Jijdw nvarchar(200), dat_Jiaohrq datetime, str_Guojwgbhhdj nvarchar(200), Str_pack nvarchar(200),
   Str_20zhuangz nvarchar(200), str_Zhuangyqx nvarchar(200), str_Jizys nvarchar(200), str_Fengcgb nvarchar(200),
-  str_Guig nvarchar(200), str_UserID nvarchar(200), int_Jilxgcs int, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
+  str_Guig nvarchar(200), str_UserID nvarchar(200), int_Jilxgcs int DEFAULT 0, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
 );
 CREATE TABLE Pur_Mission (
   IID int identity, str_CompanyID nvarchar(200), str_MissionID nvarchar(200), str_ProjectID nvarchar(200),
@@ -704,7 +705,7 @@ CREATE TABLE Pur_Mission (
   str_Pack nvarchar(200), str_Jijdw nvarchar(200), str_UserIDSales nvarchar(200), str_UserIDTrans nvarchar(200),
   str_UserID nvarchar(200), str_Jizys nvarchar(200), str_20Zhuangz nvarchar(200), str_Guojwgbhhdj nvarchar(200),
   str_Fengcgb nvarchar(200), str_ShangpID nvarchar(200), str_Zhuangt nvarchar(200), str_Guig nvarchar(200),
-  txt_ImportantNotice nvarchar(4000), int_Jilxgcs int, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
+  txt_ImportantNotice nvarchar(4000), int_Jilxgcs int DEFAULT 0, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
 );
 -- Pur_Provider (made above by another part) with the columns part 007 reads and writes.
 ALTER TABLE Pur_Provider ADD COLUMN str_Zigrz nvarchar(200) COLLATE NOCASE;
@@ -740,15 +741,15 @@ ALTER TABLE Pur_Provider ADD COLUMN str_Diz1 nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Provider ADD COLUMN str_Jyfw nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Provider ADD COLUMN str_Yclcplb nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Provider ADD COLUMN dat_Jilxgsj datetime;
-ALTER TABLE Pur_Provider ADD COLUMN int_Jilxgcs int;
+ALTER TABLE Pur_Provider ADD COLUMN int_Jilxgcs int DEFAULT 0;
 ALTER TABLE Pur_Provider ADD COLUMN str_Jilxgr nvarchar(200) COLLATE NOCASE;
 CREATE TABLE Pur_ProviderDTL (
   IID int identity, str_CompanyID nvarchar(200), str_GongysID nvarchar(200), str_Lianxr nvarchar(200),
-  str_Dianh nvarchar(200), str_Email nvarchar(200), int_Jilxgcs int, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
+  str_Dianh nvarchar(200), str_Email nvarchar(200), int_Jilxgcs int DEFAULT 0, str_Jilxgr nvarchar(200), dat_Jilxgsj datetime
 );
 CREATE TABLE Pur_Providerjyfw (
   IID int identity, str_CompanyID nvarchar(200), str_GongysID nvarchar(200), str_ChanpID nvarchar(200),
-  str_Chanpm nvarchar(200), str_Lurz nvarchar(200), dat_Lurrq datetime, dat_Jilxgsj datetime, int_Jilxgcs int,
+  str_Chanpm nvarchar(200), str_Lurz nvarchar(200), dat_Lurrq datetime, dat_Jilxgsj datetime, int_Jilxgcs int DEFAULT 0,
   str_Jilxgr nvarchar(200)
 );
 -- Pur_Contractshd (made above by another part) with the columns part 007 reads and writes.
@@ -772,7 +773,7 @@ ALTER TABLE Pur_Contractshd ADD COLUMN str_Baoz nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Contractshd ADD COLUMN str_Guig nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Contractshd ADD COLUMN str_Mait nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Contractshd ADD COLUMN txt_Shenhbz nvarchar(4000) COLLATE NOCASE;
-ALTER TABLE Pur_Contractshd ADD COLUMN int_Jilxgcs int;
+ALTER TABLE Pur_Contractshd ADD COLUMN int_Jilxgcs int DEFAULT 0;
 ALTER TABLE Pur_Contractshd ADD COLUMN str_Jilxgr nvarchar(200) COLLATE NOCASE;
 ALTER TABLE Pur_Contractshd ADD COLUMN dat_Jilxgsj datetime;
 -- Web_Trade_Kehbj (made above by another part) with the columns part 007 reads and writes.

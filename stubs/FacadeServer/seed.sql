@@ -204,8 +204,8 @@ INSERT INTO Base_ProTask (str_CompanyID, str_Projdbh, str_Accepteuser, str_Leib,
   ('0000000', 'GJ2026-001-01', 'TEST', '1', '0', '2026-01-10 09:00:00', 'Send the sample pipes.'),
   ('0000000', 'GJ2026-001-01', 'TEST', '1', '1', '2026-01-08 09:00:00', 'Ask for the drawing.');
 -- Purchase and freight data of ADMIN's follow-up GJ2026-002-01 (the project data views of P2026-002).
-INSERT INTO Pur_Sugesstion (str_CompanyID, str_PurSuggestionID, str_ProjectID, str_UserID, str_Shangpm, str_Mudg, int_flag) VALUES
-  ('0000000', 'PS2026-GJ1', 'GJ2026-002-01', 'ADMIN', 'Copper wire', 'DEHAM', 1);
+INSERT INTO Pur_Sugesstion (str_CompanyID, str_PurSuggestionID, str_ProjectID, str_UserID, str_Shangpm, str_Mudg, int_flag, int_Jilxgcs) VALUES
+  ('0000000', 'PS2026-GJ1', 'GJ2026-002-01', 'ADMIN', 'Copper wire', 'DEHAM', 1, 0);
 INSERT INTO Tran_XiangyssxjMtl (str_CompanyID, str_XunjID, str_UserID, str_ProjectID, str_YunssID, str_Yunssmc, str_Qiyg, str_Mudg, dat_Xunjrq) VALUES
   ('0000000', '7991', 'ADMIN', 'GJ2026-002-01', '5001', 'Oceanline Carrier', 'CNSHA', 'DEHAM', '2026-02-03 09:00:00');
 INSERT INTO Tran_XiangyssxjDtl (str_CompanyID, str_XunjID, int_XunjmxID, str_UserID, str_Shangpmc, num_Shul, str_Shuldw) VALUES
@@ -325,9 +325,9 @@ UPDATE Base_Shangp SET int_ID = IID, str_Lurr = 'ADMIN', dat_Lurrq = '2026-01-05
 UPDATE Tran_Gangk SET int_ID = 100 + IID, str_companyid = '0000000', str_IsGangk = '1', int_Jilxgcs = 1;
 UPDATE Tran_Guoj SET int_ID = 200 + IID, str_CompanyID = '0000000', str_UserID = 'ADMIN', int_Jilxgcs = 1;
 INSERT INTO Sys_AutoIncOther (str_Type, int_Value) VALUES ('SysType', 1000);
-INSERT INTO Pur_Sugesstion (str_CompanyID, str_PurSuggestionID, str_UserID, str_Shangpm, str_Mudg, num_Jiag, str_Bizh, str_IsAuto, dat_Jianyrq) VALUES
-  ('0000000', 'PS0001', 'ADMIN', 'Steel pipe', 'Hamburg', 512.5, 'USD', '1', '2026-01-06 10:00:00'),
-  ('0000000', 'PS0002', 'ADMIN', 'Copper wire', 'Los Angeles', 880, 'USD', NULL, '2026-01-06 10:00:00');
+INSERT INTO Pur_Sugesstion (str_CompanyID, str_PurSuggestionID, str_UserID, str_Shangpm, str_Mudg, num_Jiag, str_Bizh, str_IsAuto, dat_Jianyrq, int_Jilxgcs) VALUES
+  ('0000000', 'PS0001', 'ADMIN', 'Steel pipe', 'Hamburg', 512.5, 'USD', '1', '2026-01-06 10:00:00', 0),
+  ('0000000', 'PS0002', 'ADMIN', 'Copper wire', 'Los Angeles', 880, 'USD', NULL, '2026-01-06 10:00:00', 0);
 INSERT INTO Web_Trade_Kehbj (str_CompanyID, str_Shangpm, str_Baoz, str_Gongysmc, str_Lianxr, str_EMail, num_Jiag, str_Bizh, str_Mudg, str_from, dat_Baojrq) VALUES
   ('0000000', 'Steel pipe', 'Bundles', 'Northern Steel Works', 'Li Ming', 'sales@steel.example', 498, 'USD', 'Hamburg', NULL, '2026-01-07 11:00:00'),
   ('0000000', 'Copper wire', 'Reels', 'Delta Copper', 'Wang Fang', 'quote@copper.example', 860, 'USD', 'Los Angeles', 'Caigyq', '2026-01-07 11:30:00');
@@ -335,8 +335,7 @@ INSERT INTO Sys_DetailType (str_TypeName, str_ListValue, str_Chinese, str_Englis
   ('str_IsGangk', '1', '是', 'Yes', 1), ('str_IsGangk', '0', '否', 'No', 2),
   ('str_Guifsp', 'standardization', '规范化', 'standardization', 1), ('str_Guifsp', '0', '非规范化', 'non-standard', 2),
   ('str_Isimportant', '1', '重要', 'Important', 1), ('str_Isimportant', '0', '一般', 'Normal', 2),
-  ('str_publish', '1', '发布', 'Published', 1), ('str_publish', '0', '不发布', 'Not published', 2),
-  ('str_biz', 'KG', '千克', 'kg', 1), ('str_biz', 'MT', '吨', 'metric ton', 2), ('str_biz', 'PCS', '个', 'pieces', 3);
+  ('str_publish', '1', '发布', 'Published', 1), ('str_publish', '0', '不发布', 'Not published', 2);
 INSERT INTO Sys_LanguageContent (str_companyID, str_Identifiers, str_Chinese, str_Language1) VALUES
   ('0000000', 'Adm_ChangPSFrm_m_lbl_OldPS', '原密码', 'Old password'),
   ('0000000', 'Adm_ChangPSFrm_m_lbl_NewPS', '新密码', 'New password'),
@@ -769,8 +768,8 @@ INSERT INTO Sale_KehxjDTL (str_CompanyID, str_KehxjID, str_ShangpID, str_UserID,
   ('0000000', '2001', 'SP0001', 'ADMIN', 'PCS', 'Bundles', 1000, 12.5, 12500, '20 x 2 mm', 0);
 INSERT INTO Sale_SuggestionMTL (str_CompanyID, str_SaleSuggestionID, str_Saleyqzt, str_ProjectID, str_KehxjID, str_UserID, str_UserIDPur, str_UserIDTran, int_Jilxgcs) VALUES
   ('0000000', 'XY2026-001', '1', 'GJ2026-002-01', '2001', 'ADMIN', 'TEST', 'TEST', 0);
-INSERT INTO Sale_SuggestionDTL (str_CompanyID, str_SaleSuggestionID, str_ShangpID, str_Baoz, str_Shuldw, str_Jiagtk, num_Shul, num_Shangpdj, num_Shangpzj, str_QiygPur, str_Guig) VALUES
-  ('0000000', 'XY2026-001', 'SP0001', 'Bundles', 'PCS', 'CIF', 1000, 10.8, 10800, 'Shanghai', '20 x 2 mm');
+INSERT INTO Sale_SuggestionDTL (str_CompanyID, str_SaleSuggestionID, str_ShangpID, str_Baoz, str_Shuldw, str_Jiagtk, num_Shul, num_Shangpdj, num_Shangpzj, str_QiygPur, str_Guig, int_Jilxgcs) VALUES
+  ('0000000', 'XY2026-001', 'SP0001', 'Bundles', 'PCS', 'CIF', 1000, 10.8, 10800, 'Shanghai', '20 x 2 mm', 0);
 INSERT INTO Sale_CuxSuggestion (str_CompanyID, str_CuxyqID, str_Cuxyqzt, str_ProjectID, str_ShangpID, str_Shuldw, str_Mudg, str_Biz, str_Jiaohrq, str_Qiyg, str_Baoz, str_Jiagtk, str_UserID, str_UserIDPur, num_Shul, num_Shangpdj, num_Zongje, int_Jilxgcs) VALUES
   ('0000000', 'CX2026-001', '0', 'P2026-002', 'SP0002', 'KG', 'USLAX', 'USD', '30 days', 'Shanghai', 'Reels', 'FOB', 'ADMIN', 'TEST', 500, 7.2, 3600, 0);
 INSERT INTO Pur_Yousbj (str_CompanyID, str_CaightID, str_ShangpID, str_Yuancd, str_Jiagtk, str_Baoz, str_Qiyg, str_Jiagdw, str_Biz, str_Shuldw, str_Mudg, str_UserID, str_Guig, num_Danj, num_Shul, dat_Updaterq) VALUES
@@ -808,8 +807,8 @@ INSERT INTO Pur_Sugesstion (str_CompanyID, str_PurSuggestionID, str_ProjectID, s
 INSERT INTO Pur_Mission (str_CompanyID, str_MissionID, str_ProjectID, str_WaixhtID, str_ShangpID, num_Shul, str_Shuldw, str_Jiagtk, str_Qiyg, str_Mudg, str_Biz, str_Jiaohrq,
     num_Chengbdj, str_Guig, str_UserIDSales, str_UserID, dat_Hetrq, str_Zhuangt, int_Jilxgcs) VALUES
   ('0000000', 'RW2026-001', '', 'HT2026-001', 'SP0001', 1000, 'PCS', 'FOB', 'CNSHA', 'DEHAM', 'USD', '45 days', 9.2, '20 x 2 mm', 'TEST', 'ADMIN', '2026-02-05 00:00:00', '1', 0);
-INSERT INTO Pur_Contractshd (str_CompanyID, str_ShenhID, str_WaixhtID, str_ShangpID, num_Shul, num_Danj, num_Jine, num_chengbdj, str_Mudg, str_Qiyg, str_Xiaosdb, str_UserID, dat_Qianysj, dat_Tijshsj, str_Zhuangt, str_Leib) VALUES
-  ('0000000', 'SH2026-001', 'HT2026-001', 'SP0001', 1000, 10.8, 10800, 9.2, 'DEHAM', 'CNSHA', 'TEST', 'ADMIN', '2026-02-05 00:00:00', '2026-02-05 10:00:00', '0', 'Verify');
+INSERT INTO Pur_Contractshd (str_CompanyID, str_ShenhID, str_WaixhtID, str_ShangpID, num_Shul, num_Danj, num_Jine, num_chengbdj, str_Mudg, str_Qiyg, str_Xiaosdb, str_UserID, dat_Qianysj, dat_Tijshsj, str_Zhuangt, str_Leib, int_Jilxgcs) VALUES
+  ('0000000', 'SH2026-001', 'HT2026-001', 'SP0001', 1000, 10.8, 10800, 9.2, 'DEHAM', 'CNSHA', 'TEST', 'ADMIN', '2026-02-05 00:00:00', '2026-02-05 10:00:00', '0', 'Verify', 0);
 INSERT INTO Web_Trade_Kehbj (str_CompanyID, str_KehxjID, str_Shangpm, str_Gongysmc, str_Lianxr, str_Email, str_Dianh, num_Jiag, str_Jiagdw, str_Qiyg, str_Baoz, dat_Baojrq, dat_Youxq, str_IP, str_UserID) VALUES
   ('0000000', 'WEB2026-001', 'Copper wire', 'Ningbo Wire Co.', 'Chen Yu', 'chen@nbwire.example', '0574-7654321', 6.9, 'USD/KG', 'Ningbo', 'Reels', '2026-02-10 00:00:00', '2026-03-10 00:00:00', '127.0.0.1', 'ADMIN');
 -- Drop-downs of the purchase windows that the lists above lack.
