@@ -542,6 +542,7 @@ namespace Quadetra.Tests
                 DataTable h = m_Client.Server.Host.Db.GetTable("SELECT str_ToEmail, Txt_Content FROM Sys_EmailHistory WHERE str_RecordType = '4000000' AND str_RecordID = @p0", "h", strQuote);
                 Assert.Equal("dongfang@mail.example", h.Rows[0][0]);
                 Assert.Contains("Machine parts", (string)h.Rows[0][1]);
+                Assert.Contains("<h2>揽货报价单</h2>", (string)h.Rows[0][1]);
                 quote.Close();
                 list.Close();
             }

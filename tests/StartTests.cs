@@ -223,5 +223,67 @@ namespace Quadetra.Tests
             }
             Assert.Equal(0, Convert.ToInt32(m_Client.Server.Host.Db.Scalar("SELECT COUNT(*) FROM Guizzd_renszhd WHERE str_Suosml = @p0", "Archive")));
         }
+
+        [Fact]
+        public void AMessageWithAnAttachmentIsReadByItsAddresseeFromHisReceivedMessages()
+        {
+            string strFile = Path.Combine(m_Client.Folder, "agenda.txt");
+            File.WriteAllText(strFile, "At ten");
+            using (var frm = new SendNewMsgFrm())
+            {
+                ClientFixture.CloseMessages(frm.Show);
+                ((DevExpress.XtraEditors.ButtonEdit)Field(frm, "m_edtSend")).Text = "TEST;";
+                ((DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtMain")).Text = "Meeting";
+                ((DevExpress.XtraEditors.MemoEdit)Field(frm, "m_edtMainBody")).Text = "Room 2";
+                ((DevExpress.XtraEditors.ListBoxControl)Field(frm, "m_list_attList")).Items.Add(new SendMailAttachments(strFile, 6).ToString());
+                Assert.Equal(new[] { "确定要发送此消息吗？", CommonBase.STR_SendSuccess }, ClientFixture.CloseMessages(() =>
+                    frm.GetType().GetMethod("m_ItemSend_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, null }), DialogResult.Yes));
+            }
+            // TEST's program: the user is read once from the config file.
+            FieldInfo user = typeof(CommonBase).GetField("UserID", BindingFlags.NonPublic | BindingFlags.Static);
+            user.SetValue(null, "TEST");
+            try
+            {
+                using (var list = new AcceptedMsgFrm())
+                {
+                    ClientFixture.CloseMessages(list.Show);
+                    DataTable page = (DataTable)typeof(PageDataBaseFrm).GetProperty("MainDataTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list, null);
+                    DataRow row = page.Rows.Cast<DataRow>().Single(r => (string)r["str_Title"] == "Meeting");
+                    using (var read = new Msg_ReadMsgEditFrm(row, true, "Mes_InformationMtl", EditType.Browse, null))
+                    {
+                        Assert.Empty(ClientFixture.CloseMessages(read.Show));
+                        Assert.Equal("Room 2", ((DevExpress.XtraEditors.MemoEdit)Field(read, "m_Mem_Tex_Content")).Text);
+                        string strAttachment = (string)((DevExpress.XtraEditors.ListBoxControl)Field(read, "m_lstAtt")).Items.Cast<object>().Single();
+                        Assert.Equal("agenda.txt", strAttachment);
+                        Assert.Equal("At ten", System.Text.Encoding.UTF8.GetString(CommonBase.MySystemService.Sy_SendMsg_DownLoadFile((string)row["str_MessageID"], strAttachment)));
+                        read.Close();
+                    }
+                    list.Close();
+                }
+                Assert.Equal(0, CommonBase.MySystemService.Sy_SendMsg_CheckMsg("0000000", "TEST").NotReadNum);
+            }
+            finally
+            {
+                user.SetValue(null, "ADMIN");
+            }
+        }
+
+        [Fact]
+        public void ClosingTheMainWindowLogsTheUserOut()
+        {
+            string strKey = CommonBase.MySystemService.WebServiceSOAPValue.ByKey;
+            FacadeServer.Session session = m_Client.Server.Host.Sessions[strKey];
+            try
+            {
+                using (var main = new Main())
+                    main.GetType().GetMethod("Main_FormClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, new FormClosedEventArgs(CloseReason.UserClosing) });
+                Assert.False(m_Client.Server.Host.Sessions.ContainsKey(strKey));
+            }
+            finally
+            {
+                // The other tests go on with this login.
+                m_Client.Server.Host.Sessions[strKey] = session;
+            }
+        }
     }
 }

@@ -689,7 +689,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                             // path; an entry without "[" would make LastIndexOf return -1 and
                             // Substring throw.
                             string strFileName = strFileFullName.Substring(0,strFileFullName.LastIndexOf("[")).Trim();
-                            m_MsgParams.AttachmentFileName[i] = strFileName.Substring(strFileName.LastIndexOf("\\") + 1);
+                            m_MsgParams.AttachmentFileName[i] = System.IO.Path.GetFileName(strFileName);
                             bAttachmentData.Add(CommonBase.ReadFile(strFileName));
                             // The size sent is the length actually read, not the size shown in the
                             // list, so offsets always match the bytes in AttachmentFile.
