@@ -438,6 +438,55 @@ namespace Quadetra.Tests
             }
         }
 
+        [Fact]
+        public void QuoteList_ReturnQuote_OpensTheEnquiry_WhichGoesBackToPurchaseAndTransport()
+        {
+            var db = m_Client.Server.Host.Db;
+            db.Execute("INSERT INTO Sale_SuggestionMTL (str_CompanyID, str_SaleSuggestionID, str_Saleyqzt, str_KehxjID, str_UserIDPur, str_UserIDTran) VALUES ('0000000', 'T-HPS', '2', '2001', 'TEST', 'ADMIN')");
+            db.Execute("INSERT INTO Sale_QuoteMTL (str_CompanyID, str_KehubjID, str_KehxjID, str_KehuID, str_ProjectID, str_Shenhzt, str_UserID) VALUES ('0000000', 'T-HP', '2001', '1001', 'P2026-002', '1', 'ADMIN')");
+            db.Execute("INSERT INTO Sale_QuoteDTL (str_CompanyID, str_KehubjID, str_KehxjID, str_ShangpID, str_SaleSuggestionID, str_UserIDPur, str_UserIDTran) VALUES ('0000000', 'T-HP', '2001', 'SP0001', 'T-HPS', 'TEST', 'ADMIN')");
+            object nPur = Db("SELECT COUNT(*) FROM Pur_Sugesstion WHERE str_XunjdID = '2001'");
+            List<string> sent = null;
+            using (var list = Open<Sales_QuoteMtlViewFrm>())
+            using (var timer = new Timer { Interval = 50 })
+            {
+                MoveTo(list, "str_KehubjID", "T-HP");
+                Call(list, "ControlState");
+                Assert.NotEqual(DevExpress.XtraBars.BarItemVisibility.Never, Field<DevExpress.XtraBars.BarButtonItem>(list, "m_BtnItem_ReturnQuote").Visibility);
+                // In the enquiry it opens (a dialog), 采购运价还盘.
+                timer.Tick += delegate
+                {
+                    Form enquiry = Application.OpenForms.OfType<Sales_EnquiryMtlEditFrm>().FirstOrDefault();
+                    if (enquiry == null) return;
+                    timer.Stop();
+                    sent = ClientFixture.CloseMessages(() => Call(enquiry, "m_BtnItem_PurTranReEnquiry_ItemClick", null, null));
+                    enquiry.Close();
+                };
+                timer.Start();
+                Call(list, "m_BtnItem_ReturnQuote_ItemClick", null, null);
+                list.Close();
+            }
+            Assert.Contains(CommonBase.STR_SendSuccess, sent);
+            Assert.Equal(Convert.ToInt32(nPur) + 1, Db("SELECT COUNT(*) FROM Pur_Sugesstion WHERE str_XunjdID = '2001'"));
+            Assert.Equal(1, Db("SELECT COUNT(*) FROM Tran_Yunsyq WHERE str_XiaosdbID = 'T-HPS'"));
+        }
+
+        [Fact]
+        public void SuperiorQuoteList_OpensItsEditWindowOnTheRow()
+        {
+            using (var list = Open<Sales_SuperiorQuoteViewFrm>())
+            {
+                MoveTo(list, "str_CaightID", "CG2026-001");
+                Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "OnGridControl_DoubleClick"); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<Sales_SuperiorQuoteEditFrm>().Single())
+                {
+                    Assert.Equal("CG2026-001", Current(edit)["str_CaightID"]);
+                    edit.Close();
+                }
+                list.Close();
+            }
+        }
+
         /// <summary>The texts the open print preview shows (the report stand-in's pages).</summary>
         private static List<string> PreviewTexts(Form preview)
         {

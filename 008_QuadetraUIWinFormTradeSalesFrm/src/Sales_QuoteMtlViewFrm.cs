@@ -486,18 +486,14 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                                 this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                                 break;
                         }
-                        // This runs after the switch and always decides the counter-offer button,
-                        // whatever the switch did. It is hidden only when a detail row with a
-                        // product exists and an enquiry ID is set on either the main or the detail
-                        // row.
                         if (this.SecondDataRow != null && Convert.ToString(this.SecondDataRow["str_ShangpID"]).Trim().Length != 0 && (Convert.ToString(this.MainDataRow["str_KehxjID"]).Trim().Length != 0||Convert.ToString(this.SecondDataRow["str_KehxjID"]).Trim().Length != 0))
-                        {
-                            this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_ReturnQuote }, OptionSwitch.OFF);
-                        }
-                        else
                         {
                             //还盘
                             this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_ReturnQuote }, OptionSwitch.ON);
+                        }
+                        else
+                        {
+                            this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_ReturnQuote }, OptionSwitch.OFF);
                         }
                     }
                     //新建明细按钮的状态

@@ -478,7 +478,8 @@ CREATE VIEW Sale_View_Quote_Win AS
     m.str_KehuID, c.str_Name, c.str_Email, m.dat_Youxq, m.str_UserID
     FROM Sale_QuoteMTL m LEFT JOIN Sale_CustomerMTL c ON c.str_CompanyID = m.str_CompanyID AND c.str_KehuID = m.str_KehuID;
 CREATE VIEW Sale_View_Quote_Relation_Win AS
-  SELECT d.IID, d.str_CompanyID, d.str_KehubjID, d.str_KehxjID, d.str_ShangpID, s.str_Shangpm, d.num_Shul, d.str_Shuldw, d.num_Danj, d.num_Zongje
+  SELECT d.IID, d.str_CompanyID, d.str_KehubjID, d.str_KehxjID, d.str_ShangpID, s.str_Shangpm, d.num_Shul, d.str_Shuldw, d.num_Danj, d.num_Zongje,
+    d.str_SaleSuggestionID, d.str_UserIDPur, d.str_UserIDTran
     FROM Sale_QuoteDTL d LEFT JOIN Base_Shangp s ON s.str_ShangpID = d.str_ShangpID;
 CREATE VIEW Sale_View_Contract_Win AS
   SELECT m.IID, m.str_CompanyID, m.str_WaixhtID, m.str_WaixhtName, m.dat_Qiandrq, m.str_Mudg, m.str_PCNO, m.str_Shenhzt, m.str_Effect,
