@@ -51,6 +51,7 @@ namespace Quadetra.Tests
             string strOld = (string)m_Client.Server.Host.Db.Scalar("SELECT str_PassWord FROM Sys_User WHERE str_UserID = @p0", "TEST");
             using (var frm = new Login.frm_Login())
             {
+                ClientFixture.CloseMessages(frm.Show); // its Load picks the skin the login writes
                 var user = (DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtUserName");
                 var pw = (DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtPW");
                 try
@@ -86,9 +87,26 @@ namespace Quadetra.Tests
 
                 // The right password passes QuadeTraX, the session keys are written to the shared config
                 // and the main program is started with the password hash (here an empty stand-in file, so
-                // the start itself fails after the login).
+                // the start itself fails after the login). With the update check ticked, the server's Update
+                // files are first downloaded and copied beside the program.
+                string strServerFile = Path.Combine(m_Client.Server.Folder, "Update", "update.txt");
+                string strUpdate = Path.Combine(Login.CommonGenerator.CurrentDirectory, "update.txt");
+                Directory.CreateDirectory(Path.GetDirectoryName(strServerFile));
+                File.WriteAllText(strServerFile, "v2");
+                ((DevExpress.XtraEditors.CheckEdit)Field(frm, "m_chk")).Checked = true;
                 pw.Text = "admin";
-                List<string> right = ClientFixture.CloseMessages(() => Click(frm, "m_btnOK_Click"));
+                List<string> right = ClientFixture.CloseMessages(() =>
+                {
+                    Click(frm, "m_btnOK_Click");
+                    for (int i = 0; i < 100 && !File.Exists(strUpdate); i++)
+                    {
+                        Application.DoEvents(); // the downloads complete on this thread
+                        System.Threading.Thread.Sleep(50);
+                    }
+                });
+                Assert.Equal("v2", File.ReadAllText(strUpdate));
+                File.Delete(strUpdate);
+                File.Delete(strServerFile);
                 Assert.DoesNotContain(wrong[0], right);
                 Assert.Equal(FormsAuthentication.HashPasswordForStoringInConfigFile("admin", "MD5"), Field(frm, "strMD5"));
                 Assert.Equal("ADMIN", Config().AppSettings.Settings["UserName"].Value);
