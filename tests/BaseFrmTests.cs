@@ -227,10 +227,10 @@ namespace Quadetra.Tests
                 ClientFixture.CloseMessages(frm.Show);
                 var ad = new AdQueryFrm(frm.Text, (DevExpress.XtraGrid.GridControl)frm.Controls.Find("m_GridControl", true)[0], null, null, null, null);
                 var fields = (TableLayoutPanel)ad.Controls.Find("m_tlpFields", true)[0];
-                Label caption = fields.Controls.OfType<Label>().Single(l => l.Text == "int_ID");
+                Label caption = fields.Controls.OfType<Label>().Single(l => l.Text == "编号");
                 fields.GetControlFromPosition(2, fields.GetRow(caption)).Text = "abc";
                 List<string> messages = ClientFixture.CloseMessages(() => typeof(AdQueryFrm).GetMethod("m_btnOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ad, new object[] { ad, EventArgs.Empty }));
-                Assert.Equal(new[] { "int_ID 必须是数字！" }, messages);
+                Assert.Equal(new[] { "编号 必须是数字！" }, messages);
                 frm.Close();
             }
         }
