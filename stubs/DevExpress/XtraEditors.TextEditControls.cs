@@ -61,6 +61,14 @@ namespace DevExpress.XtraEditors
             Controls.Add(m_MaskBox);
             Size = new Size(100, 20);
             OnPropertiesChanged();
+            // Empty text is no value for a field that is not text: WinForms' binding leaves an editor nobody typed in
+            // alone, Mono's parses its "" on every validation, fails for a number and held the focus in that field.
+            DataBindings.CollectionChanged += delegate (object s, CollectionChangeEventArgs e)
+            {
+                Binding b = e.Element as Binding;
+                if (b != null && e.Action == CollectionChangeAction.Add)
+                    b.Parse += delegate (object o, ConvertEventArgs c) { if ("".Equals(c.Value) && c.DesiredType != typeof(string)) c.Value = DBNull.Value; };
+            };
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
@@ -454,7 +462,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A button editor whose Combo/DropDown button (or F4, Alt+Down) opens a drop-down control.</summary>
     public partial class PopupBaseEdit : ButtonEdit
     {
-        private ToolStripDropDown m_DropDown;
+        private PopupDropDown m_DropDown;
         private bool m_bPopupOpen;
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
@@ -492,7 +500,7 @@ namespace DevExpress.XtraEditors
             // drop-down, so it is never disposed while the editor lives; only its content is replaced.
             if (m_DropDown == null)
             {
-                m_DropDown = new ToolStripDropDown();
+                m_DropDown = new PopupDropDown();
                 m_DropDown.Padding = Padding.Empty;
                 m_DropDown.Closed += DropDown_Closed;
             }
@@ -569,6 +577,20 @@ namespace DevExpress.XtraEditors
         {
             ClosePopup();
             DoUserEdit(delegate { EditValue = value; });
+        }
+
+        /// <summary>The drop-down: keys but Escape go to its control (Mono's ToolStripDropDown takes the arrows and
+        /// Enter for its own items), and on closing it gives the keyboard back as Escape does (after Close() Mono's
+        /// keeps every key until the next click, so F4 and typing did nothing after a pick).</summary>
+        private sealed class PopupDropDown : ToolStripDropDown
+        {
+            protected override bool ProcessDialogKey(Keys keyData) { return keyData == Keys.Escape && base.ProcessDialogKey(keyData); }
+
+            protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+            {
+                base.ProcessDialogKey(Keys.Escape);
+                base.OnClosed(e);
+            }
         }
     }
 }
