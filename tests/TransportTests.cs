@@ -338,8 +338,11 @@ namespace Quadetra.Tests
                 Assert.Single(Menu(edit, "OnSaveItemClick")); // 单价 不能为空
                 Assert.Null(Db("SELECT dat_Youxq FROM Tran_YunssbjDtl WHERE str_ToubID = '6005'"));
                 line["num_Danj"] = 1050m;
-                Assert.Empty(Menu(edit, "OnSaveItemClick"));
-                Assert.NotNull(Db("SELECT dat_Youxq FROM Tran_YunssbjDtl WHERE str_ToubID = '6005'"));
+                // A date typed last is saved by a click on the toolbar's 保存 without leaving the field.
+                Field<DevExpress.XtraEditors.DateEdit>(edit, "m_dte_dat_Youxq").MaskBox.Text = "2027-05-20";
+                Assert.Empty(ClientFixture.CloseMessages(() => typeof(DevExpress.XtraBars.BarItem).GetMethod("PerformClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Field<DevExpress.XtraBars.BarItem>(edit, "m_tsSave"), new object[] { null }), DialogResult.OK));
+                Assert.Equal(new DateTime(2027, 5, 20), Convert.ToDateTime(Db("SELECT dat_Youxq FROM Tran_YunssbjDtl WHERE str_ToubID = '6005'")));
                 ClientFixture.CloseMessages(() => { edit.Close(); edit.Dispose(); list.Close(); });
             }
         }

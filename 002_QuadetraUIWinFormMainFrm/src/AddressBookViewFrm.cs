@@ -154,10 +154,10 @@ namespace Quadetra.UI.WinForm.MainFrm
 			queryOptionsAttrib3.DataMember = "";
 			queryOptionsAttrib3.DataSourceName = "";
 			queryOptionsAttrib3.DataValue = "";
-			queryOptionsAttrib3.QueryFieldName = "str_Shangpm";
+			queryOptionsAttrib3.QueryFieldName = "str_Zhiw";
 			this.QueryOptions.B3 = queryOptionsAttrib3;
 			this.QuerySecond = "str_UserName";
-			this.QueryThird = "str_Shangpm";
+			this.QueryThird = "str_Zhiw";
 			this.RelatingTableName = new string[] {
         "Sys_VIEW_AddressBook_Win"};
 			this.TableName = "Sys_VIEW_AddressBook_Win";

@@ -268,8 +268,21 @@ namespace DevExpress.XtraBars
         /// <summary>Raises ItemClick for a click on one of the item's links.</summary>
         internal virtual void PerformClick(BarItemLink link)
         {
+            if (m_Manager != null && m_Manager.Form != null) ValidateEditors(m_Manager.Form);
             ItemClickEventHandler h = ItemClick;
             if (h != null) h(this, new ItemClickEventArgs(this, link));
+        }
+
+        /// <summary>Text typed into a date or lookup editor becomes its value as on leaving the editor: a click on a
+        /// bar leaves the focus in the editor, and Mono's Form.Validate() in the click handler validates nothing.</summary>
+        private static void ValidateEditors(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                TextEdit edit = c as TextEdit;
+                if (edit != null) edit.DoUserEdit(delegate { edit.DoValidate(); });
+                else ValidateEditors(c);
+            }
         }
 
         /// <summary>A new strip item showing this item at the given place.</summary>

@@ -601,7 +601,9 @@ namespace DevExpress.XtraEditors
             list.MouseClick += delegate { if (list.SelectedIndex >= 0) AcceptPopupIndex(list.SelectedIndex); };
             list.KeyDown += delegate (object s, KeyEventArgs e)
             {
-                if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) { AcceptPopupIndex(list.SelectedIndex); e.Handled = true; }
+                // With no item chosen the first arrow chooses the first one (Mono's list would go on to the second).
+                if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && list.SelectedIndex < 0 && list.Items.Count > 0) { list.SelectedIndex = 0; e.Handled = true; }
+                else if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) { AcceptPopupIndex(list.SelectedIndex); e.Handled = true; }
                 else if (e.KeyCode == Keys.Escape) { ClosePopup(); e.Handled = true; }
             };
             return list;
@@ -844,7 +846,8 @@ namespace DevExpress.XtraEditors
             list.MouseClick += delegate { if (list.SelectedIndex >= 0) AcceptPopupValue(p.GetKeyValue(list.SelectedIndex)); };
             list.KeyDown += delegate (object s, KeyEventArgs e)
             {
-                if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) { AcceptPopupValue(p.GetKeyValue(list.SelectedIndex)); e.Handled = true; }
+                if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && list.SelectedIndex < 0 && count > 0) { list.SelectedIndex = 0; e.Handled = true; }
+                else if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) { AcceptPopupValue(p.GetKeyValue(list.SelectedIndex)); e.Handled = true; }
                 else if (e.KeyCode == Keys.Escape) { ClosePopup(); e.Handled = true; }
             };
             return list;

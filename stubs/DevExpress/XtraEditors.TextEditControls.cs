@@ -103,8 +103,8 @@ namespace DevExpress.XtraEditors
         public string SelectedText { get { return m_MaskBox.SelectedText; } set { m_MaskBox.SelectedText = value; } }
         public void SelectAll() { m_MaskBox.SelectAll(); }
 
-        /// <summary>Whether typed text becomes EditValue at once (text editors) or when the editor is left or
-        /// Enter is pressed (date, lookup and other editors whose value is not the text itself).</summary>
+        /// <summary>Whether typed text becomes EditValue at once (text editors) or when the editor is left, Enter is
+        /// pressed or a bar item is clicked (date, lookup and other editors whose value is not the text itself).</summary>
         protected virtual bool CommitWhileTyping { get { return true; } }
 
         /// <summary>Reads typed text as a value; false when it is not a valid value.</summary>
