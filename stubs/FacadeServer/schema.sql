@@ -844,14 +844,14 @@ CREATE VIEW Pur_View_PromoteQuote_Win AS
     FROM Pur_CuXiaoQuote c LEFT JOIN Base_Shangp s ON s.str_ShangpID = c.str_ShangpID
     LEFT JOIN Pur_Provider p ON p.str_CompanyID = c.str_CompanyID AND p.str_GongysID = c.str_GongysID;
 CREATE VIEW Pur_View_Contract_Win AS
-  SELECT m.IID, m.str_CompanyID, m.str_CaightID, m.str_CaightName, m.dat_Hetrq, m.str_GongysID, p.str_Gongsmc, p.str_Email, m.str_ProjectID,
+  SELECT m.IID, m.str_CompanyID, m.str_CaightID, m.str_CaightName, m.dat_Hetrq, m.dat_Daohrq, m.str_GongysID, p.str_Gongsmc, p.str_Email, m.str_ProjectID,
     m.str_WaixhtID, m.num_Jehj, m.str_Shenhzt, m.str_Shengx, m.str_UserID
     FROM Pur_ContractMTL m LEFT JOIN Pur_Provider p ON p.str_CompanyID = m.str_CompanyID AND p.str_GongysID = m.str_GongysID;
 CREATE VIEW Pur_View_Contract_Relation_Win AS
   SELECT d.IID, d.str_CompanyID, d.str_CaightID, d.str_ShangpID, s.str_Shangpm, d.num_Shul, d.str_Shuldw, d.num_Dinggdj, d.num_Zongz
     FROM Pur_ContractDTL d LEFT JOIN Base_Shangp s ON s.str_ShangpID = d.str_ShangpID;
 CREATE VIEW Pur_View_ContractLookThrough_Win AS
-  SELECT c.IID, c.str_CompanyID, IFNULL(c.str_ShenhID, CAST(c.IID AS TEXT)) AS str_ShenhID, c.str_WaixhtID, c.str_ShangpID, s.str_Shangpm, c.num_Shul, c.num_Danj, c.num_Jine, c.str_Mudg,
+  SELECT c.IID, c.str_CompanyID, IFNULL(c.str_ShenhID, CAST(c.IID AS TEXT)) AS str_ShenhID, c.str_WaixhtID, c.str_ShangpID, s.str_Shangpm, c.num_Shul, c.num_Danj, c.num_Jine, c.str_Qiyg, c.str_Mudg,
     c.str_Xiaosdb, c.dat_Qianysj, c.dat_Tijshsj, c.dat_Tonggshsj, CAST(IFNULL(c.str_Zhuangt, '0') AS TEXT) AS str_Zhuangt, c.str_UserID
     FROM Pur_Contractshd c LEFT JOIN Base_Shangp s ON s.str_ShangpID = c.str_ShangpID WHERE IFNULL(c.str_Leib, 'Verify') = 'Verify';
 CREATE VIEW Pur_View_Mission_Win AS
