@@ -313,7 +313,11 @@ namespace Quadetra.Tests
             ClientFixture.CloseMessages(() => { list = new Tran_XiangyssxjMtlViewFrm(); list.Show(); Application.DoEvents(); });
             using (list)
             {
+                // Scrolled right first: the other source's columns replace the grid's, and the window stays.
+                HScrollBar bar = Field<DataGridView>(Field<DevExpress.XtraGrid.GridControl>(list, "m_GridControl"), "m_MainGrid").Controls.OfType<HScrollBar>().Single();
+                typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Maximum) });
                 ClientFixture.CloseMessages(() => { Field<DevExpress.XtraEditors.RadioGroup>(list, "m_RadGrp_FromWhere").SelectedIndex = 1; Application.DoEvents(); });
+                Assert.False(list.IsDisposed);
                 Assert.Equal("7991", Page(list).Rows[0]["str_XunjID"]); // seeded enquiry for a shipping requirement
                 var shown = ClientFixture.CloseMessages(() => { Call(list, "Tran_XiangyssxjMtlViewFrm_ShowEditForm", list, null); Application.DoEvents(); });
                 Tran_XiangyssxjMtlEditFrm edit = Application.OpenForms.OfType<Tran_XiangyssxjMtlEditFrm>().Single();

@@ -573,6 +573,7 @@ namespace DevExpress.XtraGrid.Views.Base
             m_bSyncing = true;
             try
             {
+                if (m_Host is GridControl.GridHost) ((GridControl.GridHost)m_Host).ScrollToFirstColumn();
                 m_Host.Columns.Clear();
                 List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
                 foreach (GridColumn column in order)

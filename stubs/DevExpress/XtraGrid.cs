@@ -480,6 +480,16 @@ namespace DevExpress.XtraGrid
                 StandardTab = true;
             }
 
+            /// <summary>Mono's DataGridView keeps the first column it was scrolled to when its columns are cleared, and paints
+            /// from that index past the new ones: a rebuild starts again at the first column.</summary>
+            private static readonly System.Reflection.FieldInfo s_FirstColumn = typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+            internal void ScrollToFirstColumn()
+            {
+                if (s_FirstColumn != null) s_FirstColumn.SetValue(this, 0);
+                HorizontalScrollBar.Value = HorizontalScrollBar.Minimum;
+            }
+
             private Point m_EditCell = new Point(-1, -1);
             private object m_BeginValue;
 
