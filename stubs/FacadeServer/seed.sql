@@ -920,6 +920,7 @@ INSERT INTO Sys_FieldLanguage (str_TableName, str_FieldName, str_Chinese, str_En
   ('Sys_User', 'str_Jilxgr', '记录修改人', 'Modified by', 21),
   ('Sys_User', 'dat_Jilxgsj', '记录修改时间', 'Modified', 22),
   ('Sys_User', 'int_Jilxgcs', '记录修改次数', 'Changes', 23),
+  ('Sys_User', 'str_Active', '有效', 'Active', 24),
   ('Sys_View_LanguageContent_win', 'num_languageID', '编号', 'ID', 5),
   ('Web_Trade_Kehbj', 'ID', '编号', 'ID', 10),
   ('Web_Trade_Kehbj', 'str_Tel', '电话', 'Telephone', 11),
