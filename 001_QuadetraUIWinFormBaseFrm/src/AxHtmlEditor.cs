@@ -575,7 +575,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
             {
                 // Name and size are applied to the current selection first, then the style flags.
                 AxHTMLDocument.ExecCommand("FontName", false, m_fontDialog.Font.Name);
-                AxHTMLDocument.ExecCommand("FontSize", false, m_fontDialog.Font.Size);
+                AxHTMLDocument.ExecCommand("FontSize", false, PointsToHtmlFontSize(m_fontDialog.Font.SizeInPoints).ToString());
                 // Underline, Bold and Italic toggle the current state, so each is sent only when
                 // the dialog chose it.
                 if (m_fontDialog.Font.Underline)
@@ -596,6 +596,23 @@ namespace Quadetra.UI.WinForm.BaseFrm
         private void m_tsBold_ItemClick(object sender, ItemClickEventArgs e)
         {
             AxHTMLDocument.ExecCommand("Bold", false, null);
+        }
+
+        /// <summary>
+        /// 将磅值换算为HTML字号1到7中最接近的一级
+        /// </summary>
+        private static int PointsToHtmlFontSize(float points)
+        {
+            float[] scale = { 8f, 10f, 12f, 14f, 18f, 24f, 36f };
+            int best = 0;
+            for (int i = 1; i < scale.Length; i++)
+            {
+                if (Math.Abs(scale[i] - points) < Math.Abs(scale[best] - points))
+                {
+                    best = i;
+                }
+            }
+            return best + 1;
         }
 
         #endregion
