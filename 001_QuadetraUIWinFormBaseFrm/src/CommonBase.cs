@@ -208,7 +208,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
                 {
                     CompanyID = ReadMainConfigFile("CompanyCode");
 
-                    if (CompanyID != "0000000")
+                    if (string.IsNullOrEmpty(CompanyID))
                     {
                         CompanyID = "0000000";
                     }
