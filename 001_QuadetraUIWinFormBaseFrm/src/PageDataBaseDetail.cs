@@ -613,8 +613,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
                 SetDataTablePrimaryKey(m_dsMain.Tables[TableName], PrimaryKey);
                 DataRow drNew = MainDataTable.NewRow();
 
-                // InitNewData runs first and may cancel. On cancel, any sub-table row that is
-                // current is removed again.
+                // InitNewData runs first and may cancel, before any sub-table row exists.
                 NewRowEventArgs NREA = new NewRowEventArgs(drNew, null, "New");
                 OnInitNewData(m_Source, NREA);
                 m_nLoadRelatinglDataTime = Environment.TickCount - m_nLoadRelatinglDataTime;
@@ -643,10 +642,10 @@ namespace Quadetra.UI.WinForm.BaseFrm
 
                         OnBindingMainSourceComplete(m_Source, new TableBindingEventArgs(MainDataTable, "Current"));
                     }
-                }
-                else if (RelatingPK != null && RelatingSubTableName != null && SecondSource != null)
-                {
-                    if (SecondSource.Current != null) SecondSource.RemoveCurrent();
+                    else if (RelatingPK != null && RelatingSubTableName != null && SecondSource != null)
+                    {
+                        if (SecondSource.Current != null) SecondSource.RemoveCurrent();
+                    }
                 }
             }
         }
