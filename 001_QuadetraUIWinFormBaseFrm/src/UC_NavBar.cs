@@ -75,6 +75,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
 		private GridEditStyle m_GridEditStyles;
 		private BindingSource m_Source=new BindingSource();
         private bool m_bIsLoadData=true;
+        private bool m_bEnableDelete=true;
 		public UC_NavBar()
 		{
 			// 该调用是 Windows.Forms 窗体设计器所必需的。
@@ -404,7 +405,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
 		public bool EnableDelete
 		{
 			get{return this.m_tsDel.Enabled;}
-			set{this.m_tsDel.Enabled=value;}
+			set{m_bEnableDelete=value; this.m_tsDel.Enabled=value;}
 		}
 
 		/// <summary>
@@ -834,7 +835,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
 
 			m_tsCount.EditValue=string.Format("{0}/{1}",m_wpi.nPageIndex,m_wpi.nPageTotal);
 
-			if(EnableDelete)
+			if(m_bEnableDelete)
 			{
 				bool bResult=IsDataTableData();
 				this.m_tsDel.Enabled=bResult;
@@ -939,7 +940,8 @@ namespace Quadetra.UI.WinForm.BaseFrm
 					this.Validate();
 					m_Source.EndEdit();
 					this.Cursor=Cursors.WaitCursor;					
-					DeleteEventHandle(this.m_Source,new RowDeleteEventArgs(((DataRowView)m_Source.Current).Row,"Delete"));
+					if(m_Source.Current!=null)
+						DeleteEventHandle(this.m_Source,new RowDeleteEventArgs(((DataRowView)m_Source.Current).Row,"Delete"));
 				}
 				finally
 				{
