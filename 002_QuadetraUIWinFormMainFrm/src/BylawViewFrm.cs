@@ -305,6 +305,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                         // The root node only stands for the whole list, so no menu is shown for
                         // it.
                         case 0:
+                            m_miOpenDoc.Enabled = false;
                             m_TreeMenu.Visible = false;
                             break;
                         case 1: // 目录
@@ -326,6 +327,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                 }
                 else
                 {
+                    m_miOpenDoc.Enabled = false;
                     m_TreeMenu.Visible = false;
                 }
             }
