@@ -200,7 +200,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             }
             else if (m_treeView.SelectedNode.Level == 1)
             {
-                m_bsMain.Filter = string.Format("str_Suosml='{0}'", m_treeView.SelectedNode.Text);
+                m_bsMain.Filter = string.Format("str_Suosml='{0}'", m_treeView.SelectedNode.Text.Replace("'", "''"));
             }
         }
 
@@ -248,9 +248,9 @@ namespace Quadetra.UI.WinForm.MainFrm
                 m_dsGroup.Tables[0].Rows.Add(nTreeNew);
                 m_dsGroup.AcceptChanges();
 
-                // The node goes under TopNode, and Name is set to the text. The Find calls
+                // The node goes under the root, and Name is set to the text. The Find calls
                 // elsewhere search by Name, so the two must stay equal.
-                TreeNode node = m_treeView.TopNode.Nodes.Add(strBelong);
+                TreeNode node = m_treeView.Nodes[0].Nodes.Add(strBelong);
                 node.Name = node.Text;
             }
 
@@ -291,7 +291,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             //先删除表数据
             using (DataView dv = new DataView(m_dsBylawData.Tables[0]))
             {
-                dv.RowFilter = string.Format("str_Suosml='{0}'", strGroupName);
+                dv.RowFilter = string.Format("str_Suosml='{0}'", strGroupName.Replace("'", "''"));
                 if (dv.Count>0)
                 {
                     for (int i = dv.Count-1; i >=0; i--)
@@ -304,7 +304,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             
             using (DataView dv = new DataView(m_dsGroup.Tables[0]))
             {
-                dv.RowFilter = string.Format("str_Suosml='{0}'", strGroupName);
+                dv.RowFilter = string.Format("str_Suosml='{0}'", strGroupName.Replace("'", "''"));
                 if (dv.Count>0)
                 {
                     dv[0].Delete();
@@ -337,7 +337,7 @@ namespace Quadetra.UI.WinForm.MainFrm
         {
             using (DataView dv = new DataView(m_dsBylawData.Tables[0]))
             {
-                dv.RowFilter = string.Format("str_Suosml='{0}'", strOldGroupName);
+                dv.RowFilter = string.Format("str_Suosml='{0}'", strOldGroupName.Replace("'", "''"));
                 if (dv.Count > 0)
                 {
                     for (int i = dv.Count - 1; i >= 0; i--)
@@ -350,7 +350,7 @@ namespace Quadetra.UI.WinForm.MainFrm
 
             using (DataView dv = new DataView(m_dsGroup.Tables[0]))
             {
-                dv.RowFilter = string.Format("str_Suosml='{0}'", strOldGroupName);
+                dv.RowFilter = string.Format("str_Suosml='{0}'", strOldGroupName.Replace("'", "''"));
                 if (dv.Count > 0)
                 {
                     dv[0]["str_Suosml"] = strNewGroupName;
@@ -366,7 +366,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                         tmpNode[0].Name = tmpNode[0].Text;
                         // Moving the selection to the root clears the grid filter through
                         // AfterSelect, so the grid does not stay filtered on the old name.
-                        m_treeView.SelectedNode = m_treeView.TopNode;
+                        m_treeView.SelectedNode = m_treeView.Nodes[0];
                     }
                 }
             }
@@ -408,7 +408,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             string oldGroupName=null;
             using (DataView dv = new DataView(m_dsBylawData.Tables[0]))
             {
-                dv.RowFilter = string.Format("str_Name='{0}'", strDocName);
+                dv.RowFilter = string.Format("str_Name='{0}'", strDocName.Replace("'", "''"));
                 if (dv.Count>0)
                 {
                     oldGroupName = Convert.ToString(dv[0]["str_Suosml"]);
@@ -418,19 +418,19 @@ namespace Quadetra.UI.WinForm.MainFrm
                     // After the move, the old group is removed from m_dsGroup and from the tree
                     // only when no document is left in it. A group with remaining documents keeps
                     // its node.
-                    dv.RowFilter = string.Format("str_Suosml='{0}'", oldGroupName);
+                    dv.RowFilter = string.Format("str_Suosml='{0}'", oldGroupName.Replace("'", "''"));
                     if (dv.Count==0)
                     {
                         using (DataView dvg = new DataView(m_dsGroup.Tables[0]))
                         {
-                            dvg.RowFilter = string.Format("str_Suosml='{0}'", oldGroupName);
+                            dvg.RowFilter = string.Format("str_Suosml='{0}'", oldGroupName.Replace("'", "''"));
                             if (dvg.Count>0)
                             {
                                 dvg[0].Delete();
                                 dvg.Table.AcceptChanges();
 
                                 //刷新树结构
-                                TreeNode[] tmpNode = m_treeView.TopNode.Nodes.Find(oldGroupName, true);
+                                TreeNode[] tmpNode = m_treeView.Nodes[0].Nodes.Find(oldGroupName, true);
                                 if (tmpNode!=null && tmpNode.Length>0)
                                 {
                                     tmpNode[0].Remove();
@@ -488,19 +488,19 @@ namespace Quadetra.UI.WinForm.MainFrm
 
             using (DataView dv = new DataView(m_dsBylawData.Tables[0]))
             {
-                dv.RowFilter = string.Format("str_Suosml='{0}'", strGroupName);
+                dv.RowFilter = string.Format("str_Suosml='{0}'", strGroupName.Replace("'", "''"));
                 if (dv.Count == 0)
                 {
                     using (DataView dvg = new DataView(m_dsGroup.Tables[0]))
                     {
-                        dvg.RowFilter = string.Format("str_Suosml='{0}'", strGroupName);
+                        dvg.RowFilter = string.Format("str_Suosml='{0}'", strGroupName.Replace("'", "''"));
                         if (dvg.Count > 0)
                         {
                             dvg[0].Delete();
                             dvg.Table.AcceptChanges();
 
                             //刷新树结构
-                            TreeNode[] tmpNode = m_treeView.TopNode.Nodes.Find(strGroupName, true);
+                            TreeNode[] tmpNode = m_treeView.Nodes[0].Nodes.Find(strGroupName, true);
                             if (tmpNode != null && tmpNode.Length > 0)
                             {
                                 tmpNode[0].Remove();
