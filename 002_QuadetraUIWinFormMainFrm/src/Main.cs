@@ -80,6 +80,7 @@ namespace Quadetra.UI.WinForm.MainFrm
         #region 连接状态参数变量
 
         private int m_nDelayConnectionState = 0;
+        private bool m_bCheckingServer = false;
 
         #endregion
 
@@ -1476,18 +1477,42 @@ namespace Quadetra.UI.WinForm.MainFrm
         {
             int IPLocalStatus = 0; // 网络连接状态
 
+            if (m_bCheckingServer)
+            {
+                return;
+            }
+
             // 检查是否连接网络
             m_bLocalNetWorkStatus = Win32API_Wininet.InternetGetConnectedState(out IPLocalStatus, 0);
             if (m_bLocalNetWorkStatus)
             {
-                if (CheckDataServer())
+                // The DNS lookup and the TCP connect run on a pool thread, so a slow server does not
+                // freeze the window. The URL is read here and the icon is set back on this thread.
+                string strUrl = CommonBase.MySystemService.Url;
+                m_bCheckingServer = true;
+                System.Threading.ThreadPool.QueueUserWorkItem(delegate(object state)
                 {
-                    m_TaskBar_ConnectionState.ImageIndex = 1; // 图片1 正常状况
-                }
-                else
-                {
-                    SetDisableConnectionStateIcon();
-                }
+                    bool bServerOk = CheckDataServer(strUrl);
+                    try
+                    {
+                        BeginInvoke((MethodInvoker)delegate
+                        {
+                            m_bCheckingServer = false;
+                            if (bServerOk)
+                            {
+                                m_TaskBar_ConnectionState.ImageIndex = 1; // 图片1 正常状况
+                            }
+                            else
+                            {
+                                SetDisableConnectionStateIcon();
+                            }
+                        });
+                    }
+                    catch (Exception)
+                    {
+                        m_bCheckingServer = false;
+                    }
+                });
             }
             else
             {
@@ -1508,13 +1533,13 @@ namespace Quadetra.UI.WinForm.MainFrm
                 m_TaskBar_ConnectionState.ImageIndex = 0; // 图片0 灰色
         }
 
-        private bool CheckDataServer()
+        private bool CheckDataServer(string strUrl)
         {
             Socket socket = null;
 
             try
             {
-                string strServerWeb = CommonBase.MySystemService.Url.ToUpper();
+                string strServerWeb = strUrl.ToUpper();
                 // If the URL has fewer than three '/' parts, the port stays -1. The IPEndPoint
                 // constructor then throws, and the catch records the server as unreachable.
                 int nPort = -1;
