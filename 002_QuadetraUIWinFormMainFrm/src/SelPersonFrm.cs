@@ -460,6 +460,25 @@ namespace Quadetra.UI.WinForm.MainFrm
 			return Convert.ToString(value).Replace("'", "''");
 		}
 
+		/// <summary>
+		/// Like EscapeQuotes, and also encloses the LIKE wildcard and bracket characters in
+		/// brackets so they match literally.
+		/// </summary>
+		private static string EscapeLikeValue(string value)
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			foreach (char c in Convert.ToString(value))
+			{
+				if (c == '*' || c == '%' || c == '[' || c == ']')
+					sb.Append('[').Append(c).Append(']');
+				else if (c == '\'')
+					sb.Append("''");
+				else
+					sb.Append(c);
+			}
+			return sb.ToString();
+		}
+
 		private void InitData()
 		{
 			try
@@ -715,12 +734,12 @@ namespace Quadetra.UI.WinForm.MainFrm
 			{
 				// '*' is the DataView LIKE wildcard, so this is a prefix match. Text "ab" gives
 				// "str_UserID like 'ab*'". Empty text matches every user ID.
-				m_dtPerson.DefaultView.RowFilter = string.Format("str_UserID like '{0}*'",EscapeQuotes(m_edtUserID.Text));
+				m_dtPerson.DefaultView.RowFilter = string.Format("str_UserID like '{0}*'",EscapeLikeValue(m_edtUserID.Text));
 			}
 			else
 			{
 				// Filters by group ID and user ID prefix together, so both conditions must hold.
-				m_dtPerson.DefaultView.RowFilter = string.Format("str_GroupID='{0}' and str_UserID like '{1}*'",EscapeQuotes(m_lkSearch.EditValue) ,EscapeQuotes(m_edtUserID.Text));
+				m_dtPerson.DefaultView.RowFilter = string.Format("str_GroupID='{0}' and str_UserID like '{1}*'",EscapeQuotes(m_lkSearch.EditValue) ,EscapeLikeValue(m_edtUserID.Text));
 			}
 		}
 		#endregion
