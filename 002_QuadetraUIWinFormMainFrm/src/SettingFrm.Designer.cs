@@ -829,7 +829,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             // m_SelMDIBackground
             // 
             this.m_SelMDIBackground.FileName = "openFileDialog1";
-            this.m_SelMDIBackground.Filter = @"|Jpg File|*.jpg|Bmp File|*.bmp|*.*|*.*|";
+            this.m_SelMDIBackground.Filter = @"Jpg File|*.jpg|Bmp File|*.bmp|*.*|*.*";
             this.m_SelMDIBackground.Multiselect = true;
             this.m_SelMDIBackground.RestoreDirectory = true;
             this.m_SelMDIBackground.ShowHelp = true;
