@@ -134,7 +134,7 @@ namespace Quadetra.UI.WinForm.MainFrm
             {
                 // 打开客户端主配置文件
                 System.Configuration.Configuration openConfig = System.Configuration.ConfigurationManager.OpenExeConfiguration(
-                    Environment.CurrentDirectory + @"\Quadetra.UI.WinForm.MainFrm.exe");
+                    CommonBase.GA_CurrentDirectory + @"\Quadetra.UI.WinForm.MainFrm.exe");
                 if (openConfig == null)
                 {
                     throw new Exception("MainConfigFile-\"Quadetra.UI.WinForm.MainFrm.exe.config\" Not Found!");
@@ -604,7 +604,10 @@ namespace Quadetra.UI.WinForm.MainFrm
                 CommonBase.GA_PageSize = Convert.ToInt32(m_edtPageSize.Text);
 
                 // 本地数据-更新方式-天数
-                CommonBase.GA_UpdateDaysSpacing = Convert.ToInt32(this.m_cmbDays.SelectedItem.ToString());
+                if (this.m_cmbDays.SelectedItem != null)
+                {
+                    CommonBase.GA_UpdateDaysSpacing = Convert.ToInt32(this.m_cmbDays.SelectedItem.ToString());
+                }
 
                 // 本地数据-更新方式-刷新日期
                 CommonBase.GA_AutoRefresh = m_chkRefreshBrsFrm.Checked ? OptionSwitch.ON : OptionSwitch.OFF;
