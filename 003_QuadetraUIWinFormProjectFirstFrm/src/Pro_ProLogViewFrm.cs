@@ -173,9 +173,9 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
         /// <param name="e">行操作参数</param>
         private void Pro_ProLogViewFrm_Add(object sender, Quadetra.UI.WinForm.BaseFrm.CusEventArgs e)
         {
-            // Unlike the filter, this reads strFieldKey[1] without a null guard, so a form built
-            // with the parameterless constructor or a null id throws on add.
-            Pro_ProLogEditFrm frm = new Pro_ProLogEditFrm(strFieldKey[1].ToString(), this.WPI, this.m_GridControl, Quadetra.UI.WinForm.BaseFrm.EditType.Add);
+            // Like the filter, a form built with the parameterless constructor or a null id
+            // passes an empty project id to the editor.
+            Pro_ProLogEditFrm frm = new Pro_ProLogEditFrm((strFieldKey == null ? null : strFieldKey[1]) ?? string.Empty, this.WPI, this.m_GridControl, Quadetra.UI.WinForm.BaseFrm.EditType.Add);
             // The editor gets the start and end hooks only when adding.
             frm.EventStartShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(this.OnStartShowEditFrm);
             frm.EventEndShowForm += new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(this.OnEndShowEditFrm);
