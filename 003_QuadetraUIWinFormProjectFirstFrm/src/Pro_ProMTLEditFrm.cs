@@ -429,6 +429,12 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
 		{
 			try
 			{
+				// Push a pending editor value into the row first, so an unsaved edit is seen as one
+				// and is not accepted unsent below.
+				this.Validate();
+				this.MainSource.EndEdit();
+				if(JudgeMenuButtonState(true))
+					return;
 				// A project cannot be ended until an end reason is chosen. "0", an empty value and
 				// DBNull all count as no reason.
 				if(this.MainDataRow["str_Endyy"].ToString() == "0" || this.MainDataRow["str_Endyy"].ToString() == null || this.MainDataRow["str_Endyy"].ToString() == "")
