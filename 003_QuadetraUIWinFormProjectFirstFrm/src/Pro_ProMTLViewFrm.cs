@@ -306,12 +306,12 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
         /// <summary>
         /// FixedFilter must be set before base.Init, which may run the first load with it. The
         /// filter keeps a project if the user is listed in Base_ProUsers for it, or if the user is
-        /// a share target of any user in Base_ProUsers. Only rate '1', null or empty rows are kept,
+        /// a share target of a user listed in Base_ProUsers for it. Only rate '1', null or empty rows are kept,
         /// matching radio index 0.
         /// </summary>
         protected override void Init()
         {
-            FixedFilter = string.Format("(((str_projectid in(select str_projectid from Base_ProUsers where str_userid='{0}')) or (str_projectid in(select  str_projectid from Base_ProUsers where  '{0}' in (select str_sharetouserid from Sys_DefShare where str_userid in(select str_userid from Base_ProUsers))))) and ((str_Rate = '1')or(str_Rate is null) or (str_Rate = '')))", SqlText(CommonBase.GA_UserID.ToString()));
+            FixedFilter = string.Format("(((str_projectid in(select str_projectid from Base_ProUsers where str_userid='{0}')) or (str_projectid in(select  str_projectid from Base_ProUsers where str_userid in(select str_userid from Sys_DefShare where str_sharetouserid='{0}')))) and ((str_Rate = '1')or(str_Rate is null) or (str_Rate = '')))", SqlText(CommonBase.GA_UserID.ToString()));
             base.Init();
         }
 
@@ -492,11 +492,11 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
             {
                 if (m_RadGrp_ProEnd.SelectedIndex == 0)
                 {
-                    FixedFilter = string.Format("(((str_projectid in(select str_projectid from Base_ProUsers where str_userid='{0}')) or (str_projectid in(select  str_projectid from Base_ProUsers where  '{0}' in (select str_sharetouserid from Sys_DefShare where str_userid in(select str_userid from Base_ProUsers))))) and ((str_Rate = '1')or(str_Rate is null) or (str_Rate = '')))", SqlText(CommonBase.GA_UserID.ToString()));
+                    FixedFilter = string.Format("(((str_projectid in(select str_projectid from Base_ProUsers where str_userid='{0}')) or (str_projectid in(select  str_projectid from Base_ProUsers where str_userid in(select str_userid from Sys_DefShare where str_sharetouserid='{0}')))) and ((str_Rate = '1')or(str_Rate is null) or (str_Rate = '')))", SqlText(CommonBase.GA_UserID.ToString()));
                 }
                 else if (m_RadGrp_ProEnd.SelectedIndex == 1)
                 {
-                    FixedFilter = string.Format("(((str_projectid in(select str_projectid from Base_ProUsers where str_userid='{0}')) or (str_projectid in(select  str_projectid from Base_ProUsers where  '{0}' in (select str_sharetouserid from Sys_DefShare where str_userid in(select str_userid from Base_ProUsers))))) and ((str_Rate = '2')or(str_Rate ='3')))", SqlText(CommonBase.GA_UserID.ToString()));
+                    FixedFilter = string.Format("(((str_projectid in(select str_projectid from Base_ProUsers where str_userid='{0}')) or (str_projectid in(select  str_projectid from Base_ProUsers where str_userid in(select str_userid from Sys_DefShare where str_sharetouserid='{0}')))) and ((str_Rate = '2')or(str_Rate ='3')))", SqlText(CommonBase.GA_UserID.ToString()));
                 }
                 OnQuery();
             }
