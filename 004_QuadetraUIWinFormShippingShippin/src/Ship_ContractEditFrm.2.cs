@@ -143,10 +143,12 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                     XtraMessageBox.Show(exp.Message);
                     return;
                 }
-                // Prefill runs only when the service returns at least two tables whose column
-                // counts match the new main and detail rows, because columns are then copied by
-                // position. Any schema drift makes the quote prefill silently skipped.
+                // Prefill runs only when the service returns at least two tables, each with a
+                // row, whose column counts match the new main and detail rows, because columns
+                // are then copied by position. Any schema drift or an empty table makes the quote
+                // prefill silently skipped.
                 if (VarDS != null && VarDS.Tables.Count > 1 &&
+                    VarDS.Tables[0].Rows.Count > 0 && VarDS.Tables[1].Rows.Count > 0 &&
                     e.CurrentDataRow.Table.Columns.Count == VarDS.Tables[0].Columns.Count &&
                     e.CurrentSecondDataRow.Table.Columns.Count == VarDS.Tables[1].Columns.Count)
                 {
