@@ -20,6 +20,8 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
     {
         //保存选定的当前项目揽货项目明细的ID
         private string SelectZID;
+        //选定明细时所在揽货要求的ID
+        private string SelectYqID;
 		/// <summary> 
 		/// 必需的设计器变量。
 		/// </summary>
@@ -193,9 +195,9 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 				{
 					l_DataRow["str_Jilxgr"]=CommonBase.GA_UserID;
 					l_DataRow["dat_Jilxgsj"]=DateTime.Now;
-					// AddData is +1 before a save and -1 to roll back. A DBNull count makes
-					// Convert.ToInt32 return 0, so a new row starts at 1.
-					l_DataRow["int_Jilxgcs"]=Convert.ToInt32(l_DataRow["int_Jilxgcs"]) + AddData;
+					// AddData is +1 before a save and -1 to roll back. A DBNull count is
+					// taken as 0, so a new row starts at 1.
+					l_DataRow["int_Jilxgcs"]=(l_DataRow["int_Jilxgcs"]==DBNull.Value ? 0 : Convert.ToInt32(l_DataRow["int_Jilxgcs"])) + AddData;
 				}
 			}
 		}
@@ -260,6 +262,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.m_edt_LanhyqDtl.Text = strLanhyqzID;
             // Trimmed for use as the detail key. The text box shows the value untrimmed.
             SelectZID = strLanhyqzID.Trim();
+            SelectYqID = this.MainDataRow["str_LanhyqID"].ToString().Trim();
         }
         #endregion
         #region 生成报价
@@ -282,9 +285,8 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 // false and asks the user to save first.
                 if (!BtnActionBefore())//btn前置判断,判断此控制有无意义
                     return;
-                // SelectZID stays null until a line is picked in the detail dialog. It is not
-                // cleared when the user moves to another request, so an earlier pick can still be
-                // here.
+                // SelectZID stays null until a line is picked in the detail dialog. It is
+                // cleared when the user moves to another request.
                 if (SelectZID == null)
                 {
                     XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Ship_Common_SelectLanhyqzID"), CommonBase.STR_Waring);
@@ -367,6 +369,13 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
 		private void Ship_LanhyqMtlEditFrm_DataItemMoveAfter(object sender, RowEventArgs e)
 		{
+			// A pick belongs to the request it was made on. This handler also runs after a save,
+			// so the pick is cleared only when the current request is another one.
+			if(e.CurrentDataRow==null || e.CurrentDataRow["str_LanhyqID"].ToString().Trim()!=SelectYqID)
+			{
+				SelectZID = null;
+				this.m_edt_LanhyqDtl.Text = "";
+			}
 			//设置工具箱的可用数据
 			if(e.CurrentDataRow==null || e.CurrentDataRow.RowState !=DataRowState.Unchanged )
 			{
