@@ -189,9 +189,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     {
                         string text = this.m_listTra.Items[i].ToString().Trim();
                         // Keeps the text before the first "---". "CNSHA---SHANGHAI---上海" gives
-                        // "CNSHA". An item with no "---" makes IndexOf return -1, and
-                        // Substring(-1) throws. The catch below does not cover that throw.
-                        strArray[i] = text.Substring(0, text.Length - text.Substring(text.IndexOf("---")).Length);
+                        // "CNSHA". An item with no "---" is kept whole.
+                        int sepIndex = text.IndexOf("---");
+                        strArray[i] = (sepIndex < 0) ? text : text.Substring(0, sepIndex);
                     }
                     try
                     {
