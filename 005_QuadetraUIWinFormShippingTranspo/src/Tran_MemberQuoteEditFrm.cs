@@ -319,8 +319,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 					return;
 			}  //if
 			// Stamps the current user, the current time and one more revision on every added or
-			// modified row of both tables before the remote save. The catch in the Save handler
-			// undoes only the count, with -1.
+			// modified row of both tables before the remote save. When the Save handler cancels,
+			// it undoes only the count, with -1.
 			InitleavingData(MainDataTable,1);
 			InitleavingData(SecondDataTable,1);
 		}  //Tran_MemberQuoteEditFrm_SaveBefore
@@ -340,6 +340,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 						e.Cancel = true;
 						DevExpress.XtraEditors.XtraMessageBox.Show
 							(CommonBase.LoadLocalLanguage("STR_Tran_Common_OperatorWebPrice"));
+						InitleavingData(MainDataTable,-1);
+						InitleavingData(SecondDataTable,-1);
 						return;
 					}
 					if (BestQuoteFlag)
@@ -359,6 +361,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 							e.Cancel = true;
 							XtraMessageBox.Show
 								(CommonBase.LoadLocalLanguage("STR_Tran_Common_IsBestQuotation"));
+							InitleavingData(MainDataTable,-1);
+							InitleavingData(SecondDataTable,-1);
 							return;
 						}
 					}  //if
@@ -372,6 +376,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 
 				if (e.PostBackDataSet == null)
 				{
+					InitleavingData(MainDataTable,-1);
+					InitleavingData(SecondDataTable,-1);
 					e.Cancel = true;
 					return;
 				}
