@@ -64,10 +64,11 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 bool boolResult = Srv.DelAffairTransactTran(ds, new string[]{"Tran_XiangyssxjMtl","Tran_XiangyssxjDtl"},"str_XunjID");
 
                 CommonGenerator.ShowSoapMsg();
-                // A false result only shows a message; e.Cancel stays unset, so the save is not
-                // rolled back in this case.
+                // A false result shows a message and cancels the save, so the grid keeps its
+                // pending changes.
                 if (!boolResult)
                 {
+                    e.Cancel = true;
                     XtraMessageBox.Show(CommonBase.STR_OperatorFailure);
                 }
             }
