@@ -1202,9 +1202,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
         			dr["dat_Jilxgsj"] = DateTime.Now; 
         			// Adds AddData to the stored edit count: the SaveBefore handler passes 1, and
         			// a failed save passes -1 to undo it, so a count of 4 becomes 5 before saving
-        			// and goes back to 4 if the service throws. Convert.ToInt32 turns DBNull into
-        			// 0, so a row that has never been counted starts from 0.
-        			dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+        			// and goes back to 4 if the service throws. A DBNull count is read as 0, so a
+        			// row that has never been counted starts from 0.
+        			dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
         		}
         	}
         }
