@@ -298,11 +298,11 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 						e.CurrentDataRow[i]=dsQuotationTable.Tables[0].Rows[0][i];
 					}
 				}
-				if(dsQuotationTable!=null&&dsQuotationTable.Tables.Count>1&&SecondDataRow.Table.Columns.Count==dsQuotationTable.Tables[1].Columns.Count)
+				if(dsQuotationTable!=null&&dsQuotationTable.Tables.Count>1&&e.CurrentSecondDataRow.Table.Columns.Count==dsQuotationTable.Tables[1].Columns.Count)
 				{
 					for(int i=0;i<dsQuotationTable.Tables[1].Columns.Count;i++)
 					{
-						SecondDataRow[i]=dsQuotationTable.Tables[1].Rows[0][i];
+						e.CurrentSecondDataRow[i]=dsQuotationTable.Tables[1].Rows[0][i];
 					}
 				}
 			}
