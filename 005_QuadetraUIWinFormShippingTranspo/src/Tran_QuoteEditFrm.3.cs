@@ -169,8 +169,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
         /// <param name="e"></param>
         private void m_BtnItem_Creat_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Unlike the other actions there is no null check on MainDataRow, so with no current
-            // row reading str_ToubID below throws.
+            // Like the other actions, nothing is done when there is no current main row.
+            if (this.MainDataRow == null) { return; }
             this.Validate();
             this.MainSource.EndEdit();
             this.SecondSource.EndEdit();
