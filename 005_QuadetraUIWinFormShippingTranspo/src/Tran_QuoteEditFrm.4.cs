@@ -419,7 +419,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             // 
             // dataValidate1
             // 
-            this.dataValidate1.BaseCtrl = this.m_Lk_GDA_PortData;
+            this.dataValidate1.BaseCtrl = this.n_Lk_GDA_PortData;
             this.dataValidate1.TipLabel = this.m_lbl_str_Qiyg;
             this.dataValidate1.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
             // 
@@ -1063,9 +1063,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.m_Other_FlpMain7.Controls.Add(this.m_lbl_str_Duanyf);
             this.m_Other_FlpMain7.Controls.Add(this.m_edt_str_Duanyf);
             this.m_Other_FlpMain7.Controls.Add(this.m_lbl_str_Zhuangxf);
-            this.m_Other_FlpMain7.Controls.Add(this.m_edt_str_Huandf);
-            this.m_Other_FlpMain7.Controls.Add(this.m_lbl_str_Huandf);
             this.m_Other_FlpMain7.Controls.Add(this.m_edt_str_Zhuangxf);
+            this.m_Other_FlpMain7.Controls.Add(this.m_lbl_str_Huandf);
+            this.m_Other_FlpMain7.Controls.Add(this.m_edt_str_Huandf);
             this.m_Other_FlpMain7.Controls.Add(this.m_lbl_str_ETD);
             this.m_Other_FlpMain7.Controls.Add(this.m_edt_str_ETD);
             this.m_Other_FlpMain7.Controls.Add(this.m_lbl_str_Shangjf);
@@ -1189,7 +1189,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.m_edt_str_Huandf.Properties.Appearance.Font = new System.Drawing.Font("宋体", 9F);
             this.m_edt_str_Huandf.Properties.Appearance.Options.UseFont = true;
             this.m_edt_str_Huandf.Size = new System.Drawing.Size(210, 22);
-            this.m_edt_str_Huandf.TabIndex = 5;
+            this.m_edt_str_Huandf.TabIndex = 6;
             // 
             // m_lbl_str_Huandf
             // 
@@ -1207,7 +1207,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.m_edt_str_Zhuangxf.Properties.Appearance.Font = new System.Drawing.Font("宋体", 9F);
             this.m_edt_str_Zhuangxf.Properties.Appearance.Options.UseFont = true;
             this.m_edt_str_Zhuangxf.Size = new System.Drawing.Size(210, 22);
-            this.m_edt_str_Zhuangxf.TabIndex = 6;
+            this.m_edt_str_Zhuangxf.TabIndex = 5;
             // 
             // m_lbl_str_ETD
             // 
