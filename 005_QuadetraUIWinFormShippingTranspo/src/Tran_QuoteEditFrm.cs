@@ -203,9 +203,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     dr["str_Jilxgr"] = CommonBase.GA_UserID;// 修改人
                     dr["dat_Jilxgsj"] = DateTime.Now; // 修改时间
                     // AddData is the amount the edit counter goes up by. For example, 3 plus an
-                    // AddData of 1 gives 4. A DBNull counter makes Convert.ToInt32 return 0, so
+                    // AddData of 1 gives 4. A DBNull counter is taken as 0, so
                     // the result is just AddData.
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData; // 修改次数        
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData; // 修改次数        
                 }
             }
         }
