@@ -107,9 +107,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 dr["str_ShangpID"] = "MEMBER";                                                 //默认为普通运输条件
                 dr["str_Visible"] = "1";
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+                throw;
             }
         }
         //获取记录号
@@ -321,8 +321,15 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                         flagLog = "";
                         // The log key uses the same company and suggestion pair as the key-based
                         // constructor.
-                        CommonGenerator.MyService.InsertProLog(new string[] { MainDataRow["str_CompanyID"].ToString(), MainDataRow["str_YunsyqID"].ToString() }, CommonBase.GA_CompanyID, CommonBase.GA_UserID);
-                        CommonGenerator.ShowSoapMsg();
+                        try
+                        {
+                            CommonGenerator.MyService.InsertProLog(new string[] { MainDataRow["str_CompanyID"].ToString(), MainDataRow["str_YunsyqID"].ToString() }, CommonBase.GA_CompanyID, CommonBase.GA_UserID);
+                            CommonGenerator.ShowSoapMsg();
+                        }
+                        catch (Exception logEx)
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show(logEx.Message);
+                        }
                     }
                 }
                 else
