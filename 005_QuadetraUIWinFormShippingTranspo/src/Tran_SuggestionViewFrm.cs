@@ -242,9 +242,10 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				CommonGenerator.ShowSoapMsg();
 
 				// The service can return false without throwing; that case shows a generic failure
-				// message but does not set e.Cancel.
+				// message and sets e.Cancel.
 				if(bSuccess == false)
 				{
+					e.Cancel= true;
 					DevExpress.XtraEditors.XtraMessageBox.Show(BaseFrm.CommonBase.STR_OperatorFailure);
 				}
 			}
