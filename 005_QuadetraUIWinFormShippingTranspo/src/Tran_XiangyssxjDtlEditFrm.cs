@@ -79,7 +79,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             {
                 // Goods names are fetched only once per form. After the first load puts
                 // Base_Shangp in the set, later row moves skip the server call.
-                if (!dsGetShangp.Tables.Contains("Base_Shangp"))
+                if (dsGetShangp == null || !dsGetShangp.Tables.Contains("Base_Shangp"))
                 {
                     List<string> IDs = new List<string>();
                     // The IDs come from every row currently loaded, not just the current one. With
