@@ -324,6 +324,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             if (d == null)
             {
                 //未取得编号，不予增加
+                e.Cancel = true;
                 XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Commom_ShowError"));
                 return;
             }
