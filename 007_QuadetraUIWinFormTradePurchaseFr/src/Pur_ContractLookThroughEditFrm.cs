@@ -155,6 +155,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 								this.m_BtnItem_PassLookThrough
 							}, OptionSwitch.ON);
                             this.m_tsSave.Visibility = BarItemVisibility.Always;
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
                             this.m_Mem_txt_Shenhbz.Properties.ReadOnly = false;
                             break;
                         case "1":
@@ -163,6 +164,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 								this.m_BtnItem_PassLookThrough
 							}, OptionSwitch.OFF);
                             this.m_tsSave.Visibility = BarItemVisibility.Never;
+                            base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new BarButtonItem[] { this.m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
                             this.m_Mem_txt_Shenhbz.Properties.ReadOnly = true;
                             break;
                         // Any other status only shows pass; save and note keep whatever state they
