@@ -380,7 +380,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
 			// 
 			// dataValidate3
 			// 
-			this.dataValidate3.BaseCtrl = this.m_Lk_GDA_PortData;
+			this.dataValidate3.BaseCtrl = this.n_Lk_GDA_PortData;
 			this.dataValidate3.TipLabel = this.m_lbl_str_Zhuangyka;
 			this.dataValidate3.ValidateType = Quadetra.UI.WinForm.BaseFrm.DataValidateType.NotNull;
 			// 
