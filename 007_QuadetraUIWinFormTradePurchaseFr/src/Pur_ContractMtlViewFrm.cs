@@ -407,6 +407,8 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 if (MainDataRow != null && Convert.ToString(MainDataRow["str_CaightID"]).Trim().Length > 0)
                 {
                     ToolBarControlList.Enable = true;
+                    m_tsDelete.Enabled = true;
+                    m_tsSave.Enabled = true;
                     #region  控制按钮方法
                     // str_Shenhzt drives the approval menu: "1" not submitted, "2" submitted and
                     // awaiting approval, "3" approved, "0" everything off. Any other value,
