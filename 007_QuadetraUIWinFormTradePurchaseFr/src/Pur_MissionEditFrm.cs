@@ -150,10 +150,9 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 if (result)
                 {
                     // On success the row no longer belongs to this filtered list, so it is removed
-                    // locally. AcceptChanges keeps the removal from being treated as a pending
-                    // delete on the next save.
+                    // locally. Rows.Remove detaches it, so the removal is not a pending delete on
+                    // the next save, while unsaved edits of other rows stay pending.
                     MainDataTable.Rows.Remove(MainDataRow);
-                    MainDataTable.AcceptChanges();
                     XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Pur_Common_Success"));
                 }
             }
