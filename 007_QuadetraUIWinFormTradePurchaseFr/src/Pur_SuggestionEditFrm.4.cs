@@ -66,11 +66,11 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 if (dr.RowState != System.Data.DataRowState.Unchanged && dr.RowState != System.Data.DataRowState.Deleted)
                 {
                     dr["str_Jilxgr"] = CommonBase.GA_UserID;
-                    // The count must hold a number: Convert.ToInt32 throws on a DBNull. A new
-                    // row comes with 0 from the service, so its first save gives 1. The save
-                    // handler calls this with 1 and calls it again with -1 when the service call
-                    // throws, so a failed save leaves the count where it was.
-                    dr["int_Jilxgcs"]=Convert.ToInt32(dr["int_Jilxgcs"])+AddData;
+                    // A null count is taken as 0. A new row comes with 0 from the service, so its
+                    // first save gives 1. The save handler calls this with 1 and calls it again
+                    // with -1 when the service call throws, so a failed save leaves the count where
+                    // it was.
+                    dr["int_Jilxgcs"]=(dr.IsNull("int_Jilxgcs") ? 0 : Convert.ToInt32(dr["int_Jilxgcs"]))+AddData;
                 }
             }
         }
