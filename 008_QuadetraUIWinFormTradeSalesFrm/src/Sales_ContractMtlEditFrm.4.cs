@@ -325,7 +325,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                         }
 
                         // Both tables are prepared with 1 only after the name check passes. If the
-                        // save later throws, the Save handler calls the same method with -1.
+                        // save later throws or returns null, the Save handler calls the same method
+                        // with -1.
                         InitleavingData(MainDataTable, 1);
                         InitleavingData(SecondDataTable, 1);
                     }
@@ -366,13 +367,15 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 // local changes pending.
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(MainDataTable, -1);
+                    InitleavingData(SecondDataTable, -1);
                     e.Cancel = true;
                 }
             }
             catch (Exception ex)
             {
-                // This pairs with the calls using 1 in SaveBefore. It runs only when the service
-                // call throws. A null result cancels the save without it.
+                // This pairs with the calls using 1 in SaveBefore. It runs when the service
+                // call throws. A null result is reverted the same way above.
                 InitleavingData(MainDataTable, -1);
                 InitleavingData(SecondDataTable, -1);
                 e.Cancel = true;
