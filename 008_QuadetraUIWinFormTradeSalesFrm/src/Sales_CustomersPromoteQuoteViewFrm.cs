@@ -142,9 +142,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         protected override void Init()
         {
             // strMainPromoteID is set only by the one-argument constructor; after the
-            // parameterless constructor it is null and Trim() throws here. Quotes in the key are
+            // parameterless constructor it is null and no fixed filter is applied. Quotes in the key are
             // doubled so the value cannot end the SQL string literal.
-            this.FixedFilter = string.Format("(str_ZhubjID='{0}')", strMainPromoteID.Trim().Replace("'", "''"));
+            if (strMainPromoteID != null)
+                this.FixedFilter = string.Format("(str_ZhubjID='{0}')", strMainPromoteID.Trim().Replace("'", "''"));
             // FixedFilter must be assigned before base.Init() runs so the first load is already
             // restricted to this main quote.
             base.Init();
