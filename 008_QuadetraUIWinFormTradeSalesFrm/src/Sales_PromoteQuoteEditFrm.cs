@@ -444,6 +444,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 CommonGenerator.ShowSoapMsg();
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(MainDataTable, -1);
                     e.Cancel = true;
                 }
             }
