@@ -73,6 +73,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 // A row without an ID (empty grid or new row) disables the whole toolbar.
                 if (MainDataRow != null && Convert.ToString(MainDataRow["str_CuxyqID"]).Trim().Length > 0)
                 {
+                    m_tsDelete.Visibility = BarItemVisibility.Always;
                     if (Convert.ToString(MainDataRow["str_Cuxyqzt"]).Trim() != "1")
                     {
                         ToolBarControlList.Enable = true;
