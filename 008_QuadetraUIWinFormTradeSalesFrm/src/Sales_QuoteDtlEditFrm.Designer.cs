@@ -1984,11 +1984,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             bsGetDtl.EndEdit();                         
             if (isChangeCB)
             {
-                if (m_edt_num_Chenbdj.Text.Trim() != "" && m_edt_num_ShipMoney.Text.Trim() != "" &&
-                    m_edt_num_Lirl.Text.Trim() != "")
-                CheckProfit(Convert.ToDecimal(m_edt_num_Chenbdj.Text.Trim()),
-                    Convert.ToDecimal(m_edt_num_ShipMoney.Text.Trim()), 
-                    Convert.ToDecimal(m_edt_num_Lirl.Text.Trim()));
+                decimal deCB, deYJ, deLYL;
+                if (decimal.TryParse(m_edt_num_Chenbdj.Text.Trim(), out deCB) &&
+                    decimal.TryParse(m_edt_num_ShipMoney.Text.Trim(), out deYJ) &&
+                    decimal.TryParse(m_edt_num_Lirl.Text.Trim(), out deLYL))
+                CheckProfit(deCB, deYJ, deLYL);
                 isChangeCB = false;
             }            
         }
@@ -2004,10 +2004,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             bsGetDtl.EndEdit();                
             if (isChangeSM)
             {
-                if (m_edt_num_Chenbdj.Text.Trim() != "" && m_edt_num_ShipMoney.Text.Trim() != "" && m_edt_num_Lirl.Text.Trim() != "")
-                    CheckProfit(Convert.ToDecimal(m_edt_num_Chenbdj.Text.Trim()),
-                        Convert.ToDecimal(m_edt_num_ShipMoney.Text.Trim()), 
-                        Convert.ToDecimal(m_edt_num_Lirl.Text.Trim()));
+                decimal deCB, deYJ, deLYL;
+                if (decimal.TryParse(m_edt_num_Chenbdj.Text.Trim(), out deCB) && decimal.TryParse(m_edt_num_ShipMoney.Text.Trim(), out deYJ) && decimal.TryParse(m_edt_num_Lirl.Text.Trim(), out deLYL))
+                    CheckProfit(deCB, deYJ, deLYL);
                 isChangeSM = false;
             }            
         }
@@ -2023,11 +2022,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             bsGetDtl.EndEdit();
             if (isChangeLRL)
             {
-                if (m_edt_num_Chenbdj.Text.Trim() != "" && m_edt_num_ShipMoney.Text.Trim() != "" &&
-                        m_edt_num_Lirl.Text.Trim() != "")
-                        CheckProfit(Convert.ToDecimal(m_edt_num_Chenbdj.Text.Trim()),
-                            Convert.ToDecimal(m_edt_num_ShipMoney.Text.Trim()), 
-                            Convert.ToDecimal(m_edt_num_Lirl.Text.Trim()));
+                decimal deCB, deYJ, deLYL;
+                if (decimal.TryParse(m_edt_num_Chenbdj.Text.Trim(), out deCB) && decimal.TryParse(m_edt_num_ShipMoney.Text.Trim(), out deYJ) &&
+                        decimal.TryParse(m_edt_num_Lirl.Text.Trim(), out deLYL))
+                        CheckProfit(deCB, deYJ, deLYL);
                 isChangeLRL = false;
             }
         }
