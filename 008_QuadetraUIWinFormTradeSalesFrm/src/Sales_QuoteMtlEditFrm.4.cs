@@ -213,8 +213,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             strCName = ((Control)m_edt_str_Name).Text.Trim();
             strPName = ((Control)m_edt_str_Shangpm).Text.Trim();
             strCEmail = Convert.ToString(((DataRowView)BindingDataSourceList["Sale_CustomerMTL"].Current)["str_Email"]);
-            // A DBNull credit or rate value leaves the earlier field value untouched instead of
-            // resetting it to zero.
+            // A DBNull credit or rate value leaves the field at zero.
+            decstrDA = 0; decstrDP = 0; decstrLC = 0; decDA = 0; decDP = 0; decLC = 0;
             if (((DataRowView)BindingDataSourceList["Sale_CustomerMTL"].Current)["str_DAxyed"] != DBNull.Value)
             {
                 decstrDA = Convert.ToDecimal(((DataRowView)BindingDataSourceList["Sale_CustomerMTL"].Current)["str_DAxyed"]);
