@@ -371,6 +371,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                                                              m_BtnItem_Print_ItemClick,
                                                              m_BtnItem_SendEmail_ItemClick,
                                                              m_BtnItem_LookHistoryEmail_ItemClick }),
+                    new ToolBarPopupMenu(m_PMenu_LookThrough, new ItemClickEventHandler[] { m_BtnItem_SubmitLookThrough_ItemClick,
+                                                             m_BtnItem_PassLookThrough_ItemClick,
+                                                             m_BtnItem_CancelLookThrough_ItemClick,
+                                                             m_BtnItem_SubmitUpLookThrough_ItemClick,
+                                                             m_BtnItem_SubmitDownLookThrough_ItemClick }),
                     new ToolBarPopupMenu(m_PMenu_Others, new ItemClickEventHandler[] { m_BtnItem_AllProject_ItemClick,
                                                              m_BtnItem_SelectCustomer_ItemClick,
                                                              m_BtnItem_RecordOwnerChanges_ItemClick,
@@ -403,6 +408,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                         // in the designer breaks these lookups.
                         base.ToolBarControlList["m_PMenu_QuoteMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CreateContract }, OptionSwitch.ON);
                         base.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[2] { this.m_BtnItem_RecordOwnerChanges, this.m_BtnItem_ReturnQuote }, OptionSwitch.ON);
+                        // As in the edit window, a quote without a project has no approval.
+                        base.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[3] { this.m_BtnItem_SubmitLookThrough, this.m_BtnItem_PassLookThrough, this.m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
                     }
                     else
                     {
@@ -486,6 +493,14 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                                 this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SelectCustomer }, OptionSwitch.OFF);
                                 break;
                         }
+                        // Approval follows the status as in the edit window: submit while open,
+                        // pass or cancel once submitted, cancel once passed. A firm price ("A") is
+                        // passed only in the edit window, which checks the customer's credit and
+                        // margin.
+                        string strShenhzt = Convert.ToString(this.MainDataRow["str_Shenhzt"]).Trim();
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_SubmitLookThrough }, strShenhzt != "2" && strShenhzt != "3" ? OptionSwitch.ON : OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_PassLookThrough }, strShenhzt == "2" && Convert.ToString(this.MainDataRow["str_FirmPrice"]).Trim() != "A" ? OptionSwitch.ON : OptionSwitch.OFF);
+                        this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[1] { this.m_BtnItem_CancelLookThrough }, strShenhzt == "2" || strShenhzt == "3" ? OptionSwitch.ON : OptionSwitch.OFF);
                         if (this.SecondDataRow != null && Convert.ToString(this.SecondDataRow["str_ShangpID"]).Trim().Length != 0 && (Convert.ToString(this.MainDataRow["str_KehxjID"]).Trim().Length != 0||Convert.ToString(this.SecondDataRow["str_KehxjID"]).Trim().Length != 0))
                         {
                             //还盘
