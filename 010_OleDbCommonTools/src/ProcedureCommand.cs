@@ -96,6 +96,15 @@ namespace OleDbCommonTools
 		//取得指定名称的参数对象
 		public SqlParameter GetParameter(string strParam)
 		{
+			//OleDb参数以SqlParameter的形式返回其名称、方向、大小和值
+			OleDbParameter op=m_cmd.Parameters[strParam] as OleDbParameter;
+			if(op!=null)
+			{
+				SqlParameter sp=new SqlParameter(op.ParameterName,op.Value);
+				sp.Direction=op.Direction;
+				sp.Size=op.Size;
+				return sp;
+			}
 			return m_cmd.Parameters[strParam] as SqlParameter;
 		}
 
