@@ -122,7 +122,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.m_Other_FlpMain8.Controls.Add(this.m_lbl_str_Zhanzfj);
             this.m_Other_FlpMain8.Controls.Add(this.m_edt_str_Zhanzfj);
             this.m_Other_FlpMain8.Controls.Add(this.m_lbl_str_Zhuangxf);
-            this.m_Other_FlpMain8.Controls.Add(this.m_edt_str_Huandf);
+            this.m_Other_FlpMain8.Controls.Add(this.m_edt_str_Zhuangxf);
             this.m_Other_FlpMain8.Controls.Add(this.m_lbl_str_Haiyf);
             this.m_Other_FlpMain8.Controls.Add(this.m_edt_str_Haiyf);
             this.m_Other_FlpMain8.Controls.Add(this.m_lbl_str_DDC);
@@ -179,7 +179,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.m_edt_str_Huandf.Properties.Appearance.Font = new System.Drawing.Font("宋体", 9F);
             this.m_edt_str_Huandf.Properties.Appearance.Options.UseFont = true;
             this.m_edt_str_Huandf.Size = new System.Drawing.Size(210, 22);
-            this.m_edt_str_Huandf.TabIndex = 1;
+            this.m_edt_str_Huandf.TabIndex = 6;
             // m_lbl_str_Haiyf
             this.m_lbl_str_Haiyf.AutoSize = true;
             this.m_lbl_str_Haiyf.Location = new System.Drawing.Point(10, 62);

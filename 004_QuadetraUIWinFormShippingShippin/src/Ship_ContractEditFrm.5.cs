@@ -475,7 +475,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             this.m_Other_FlpMain4.Controls.Add(this.m_lbl_str_Dailf);
             this.m_Other_FlpMain4.Controls.Add(this.m_edt_str_Dailf);
             this.m_Other_FlpMain4.Controls.Add(this.m_lbl_str_Huandf);
-            this.m_Other_FlpMain4.Controls.Add(this.m_edt_str_Zhuangxf);
+            this.m_Other_FlpMain4.Controls.Add(this.m_edt_str_Huandf);
             this.m_Other_FlpMain4.Controls.Add(this.m_lbl_str_THC);
             this.m_Other_FlpMain4.Controls.Add(this.m_edt_str_THC);
             this.m_Other_FlpMain4.Controls.Add(this.m_lbl_str_Cangkf);
@@ -594,7 +594,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 	            this.m_edt_str_Zhuangxf.Properties.Appearance.Font = new System.Drawing.Font("宋体", 9F);
 	            this.m_edt_str_Zhuangxf.Properties.Appearance.Options.UseFont = true;
 	            this.m_edt_str_Zhuangxf.Size = new System.Drawing.Size(210, 22);
-	            this.m_edt_str_Zhuangxf.TabIndex = 6;
+	            this.m_edt_str_Zhuangxf.TabIndex = 1;
 	            
 			 this.m_lbl_str_THC.Location = new System.Drawing.Point(10, 202);
 	            this.m_lbl_str_THC.Margin = new System.Windows.Forms.Padding(10, 6, 3, 0);

@@ -1040,9 +1040,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.m_Current_FlpMain2.Controls.Add(this.m_lbl_str_Zongyj);
             this.m_Current_FlpMain2.Controls.Add(this.m_edt_str_Zongyj);
             this.m_Current_FlpMain2.Controls.Add(this.m_lbl_str_Zhuangxf);
-            this.m_Current_FlpMain2.Controls.Add(this.m_edt_str_Huandf);
-            this.m_Current_FlpMain2.Controls.Add(this.m_lbl_str_Huandf);
             this.m_Current_FlpMain2.Controls.Add(this.m_edt_str_Zhuangxf);
+            this.m_Current_FlpMain2.Controls.Add(this.m_lbl_str_Huandf);
+            this.m_Current_FlpMain2.Controls.Add(this.m_edt_str_Huandf);
             this.m_Current_FlpMain2.Controls.Add(this.m_lbl_str_ETD);
             this.m_Current_FlpMain2.Controls.Add(this.m_edt_str_ETD);
             this.m_Current_FlpMain2.Controls.Add(this.m_lbl_str_Shangjf);
@@ -1123,7 +1123,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.m_edt_str_Huandf.Properties.Appearance.Font = new System.Drawing.Font("宋体", 9F);
             this.m_edt_str_Huandf.Properties.Appearance.Options.UseFont = true;
             this.m_edt_str_Huandf.Size = new System.Drawing.Size(210, 22);
-            this.m_edt_str_Huandf.TabIndex = 24;
+            this.m_edt_str_Huandf.TabIndex = 25;
             // 
             // m_lbl_str_Huandf
             // 
@@ -1141,7 +1141,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             this.m_edt_str_Zhuangxf.Properties.Appearance.Font = new System.Drawing.Font("宋体", 9F);
             this.m_edt_str_Zhuangxf.Properties.Appearance.Options.UseFont = true;
             this.m_edt_str_Zhuangxf.Size = new System.Drawing.Size(210, 22);
-            this.m_edt_str_Zhuangxf.TabIndex = 25;
+            this.m_edt_str_Zhuangxf.TabIndex = 24;
             // 
             // m_lbl_str_ETD
             // 
