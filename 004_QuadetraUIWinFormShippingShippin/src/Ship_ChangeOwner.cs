@@ -383,9 +383,10 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             string strUserID = CommonBase.GA_UserID.Trim();
 
             string strNewOwner = m_listTra.Items[0].ToString().Trim();
-            // Keeps the text before the first "---", so "U01---Li" yields "U01"; items built in
-            // the group handler always contain that separator.
-            string strNPerson = strNewOwner.Substring(0, strNewOwner.Length - strNewOwner.Substring(strNewOwner.IndexOf("---")).Length);
+            // Keeps the text before the first "---", so "U01---Li" yields "U01"; an item with no
+            // "---", such as text dropped from another application, is kept whole.
+            int sepIndex = strNewOwner.IndexOf("---");
+            string strNPerson = (sepIndex < 0) ? strNewOwner : strNewOwner.Substring(0, sepIndex);
             string strKehID = Convert.ToString(MDR["str_KehID"]).Trim();
             bool bResult = false;
             try

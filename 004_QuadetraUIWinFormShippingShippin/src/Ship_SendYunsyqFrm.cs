@@ -463,9 +463,9 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             {
                 string s4 = this.m_listTra.Items[i].ToString().Trim();
                 // Keeps the text before the first "---", so "U001---Li" sends "U001". An item with
-                // no "---" makes IndexOf return -1 and Substring throw here, outside the try
-                // block, so the send never starts.
-                s3[i] = s4.Substring(0, s4.Length - s4.Substring(s4.IndexOf("---")).Length);
+                // no "---" is kept whole.
+                int sepIndex = s4.IndexOf("---");
+                s3[i] = (sepIndex < 0) ? s4 : s4.Substring(0, sepIndex);
             }
                 
             try

@@ -211,9 +211,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             string strUserID = CommonBase.GA_UserID.Trim();
             string strTraUserID = this.m_listTra.Items[0].ToString().Trim();
             // Keeps only the text before the first "---", e.g. "U001---Li Ming" gives "U001".
-            // Items are built as UserID + "---" + UserName; an item without "---" makes IndexOf
-            // return -1 and Substring throw here, outside the try block.
-            strTraUserID = strTraUserID.Substring(0, strTraUserID.Length - strTraUserID.Substring(strTraUserID.IndexOf("---")).Length);
+            // Items are built as UserID + "---" + UserName; an item without "---" is kept whole.
+            int sepIndex = strTraUserID.IndexOf("---");
+            strTraUserID = (sepIndex < 0) ? strTraUserID : strTraUserID.Substring(0, sepIndex);
             string strBOL =Convert.ToString( MDR["str_YunssID"]).Trim();
             bool bResult = false;
             try
