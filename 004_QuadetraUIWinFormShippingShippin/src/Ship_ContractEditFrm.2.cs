@@ -70,8 +70,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 XtraMessageBox.Show(exp.Message);
                 return;
             }
-            // A null count leaves the new row unnumbered; the row is not cancelled, only a message
-            // is shown.
+            // A null count cancels the new row and shows a message.
             if (VarLanhhtID!=null)
             {
                 #region 新增合同
@@ -117,15 +116,15 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             }
             else
             {
+                e.Cancel = true;
                 XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Ship_Common_RecordsError"));
+                return;
             }
 
 
             
             #region 值来自报价
 
-            // This step runs even when no contract number was obtained above, so a quote can still
-            // prefill a row that has no str_LanhhtID.
             if (MDR != null && DDR != null)
             {
                 string VarLanbjID = MDR["str_LanhbjID"].ToString().Trim();
@@ -272,6 +271,8 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 CommonGenerator.ShowSoapMsg();
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(MainDataTable, -1);
+                    InitleavingData(SecondDataTable, -1);
                     e.Cancel = true;
                     return;
                 }

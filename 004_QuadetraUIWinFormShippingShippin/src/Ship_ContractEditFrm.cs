@@ -416,9 +416,8 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                     dr["dat_Jilxgsj"] = System.DateTime.Now;
                     // Increases the change count by AddData. For example, a count of 3 with
                     // AddData 1 becomes 4, and with AddData 0 the user and time are stamped but
-                    // the count stays the same. A DBNull count makes Convert.ToInt32 throw, so
-                    // every stamped row needs a number here.
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    // the count stays the same. A DBNull count is taken as 0.
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
 
             }

@@ -370,6 +370,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 // changes for another attempt.
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(this.MainDataTable, -1);
                     e.Cancel = true;
                     return;
                 }
@@ -401,8 +402,8 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 //记录数
                 decimal? recordNo = CommonGenerator.MyService.GetShipRecordCount(AutoIncType.ShipDataTableType);
                 CommonGenerator.ShowSoapMsg();
-                // A null record count means no customer number could be issued. The new row then
-                // keeps none of the defaults below, and only the message is shown.
+                // A null record count means no customer number could be issued. The new row is
+                // then cancelled and the message is shown.
                 if (recordNo != null)
                 {
                     e.CurrentDataRow["dat_Lurrq"] = System.DateTime.Now;
@@ -422,12 +423,14 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 }
                 else
                 {
+                    e.Cancel = true;
                     XtraMessageBox.Show(
                         CommonBase.LoadLocalLanguage("STR_Ship_Common_RecordsError"));
                 }
             }
             catch (Exception err)
             {
+                e.Cancel = true;
                 XtraMessageBox.Show(err.Message);
             }
         }

@@ -1741,9 +1741,8 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 {
                     dr["str_Jilxgr"] = CommonBase.GA_UserID;
                     dr["dat_Jilxgsj"] = DateTime.Now;
-                    // Convert.ToInt32 needs int_Jilxgcs to hold a number on every dirty row.
-                    // AddingNew sets it to 0 on new rows for that reason.
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    // A DBNull count is taken as 0. AddingNew sets it to 0 on new rows.
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }
@@ -2029,7 +2028,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 decimal? JidID = CommonGenerator.MyService.GetShipRecordCount(AutoIncType.ProjectType);
                 CommonGenerator.ShowSoapMsg();
                 // Only the header number and the project number are checked. When either is
-                // missing, the new rows keep their default values and the user is told.
+                // missing, the new row is cancelled and the user is told.
                 if (IID != null && JidID != null)
                 {
                     e.CurrentDataRow["str_Lurz"] = CommonBase.GA_UserID.Trim();
@@ -2057,11 +2056,13 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 }
                 else
                 {
+                    e.Cancel = true;
                     DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Ship_Common_RecordsError"));
                 }
             }
             catch (Exception err)
             {
+                e.Cancel = true;
                 DevExpress.XtraEditors.XtraMessageBox.Show(err.Message);
             }
         }
@@ -2113,6 +2114,8 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 //没有保存成功则取消
                 if (e.PostBackDataSet == null)
                 {
+                    this.InitleavingData(this.MainDataTable, -1);//标记修改的脏行
+                    this.InitleavingData(this.SecondDataTable, -1);//标记修改的脏行
                     e.Cancel = true;
                 }
                 else

@@ -2377,14 +2377,14 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 			try
 			{
 				// The service returns the post-save data set. A null return is treated as failure
-				// and cancels the save without an exception, so no rollback of the edit count
-				// happens on that path.
+				// and cancels the save without an exception; the edit count is rolled back as on
+				// the exception path.
 				e.PostBackDataSet = CommonGenerator.MyService.MultiTableSave(e.ChangedDataSet);
 				// Shows any message the service attached to the last SOAP call, whether or not the
 				// save succeeded.
 				CommonGenerator.ShowSoapMsg();
 				if(e.PostBackDataSet == null)
-				{e.Cancel = true;}
+				{InitleavingData(this.MainDataTable,-1);e.Cancel = true;}
 			}
 			catch(Exception ex)
 			{

@@ -427,7 +427,11 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 				CommonGenerator.ShowSoapMsg();
 
 				if(e.PostBackDataSet==null)
+				{
+					InitleavingData(MainDataTable,-1);
+					InitleavingData(SecondDataTable,-1);
 					((CusEventArgs)e).Cancel=true;
+				}
 				else
 				{
 					//恢复工具条可用

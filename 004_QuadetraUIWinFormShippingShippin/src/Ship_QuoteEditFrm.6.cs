@@ -145,7 +145,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 {
                     dr["str_Jilxgr"] = CommonBase.GA_UserID;
                     dr["dat_Jilxgsj"] = DateTime.Now;
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }
@@ -217,8 +217,8 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             try
             {
                 // Two separate calls give two distinct numbers. gid becomes the quote number on
-                // both rows, and hid becomes the detail row's int_LanhbjcbID. If gid is null, no
-                // fields are filled, but the server-default step below still runs.
+                // both rows, and hid becomes the detail row's int_LanhbjcbID. If gid is null, the
+                // new row is cancelled.
                 gid = CommonGenerator.MyService.GetShipRecordCount(ShippingFacaed.AutoIncType.ShipDataTableType);
                 CommonGenerator.ShowSoapMsg();
                 hid = CommonGenerator.MyService.GetShipRecordCount(ShippingFacaed.AutoIncType.ShipDataTableType);
@@ -269,7 +269,9 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
           }
           else
           {
+              e.Cancel = true;
               XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Ship_Common_RecordsError"));
+              return;
           }
           // Server defaults are fetched only when the form was opened from a source row or
           // NewQuote set IDName; a plain new quote keeps just the values set above.
@@ -416,10 +418,12 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             {
                 e.PostBackDataSet = CommonGenerator.MyService.MultiTableSave(e.ChangedDataSet);
                 CommonGenerator.ShowSoapMsg();
-                // A null reply is treated as a failed save. Unlike the exception path, the edit
-                // counts are not rolled back here.
+                // A null reply is treated as a failed save. As on the exception path, the edit
+                // counts are rolled back here.
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(base.MainDataTable, -1);
+                    InitleavingData(base.SecondDataTable, -1);
                     e.Cancel = true;
                     return;
                 }

@@ -159,7 +159,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				if(dr.RowState!=DataRowState.Unchanged && dr.RowState!=DataRowState.Deleted){
 					dr["str_Jilxgr"] = CommonBase.GA_UserID;
 					dr["dat_Jilxgsj"] = DateTime.Now;
-					dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+					dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
 				}
 			}
 		}
@@ -303,6 +303,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				e.PostBackDataSet = CommonGenerator.MyService.MultiTableSaveTran(e.ChangedDataSet);
 				CommonGenerator.ShowSoapMsg();
 				if(e.PostBackDataSet==null){
+					InitleavingData(this.MainDataTable,-1);
 					e.Cancel = true;
 					return;
 				}
@@ -344,8 +345,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				return;
 			}
 			// Defaults are written only when a number was obtained; the same number fills both
-			// str_DingcxyID and str_DingcxyName. A null result shows an error but does not cancel
-			// the new row.
+			// str_DingcxyID and str_DingcxyName. A null result shows an error and cancels the new
+			// row.
 			if(decDingcxyid!=null){
 				e.CurrentDataRow["str_Lurz"]= CommonBase.GA_UserID.Trim();
 				e.CurrentDataRow["str_CompanyID"]=CommonBase.GA_CompanyID.Trim();
@@ -370,7 +371,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				e.CurrentDataRow["dat_lurrq"] = System.DateTime.Now;
 			}
 			else{
+				e.Cancel = true;
 				DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Commom_ShowError"));
+				return;
 			}
 			if (RWDR != null)
 			{

@@ -349,8 +349,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		/// <summary>
 		/// Stamps every added or modified row in the table, not just the current one, with the
 		/// editing user and shifts its change counter by AddData. Unchanged and deleted rows are
-		/// skipped; reading a deleted row's fields would throw. The counter must hold a number; a
-		/// DBNull value makes Convert.ToInt32 throw.
+		/// skipped; reading a deleted row's fields would throw. A DBNull counter is taken as 0.
 		/// </summary>
 		private void InitleavingData(DataTable dt,int AddData)
 		{
@@ -361,7 +360,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 					dr["str_Jilxgr"] = CommonBase.GA_UserID;
 					// AddData is +1 before sending and -1 when sending fails. A row at 4 goes to 5
 					// for the attempt and back to 4 if the service throws.
-					dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+					dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
 				}
 			}
 		}
@@ -399,6 +398,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 CommonGenerator.ShowSoapMsg();
 				if(e.PostBackDataSet == null)
 				{
+					InitleavingData(MainDataTable,-1);
 					e.Cancel = true;
 				}
 				else

@@ -188,10 +188,13 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     "str_YunsyqID");
 				CommonGenerator.ShowSoapMsg();
 				
-				// A false return shows a failure message but does not set e.Cancel; only an
-				// exception cancels the save.
+				// A false return shows a failure message and cancels the save, as an exception
+				// does.
 				if( bReturn == false )
+				{
+					e.Cancel = true;
 					XtraMessageBox.Show(CommonBase.STR_OperatorFailure);
+				}
 			}
 			catch(Exception ex)
 			{

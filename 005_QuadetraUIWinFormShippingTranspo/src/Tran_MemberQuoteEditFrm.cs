@@ -438,8 +438,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				return;
 			}  //try
 
-			// MuIncID is not tested here. If either tested ID is missing, an error is shown but
-			// the row is still added without the defaults.
+			// MuIncID is not tested here. If either tested ID is missing, an error is shown and
+			// the new row is cancelled.
 			if(IncID.HasValue && ProjectID.HasValue)
 			{
 				e.CurrentDataRow["str_Lurz"] = CommonBase.GA_UserID.Trim();
@@ -465,10 +465,10 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 			else
 			{
 				//增加记录不成功！
+				e.Cancel = true;
 				XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Commom_ShowError"));
+				return;
 			}
-			// These carrier fields are filled even when the ID step above failed, because this
-			// block does not depend on it.
 			if (FromYunssFlag != null 
 				&& FromYunssFlag.Trim() == "FromYunss"
 				&& DR != null)

@@ -68,8 +68,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             try
             {
                 // Both IDs come from the web service. If it returns no value, GetRecordID gives an
-                // empty string and that is stored as the ID. Any exception is caught here and
-                // shown, so the AddingNew handler's own catch is not reached.
+                // empty string and that is stored as the ID. Any exception goes on to the
+                // AddingNew handler, which cancels the new row and shows the text.
                 dr["str_YunsyqID"] = GetRecordID("SuggestionID");
                 dr["str_ProjectID"] = GetRecordID("ProjectID");
                 dr["str_UserID"] = CommonBase.GA_UserID;
@@ -84,9 +84,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 dr["str_ShangpID"] = "MEMBER";
                 dr["str_Visible"] = "1";
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                XtraMessageBox.Show(ex.Message);
+                throw;
             }
         }
         private string GetRecordID(string recordType)
@@ -144,9 +144,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 if (currntrow.RowState != DataRowState.Unchanged && currntrow.RowState != DataRowState.Deleted)
                 {
                     currntrow["str_Jilxgr"] = CommonBase.GA_UserID;
-                    // AddData is +1 before a save and -1 to undo it. A DBNull count would make
-                    // Convert.ToInt32 return 0.
-                    currntrow["int_Jilxgcs"] = Convert.ToInt32(currntrow["int_Jilxgcs"]) + AddData;
+                    // AddData is +1 before a save and -1 to undo it. A DBNull count is taken as 0.
+                    currntrow["int_Jilxgcs"] = (currntrow["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(currntrow["int_Jilxgcs"])) + AddData;
                 }
             }
         }
@@ -223,6 +222,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 CommonGenerator.ShowSoapMsg();
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(this.MainDataTable, -1);
                     e.Cancel = true;
                 }
                 else
@@ -238,8 +238,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             catch (Exception ex)
             {
                 // This undoes the +1 from the SaveBefore handler. It touches only rows that are
-                // still not Unchanged, the same set that was incremented. When the service instead
-                // returns null, e.Cancel is set and no undo is done.
+                // still not Unchanged, the same set that was incremented.
                 InitleavingData(this.MainDataTable, -1);
                 e.Cancel = true;
                 XtraMessageBox.Show(ex.Message);

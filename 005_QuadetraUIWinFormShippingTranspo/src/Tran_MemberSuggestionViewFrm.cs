@@ -215,16 +215,16 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				//是否反馈服务器端错误信息
 				CommonGenerator.ShowSoapMsg(); 
 
-				// A false result shows a failure message but leaves e.Cancel unset, unlike the
-				// exception path below.
+				// A false result shows a failure message and sets e.Cancel, like the exception
+				// path below.
 				if( ! flag )
 				{
+					e.Cancel = true;
 					XtraMessageBox.Show(CommonBase.STR_OperatorFailure);
 				}
 			}
 			catch(Exception theException) 
 			{
-				// Only a thrown exception cancels the save event.
 				e.Cancel = true;
 				XtraMessageBox.Show(theException.Message);
 			}

@@ -200,9 +200,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     dr["str_CompanyID"] = CommonBase.GA_CompanyID;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                XtraMessageBox.Show(ex.Message);
+                throw;
             }
         }
         private void InitSubDataSource()
@@ -252,7 +252,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     // SaveBefore passes +1, and the Save error path passes -1 to undo it, so a
                     // failed save leaves the count where it was. For example, a stored count of 2
                     // becomes 3 before sending and returns to 2 if the service throws.
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }
@@ -306,8 +306,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             }
             catch (Exception ex)
             {
-                // CreateNewEnquiry and InitNewRecord show their own errors and do not rethrow.
-                // This cancel is reached only when InitSubDataSource throws.
+                // CreateNewEnquiry shows its own errors and does not rethrow. This cancel is
+                // reached when InitNewRecord or InitSubDataSource throws.
                 e.Cancel = true;
                 XtraMessageBox.Show(ex.Message); //弹出错误提示窗口
             }
@@ -359,6 +359,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 // the local changes pending.
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(MainDataTable, -1);
+                    InitleavingData(SecondDataTable, -1);
                     e.Cancel = true;
                 }
                 else

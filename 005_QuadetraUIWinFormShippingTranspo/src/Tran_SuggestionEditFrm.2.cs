@@ -334,6 +334,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 }
                 else
                 {
+                    InitleavingData(MainDataTable, -1);
                     e.Cancel = true;
 
                 }

@@ -240,8 +240,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     for (int i = 0; i < dsEnquiryTable.Tables[0].Columns.Count; i++)
                     {
                         // Only the first row of the fetched header table is used. An empty header
-                        // table would make this index throw, and the catch below would only show
-                        // the message.
+                        // table would make this index throw, and AddingNew would cancel the new
+                        // row.
                         dr[i] = dsEnquiryTable.Tables[0].Rows[0][i];
                     }
                 }
@@ -261,9 +261,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+                throw;
             }
         }
 
@@ -326,7 +326,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     // AddData is +1 before saving and -1 when the save throws. A row at count 3
                     // goes to 4 before the save and back to 3 if the save fails, so a retry does
                     // not count twice.
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }
@@ -513,6 +513,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 //保存回传可能性：报错；没有回传的数据(无变化)；有回传的数据
                 if (e.PostBackDataSet == null)//保存出错
                 {//继续停留在当前记录
+                    InitleavingData(MainDataTable, -1);
+                    InitleavingData(SecondDataTable, -1);
                     e.Cancel = true;
                 }
                 else

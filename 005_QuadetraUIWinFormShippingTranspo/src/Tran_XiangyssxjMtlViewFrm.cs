@@ -114,13 +114,13 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 
                 if (!blnResult)
                 {
+                    e.Cancel = true;
                     XtraMessageBox.Show(CommonBase.STR_OperatorFailure);
                 }
             }
             catch (Exception ex)
             {
-                // Only an exception cancels the refresh; a false result from the service still
-                // shows the failure message but lets the grid reload.
+                // An exception, like a false result, cancels the refresh.
                 e.Cancel = true;    //取消刷新
                 XtraMessageBox.Show(ex.Message);
             }

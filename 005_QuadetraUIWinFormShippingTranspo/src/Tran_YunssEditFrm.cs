@@ -282,6 +282,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                 CommonGenerator.ShowSoapMsg();
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(MainDataTable,-1);
                     e.Cancel = true;
                     return;
                 }
