@@ -1873,11 +1873,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             bsGetDtl.EndEdit();
             if (isChangeCB)
             {
-                // Recalculates only when all three inputs have text. Convert.ToDecimal parses with
-                // the current culture and throws on text it cannot read, and nothing here catches
-                // that.
-                if (m_edt_num_Chengbdj.Text.Trim() != "" && m_edt_num_Yunj.Text.Trim() != "" && m_edt_num_Lirl.Text.Trim() != "")
-                    CheckProfit(Convert.ToDecimal(m_edt_num_Chengbdj.Text.Trim()), Convert.ToDecimal(m_edt_num_Yunj.Text.Trim()), Convert.ToDecimal(m_edt_num_Lirl.Text.Trim()));
+                // Recalculates only when all three inputs hold numbers. They are parsed with the
+                // current culture; empty or unreadable text leaves the profit as it is.
+                decimal deCB, deYJ, deLYL;
+                if (decimal.TryParse(m_edt_num_Chengbdj.Text.Trim(), out deCB) && decimal.TryParse(m_edt_num_Yunj.Text.Trim(), out deYJ) && decimal.TryParse(m_edt_num_Lirl.Text.Trim(), out deLYL))
+                    CheckProfit(deCB, deYJ, deLYL);
                 // The flag is cleared only after a recalculation attempt. Leaving the field
                 // without editing does nothing.
                 isChangeCB = false;
@@ -1896,9 +1896,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             if (isChangeSM)
             {
                 // Same rule as for the cost unit price: all three of cost, freight and profit rate
-                // must be non-empty.
-                if (m_edt_num_Chengbdj.Text.Trim() != "" && m_edt_num_Yunj.Text.Trim() != "" && m_edt_num_Lirl.Text.Trim() != "")
-                    CheckProfit(Convert.ToDecimal(m_edt_num_Chengbdj.Text.Trim()), Convert.ToDecimal(m_edt_num_Yunj.Text.Trim()), Convert.ToDecimal(m_edt_num_Lirl.Text.Trim()));
+                // must be numbers.
+                decimal deCB, deYJ, deLYL;
+                if (decimal.TryParse(m_edt_num_Chengbdj.Text.Trim(), out deCB) && decimal.TryParse(m_edt_num_Yunj.Text.Trim(), out deYJ) && decimal.TryParse(m_edt_num_Lirl.Text.Trim(), out deLYL))
+                    CheckProfit(deCB, deYJ, deLYL);
                 isChangeSM = false;
             }
         }
@@ -1915,8 +1916,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             if (isChangeLRL)
             {
                 // Same rule again. The rate is entered as a percent, so 15 means 15%.
-                if (m_edt_num_Chengbdj.Text.Trim() != "" && m_edt_num_Yunj.Text.Trim() != "" && m_edt_num_Lirl.Text.Trim() != "")
-                    CheckProfit(Convert.ToDecimal(m_edt_num_Chengbdj.Text.Trim()), Convert.ToDecimal(m_edt_num_Yunj.Text.Trim()), Convert.ToDecimal(m_edt_num_Lirl.Text.Trim()));
+                decimal deCB, deYJ, deLYL;
+                if (decimal.TryParse(m_edt_num_Chengbdj.Text.Trim(), out deCB) && decimal.TryParse(m_edt_num_Yunj.Text.Trim(), out deYJ) && decimal.TryParse(m_edt_num_Lirl.Text.Trim(), out deLYL))
+                    CheckProfit(deCB, deYJ, deLYL);
                 isChangeLRL = false;
             }
         }

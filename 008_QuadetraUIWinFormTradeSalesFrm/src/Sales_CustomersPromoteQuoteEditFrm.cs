@@ -472,6 +472,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 // local changes pending.
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(MainDataTable, -1);
                     e.Cancel = true;
                 }
             }

@@ -448,7 +448,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             {
                 // This runs only when no earlier handler has cancelled the save. Each changed row
                 // in both tables gets the current user as modifier and its modify count raised by
-                // 1. The Save handler undoes this with -1 when the service call throws.
+                // 1. The Save handler undoes this with -1 when the service call throws or returns
+                // null.
                 this.InitleavingData(this.MainDataTable, 1);
                 this.InitleavingData(this.SecondDataTable, 1);
             }
@@ -468,7 +469,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     // A null result means the service did not save. Cancelling here stops the base
                     // form from treating the save as done. The modify counts raised in SaveBefore
-                    // are left as they are on this path.
+                    // are taken back as in the catch below.
+                    this.InitleavingData(this.MainDataTable, -1);
+                    this.InitleavingData(this.SecondDataTable, -1);
                     e.Cancel = true;
                 }
             }

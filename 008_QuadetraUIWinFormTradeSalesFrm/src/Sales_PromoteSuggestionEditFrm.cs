@@ -383,6 +383,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 // rows in their changed state.
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(MainDataTable, -1);
                     e.Cancel = true;
                 }
             }

@@ -127,7 +127,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             if (!e.Cancel)
             {
                 // SaveBefore runs only when no earlier handler cancelled the save, and the Save
-                // handler undoes this step if the server call throws.
+                // handler undoes this step if the server call throws or returns null.
                 InitleavingData(MainDataTable, 1);
                 InitleavingData(SecondDataTable, 1);
             }
@@ -160,6 +160,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 CommonGenerator.ShowSoapMsg();
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(MainDataTable, -1);
+                    InitleavingData(SecondDataTable, -1);
                     e.Cancel = true;
                 }
                 else

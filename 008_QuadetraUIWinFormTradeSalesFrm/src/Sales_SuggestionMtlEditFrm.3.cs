@@ -429,6 +429,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 CommonGenerator.ShowSoapMsg();
                 if (e.PostBackDataSet == null)
                 {
+                    InitleavingData(MainDataTable, -1);
                     e.Cancel = true;
                 }
             }
@@ -436,8 +437,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             {
                 // Rolls back the +1 applied to the edit counter and editor fields before the save,
                 // so a retry after a failed call does not bump int_Jilxgcs twice; a null
-                // PostBackDataSet cancels without this rollback, so the +1 stays on the rows in
-                // that case.
+                // PostBackDataSet is rolled back the same way above.
                 InitleavingData(MainDataTable, -1);
                 e.Cancel = true;
                 XtraMessageBox.Show(ex.Message);

@@ -75,6 +75,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     // The menu is enabled only when a row with a non-blank request ID is current.
                     // Otherwise the whole menu is disabled.
                     this.ToolBarControlList.Enable = true;
+                    this.m_tsDelete.Visibility = BarItemVisibility.Always;
+                    this.m_tsSave.Visibility = BarItemVisibility.Always;
                     //1 当前任务
                     if (this.MainDataRow["str_Saleyqzt"] == System.DBNull.Value || Convert.ToString(this.MainDataRow["str_Saleyqzt"]).Trim() == "1")
                     {
