@@ -472,6 +472,47 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void QuoteList_ApprovalMenu_SubmitsTheQuote_ThenOffersPass()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Sale_QuoteMTL (str_CompanyID, str_KehubjID, str_KehuID, str_ProjectID, str_Shenhzt, str_UserID) VALUES ('0000000', 'T-LT', '1001', 'P2026-002', '1', 'ADMIN')");
+            using (var list = Open<Sales_QuoteMtlViewFrm>())
+            {
+                var submit = Field<DevExpress.XtraBars.BarButtonItem>(list, "m_BtnItem_SubmitLookThrough");
+                var pass = Field<DevExpress.XtraBars.BarButtonItem>(list, "m_BtnItem_PassLookThrough");
+                MoveTo(list, "str_KehubjID", "T-LT");
+                Call(list, "ControlState");
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, pass.Visibility);
+                Assert.Contains(CommonBase.STR_OperatorSuccess, ClientFixture.CloseMessages(() => typeof(DevExpress.XtraBars.BarItem).GetMethod("PerformClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(submit, new object[] { null })));
+                Assert.Equal("2", Db("SELECT str_Shenhzt FROM Sale_QuoteMTL WHERE str_KehubjID = 'T-LT'"));
+                MoveTo(list, "str_KehubjID", "T-LT");
+                Call(list, "ControlState");
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, submit.Visibility);
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, pass.Visibility);
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void PromotionRequirementList_DeleteIsBack_AfterTheQuotedView()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Sale_CuxSuggestion (str_CompanyID, str_CuxyqID, str_Cuxyqzt, str_ShangpID, str_UserID) VALUES ('0000000', 'T-CXQ', '2', 'SP0001', 'ADMIN'), ('0000000', 'T-CXO', '0', 'SP0001', 'ADMIN')");
+            using (var list = Open<Sales_PromoteSuggestionViewFrm>())
+            {
+                var state = Field<DevExpress.XtraEditors.RadioGroup>(list, "m_RadGrp_SuggestionState");
+                var delete = Field<DevExpress.XtraBars.BarButtonItem>(list, "m_tsDelete");
+                state.SelectedIndex = 1;
+                Application.DoEvents();
+                MoveTo(list, "str_CuxyqID", "T-CXQ");
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, delete.Visibility);
+                state.SelectedIndex = 0;
+                Application.DoEvents();
+                MoveTo(list, "str_CuxyqID", "T-CXO");
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, delete.Visibility);
+                list.Close();
+            }
+        }
+
+        [Fact]
         public void SuperiorQuoteList_OpensItsEditWindowOnTheRow()
         {
             using (var list = Open<Sales_SuperiorQuoteViewFrm>())

@@ -243,6 +243,62 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void ABylawGroupWithAnApostropheFiltersTheGridAndIsDeletedFromTheTree()
+        {
+            CommonBase.MySystemService.Sy_BylawAddNew("ADMIN", "en-GB", "O'Neil", "Leave.txt", "ON-001", new byte[] { 65 });
+            using (var frm = new HumanResource_BylawEditFrm())
+            {
+                ClientFixture.CloseMessages(frm.Show);
+                var tree = (TreeView)Field(frm, "m_treeView");
+                tree.SelectedNode = tree.Nodes.Find("O'Neil", true).Single();
+                Assert.Equal(1, ((BindingSource)Field(frm, "m_bsMain")).Count);
+                ClientFixture.CloseMessages(() => Click(frm, "m_miTreeDel_Click"), DialogResult.Yes);
+                Assert.Empty(tree.Nodes.Find("O'Neil", true));
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void TheSettingsWindowListsTheProgramsHostsAfterAFileDialogMovedTheWorkingDirectory()
+        {
+            string strDir = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetTempPath();
+            try
+            {
+                using (var frm = new SettingFrm())
+                {
+                    Assert.Empty(ClientFixture.CloseMessages(frm.Show));
+                    var hosts = ((ListView)Field(frm, "m_listHostSet")).Items.Cast<ListViewItem>().ToList();
+                    Assert.NotEmpty(hosts);
+                    Assert.All(hosts, h => Assert.Equal(new Uri(m_Client.Server.BaseUrl).Port.ToString(), h.SubItems[2].Text));
+                    frm.Close();
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = strDir;
+            }
+        }
+
+        [Fact]
+        public void ThePersonPickerMatchesWildcardsAndBracketsInTheUserIdLiterally()
+        {
+            using (var frm = new SelPersonFrm(new DataTable()))
+            {
+                ClientFixture.CloseMessages(frm.Show);
+                var id = (DevExpress.XtraEditors.TextEdit)Field(frm, "m_edtUserID");
+                DataView view = ((DataTable)Field(frm, "m_dtPerson")).DefaultView;
+                id.Text = "ADM";
+                Assert.Equal("ADMIN", view.Cast<DataRowView>().Single()["str_UserID"]);
+                id.Text = "*";
+                Assert.Equal(0, view.Count);
+                id.Text = "[";
+                Assert.Equal(0, view.Count);
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void AMessageWithAnAttachmentIsReadByItsAddresseeFromHisReceivedMessages()
         {
             string strFile = Path.Combine(m_Client.Folder, "agenda.txt");

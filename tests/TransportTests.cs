@@ -351,6 +351,97 @@ namespace Quadetra.Tests
             }
         }
 
+        /// <summary>Opens quote 6005 (ready to save: validity and unit price set) and runs the test on it.</summary>
+        private void OnQuote6005(Action<Tran_QuoteEditFrm> test)
+        {
+            Tran_QuoteViewFrm list = null;
+            ClientFixture.CloseMessages(() => { list = new Tran_QuoteViewFrm(); list.Show(); Application.DoEvents(); });
+            using (list)
+            {
+                ClientFixture.CloseMessages(() => { Call(list, "Tran_QuoteViewFrm_ShowEditForm", list, null); Application.DoEvents(); });
+                Tran_QuoteEditFrm edit = Application.OpenForms.OfType<Tran_QuoteEditFrm>().Single();
+                DataRow line = (DataRow)typeof(PageDataBaseFrm).GetProperty("SecondDataRow", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit, null);
+                line["dat_Youxq"] = new DateTime(2027, 5, 20); line["num_Danj"] = 1050m;
+                try { test(edit); }
+                finally { ClientFixture.CloseMessages(() => { edit.Close(); edit.Dispose(); list.Close(); }, DialogResult.No); }
+            }
+        }
+
+        [Fact]
+        public void CarrierQuote_FeesTypedBesideTheirCaptions_AreSavedAsThoseFees()
+        {
+            OnQuote6005(edit =>
+            {
+                // The 附加信息 tab is shown, so its editors are bound; each fee goes into the editor beside its caption.
+                Field<DevExpress.XtraTab.XtraTabControl>(edit, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(edit, "xtraTabPage4");
+                Application.DoEvents();
+                FlowLayoutPanel panel = Field<FlowLayoutPanel>(edit, "m_Other_FlpMain7");
+                foreach (var fee in new[] { new[] { "m_lbl_str_Zhuangxf", "85" }, new[] { "m_lbl_str_Huandf", "40" } })
+                {
+                    Control editor = panel.Controls[panel.Controls.IndexOf(Field<Label>(edit, fee[0])) + 1];
+                    editor.Text = fee[1];
+                    editor.DataBindings["Text"].WriteValue();
+                }
+                Assert.Empty(Menu(edit, "OnSaveItemClick"));
+                Assert.Equal("85|40", Db("SELECT str_Zhuangxf || '|' || str_Huandf FROM Tran_YunssbjDtl WHERE str_ToubID = '6005'"));
+            });
+        }
+
+        [Fact]
+        public void CarrierQuote_WithNoChangeCount_SavesAndCountsFromZero()
+        {
+            m_Client.Server.Host.Db.Execute("UPDATE Tran_YunssbjMtl SET int_Jilxgcs = NULL WHERE str_ToubID = '6005'");
+            OnQuote6005(edit =>
+            {
+                Current(edit)["str_Chuand"] = "MSC";
+                Assert.Empty(Menu(edit, "OnSaveItemClick"));
+                Assert.Equal(1, Convert.ToInt32(Db("SELECT int_Jilxgcs FROM Tran_YunssbjMtl WHERE str_ToubID = '6005'")));
+            });
+        }
+
+        [Fact]
+        public void MemberQuote_RefusedWithoutWebPrice_CountsOnlyTheSave()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Tran_YunssbjMtl (str_CompanyID, str_ToubID, str_UserID, str_ProjectID, str_IsYous, str_Qiyg, str_Mudg, int_Jilxgcs) VALUES (@p0, 'T-MQ1', 'ADMIN', 'T-PMQ1', 'N', 'CNNGB', 'JPTYO', 0)", Company);
+            m_Client.Server.Host.Db.Execute("INSERT INTO Tran_YunssbjDtl (str_CompanyID, str_ToubID, int_ToubmxID, str_UserID, int_Jilxgcs) VALUES (@p0, 'T-MQ1', 79961, 'ADMIN', 0)", Company);
+            var src = new DataTable();
+            src.Columns.Add("str_ProjectID");
+            src.Rows.Add("T-PMQ1");
+            Tran_MemberQuoteEditFrm frm = null;
+            ClientFixture.CloseMessages(() => { frm = new Tran_MemberQuoteEditFrm(src.Rows[0], "Tran_YunssbjMtl", EditType.Edit); frm.Show(); Application.DoEvents(); });
+            using (frm)
+            {
+                DataRow line = (DataRow)typeof(PageDataBaseFrm).GetProperty("SecondDataRow", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm, null);
+                Current(frm)["str_IsYous"] = "Y";
+                Assert.Single(Menu(frm, "OnSaveItemClick")); // 网上价格 missing: refused
+                Assert.Single(Menu(frm, "OnSaveItemClick"));
+                line["num_WebPrice"] = 900m;
+                Assert.Empty(Menu(frm, "OnSaveItemClick"));
+                Assert.Equal(1, Convert.ToInt32(Db("SELECT int_Jilxgcs FROM Tran_YunssbjMtl WHERE str_ToubID = 'T-MQ1'")));
+                Assert.Equal(1, Convert.ToInt32(Db("SELECT int_Jilxgcs FROM Tran_YunssbjDtl WHERE str_ToubID = 'T-MQ1'")));
+                ClientFixture.CloseMessages(() => frm.Close());
+            }
+        }
+
+        [Fact]
+        public void SalesRequirementAdd_WithoutANumber_AddsNoRow()
+        {
+            Tran_SuggestionViewFrm list = null;
+            ClientFixture.CloseMessages(() => { list = new Tran_SuggestionViewFrm(); list.Show(); Application.DoEvents(); });
+            using (list)
+            {
+                string strUrl = Tran.Url;
+                Tran.Url = "http://127.0.0.1:9/transportfacaed.asmx"; // the number service cannot be reached
+                List<string> shown;
+                try { shown = ClientFixture.CloseMessages(() => { Call(list, "Tran_SuggestionViewFrm_Add", list, null); Application.DoEvents(); }); }
+                finally { Tran.Url = strUrl; }
+                Tran_SuggestionEditFrm edit = Application.OpenForms.OfType<Tran_SuggestionEditFrm>().Single();
+                Assert.Single(shown); // the connection error only: the half-filled row is not offered to the table
+                Assert.Equal(0, Page(edit).Rows.Count);
+                ClientFixture.CloseMessages(() => { edit.Close(); edit.Dispose(); list.Close(); });
+            }
+        }
+
         [Fact]
         public void CarrierOverview_SwitchedToQuotes_ShowsEachValueInItsColumn()
         {
