@@ -133,10 +133,12 @@ namespace Quadetra.Tests
         [Fact]
         public void ProjectList_ShowsRunningOrEndedProjectsOfTheUser_AndQueries()
         {
+            NewProject("T-UNSHARED", "GUEST", "GUEST");   // GUEST shares nothing with ADMIN
             using (ProjectList frm = OpenList())
             {
                 Assert.Contains("P2026-001", frm.Projects);   // TEST's, shared to ADMIN
                 Assert.Contains("P2026-002", frm.Projects);
+                Assert.DoesNotContain("T-UNSHARED", frm.Projects);
                 Assert.DoesNotContain("P2025-009", frm.Projects);
                 Field<RadioGroup>(frm, "m_RadGrp_ProEnd").SelectedIndex = 1;
                 Assert.Contains("P2025-009", frm.Projects);
@@ -168,6 +170,9 @@ namespace Quadetra.Tests
                     // The user picks a reason and leaves the box (which writes it to the row).
                     Field<LookUpEdit>(edit, "m_Lk_str_Endyy").EditValue = "1";
                     Field<LookUpEdit>(edit, "m_Lk_str_Endyy").DataBindings[0].WriteValue();
+                    // Ending it now would lose the unsaved reason: the user is asked to save first.
+                    Assert.Single(ClientFixture.CloseMessages(() => Call(edit, "m_Btn_EndPro_ItemClick", null, null)));
+                    Assert.Equal("1", Db("SELECT str_Rate FROM Base_Pro WHERE str_ProjectID = 'T-EDIT'"));
                     messages = ClientFixture.CloseMessages(() => typeof(PageDataBaseFrm).GetMethod("OnSaveItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { null, null }));
                     Assert.Empty(messages);
                     Assert.Equal("1", Db("SELECT str_Endyy FROM Base_Pro WHERE str_ProjectID = 'T-EDIT'"));

@@ -385,6 +385,44 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void Requirement_LinePickedOnOneRequestIsNotUsedOnAnother_WhoseUncountedEditSaves()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Ship_LanhyqMtl (str_CompanyID, str_LanhyqID, str_XunjID, str_ProjectID, str_KehID, str_UserID, str_Qiyg, str_Mudg, str_Biz, str_Yunsfs, str_KChanpm, num_KShul, str_Fasbjzt, int_Jilxgcs) VALUES ('0000000', 'T-3104', '3002', '6001', '3001', 'ADMIN', 'CNSHA', 'DEHAM', 'USD', 'SEA', 'Bolts', 5, '1', NULL)");
+            try
+            {
+                using (var list = new Ship_LanhyqMtlViewFrm())
+                {
+                    Show(list);
+                    Field<BindingSource>(list, "m_Source").Position = Page(list).Rows.IndexOf(Page(list).Rows.Cast<DataRow>().First(r => (string)r["str_LanhyqID"] == "3004"));
+                    Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "Ship_LanhyqMtlViewFrm_ShowEditForm", list, null); Application.DoEvents(); }));
+                    using (var edit = Application.OpenForms.OfType<Ship_LanhyqMtlEditFrm>().Single())
+                    {
+                        // Line 3005 picked on requirement 3004, then the user moves to T-3104.
+                        Call(edit, "eeFrm_EventSelectLanhyqDtl", "3005");
+                        BindingSource source = Field<BindingSource>(edit, "m_Source");
+                        source.Position = source.Find("str_LanhyqID", "T-3104");
+                        Assert.Equal("T-3104", Current(edit)["str_LanhyqID"]);
+                        Assert.Equal(new[] { CommonBase.LoadLocalLanguage("STR_Ship_Common_SelectLanhyqzID") },
+                            InDialog<Ship_QuoteEditFrm>(edit, "m_BtnItem_Newquote_ItemClick", q => Field<DataSet>(q, "m_dsMain").RejectChanges()));
+
+                        // A line picked here stays picked through a save; the count, still NULL, starts at 1.
+                        Call(edit, "eeFrm_EventSelectLanhyqDtl", "3105");
+                        Current(edit)["str_KChanpm"] = "Bolts M8";
+                        Assert.Empty(Click(edit, "OnSaveItemClick"));
+                        Assert.Equal(1, Db("SELECT int_Jilxgcs FROM Ship_LanhyqMtl WHERE str_LanhyqID = 'T-3104'"));
+                        Assert.Equal("3105", Field<DevExpress.XtraEditors.TextEdit>(edit, "m_edt_LanhyqDtl").Text);
+                        edit.Close();
+                    }
+                    list.Close();
+                }
+            }
+            finally
+            {
+                m_Client.Server.Host.Db.Execute("DELETE FROM Ship_LanhyqMtl WHERE str_LanhyqID = 'T-3104'");
+            }
+        }
+
+        [Fact]
         public void SendYunsyqDialog_SendsTheEnquiryToTheChosenUsers()
         {
             // An enquiry on ports no staff handles: its 发送运输要求 opens the dialog, which sends it to the users picked there.
