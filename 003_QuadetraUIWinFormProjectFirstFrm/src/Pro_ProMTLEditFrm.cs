@@ -210,13 +210,12 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
 			foreach(DataRow Dr in dt.Rows)
 			{
 				// Only added or modified rows are stamped. Deleted rows are skipped because
-				// reading their current values throws. int_Jilxgcs must already hold a number: a
-				// DBNull there makes Convert.ToInt32 throw. With AddData = 1 a count of 3 becomes
-				// 4.
+				// reading their current values throws. A DBNull int_Jilxgcs is read as 0. With
+				// AddData = 1 a count of 3 becomes 4.
 				if((Dr.RowState != DataRowState.Unchanged) && (Dr.RowState != DataRowState.Deleted))
 				{
 					Dr["str_Jilxgr"] = CommonBase.GA_UserID;
-					Dr["int_Jilxgcs"] = Convert.ToInt32(Dr["int_Jilxgcs"]) + AddData;
+					Dr["int_Jilxgcs"] = (Dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(Dr["int_Jilxgcs"])) + AddData;
 					Dr["dat_Jilxgsj"] = DateTime.Now;
 				}
 			}

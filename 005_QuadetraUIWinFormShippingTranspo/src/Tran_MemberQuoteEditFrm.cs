@@ -225,7 +225,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				{
 					dr["str_Jilxgr"] = CommonBase.GA_UserID;
 					dr["dat_Jilxgsj"] = DateTime.Now;
-					dr["int_Jilxgcs"] = (Convert.ToInt32(dr["int_Jilxgcs"]) + AddData);
+					dr["int_Jilxgcs"] = ((dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData);
 				}
 			}  //foreach
 		}

@@ -172,7 +172,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     // SaveBefore passes +1 and the failure path of Save passes -1. For example, a
                     // row with count 4 goes to 5 before the save, and back to 4 if the service
                     // call throws.
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }

@@ -138,7 +138,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     dr["dat_Jilxgsj"] = System.DateTime.Now;
                     // AddData is +1 when stamping before a save and -1 when undoing after a failed
                     // save. Both passes touch the same rows, so the counter stays balanced.
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }

@@ -341,7 +341,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
                 MainDataRow["dat_Jilxgsj"] = CommonBase.MySystemService.Sy_GetCurrentDateTime();
                 // The modification count goes up by one on every save attempt. For example, a row
                 // at 4 is sent with 5.
-                MainDataRow["int_Jilxgcs"] = Convert.ToInt32(MainDataRow["int_Jilxgcs"]) + 1;
+                MainDataRow["int_Jilxgcs"] = (MainDataRow["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(MainDataRow["int_Jilxgcs"])) + 1;
 
                 //----------------------------------------------------------------
                 // 上传主体＋后台返回。

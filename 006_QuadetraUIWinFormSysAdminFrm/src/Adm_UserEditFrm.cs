@@ -72,9 +72,9 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
                     // The time comes from the system service rather than the local clock, and is
                     // fetched again for each row.
                     r["dat_Jilxgsj"] = BaseFrm.CommonBase.MySystemService.Sy_GetCurrentDateTime();
-                    // A new row's counter is 0 from AddingNew (a DBNull one would make
-                    // Convert.ToInt32 throw); with AddData 1, a counter of 4 becomes 5.
-                    r["int_Jilxgcs"] =System.Convert.ToInt32(r["int_Jilxgcs"]) + AddData;
+                    // A new row's counter is 0 from AddingNew and a DBNull one is read as 0;
+                    // with AddData 1, a counter of 4 becomes 5.
+                    r["int_Jilxgcs"] =(r["int_Jilxgcs"] == System.DBNull.Value ? 0 : System.Convert.ToInt32(r["int_Jilxgcs"])) + AddData;
                 }
             }
         }

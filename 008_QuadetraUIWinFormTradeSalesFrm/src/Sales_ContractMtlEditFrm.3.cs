@@ -375,9 +375,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 if (row.RowState != DataRowState.Unchanged && row.RowState != DataRowState.Deleted)
                 {
                     row["str_Jilxgr"] = CommonBase.GA_UserID;
-                    // For example, a count of 4 with AddData 1 becomes 5. A DBNull count throws
-                    // here, since Convert.ToInt32 cannot convert DBNull.
-                    row["int_Jilxgcs"] = Convert.ToInt32(row["int_Jilxgcs"]) + AddData;
+                    // For example, a count of 4 with AddData 1 becomes 5. A DBNull count is
+                    // read as 0.
+                    row["int_Jilxgcs"] = (row["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(row["int_Jilxgcs"])) + AddData;
                 }
             }
         }

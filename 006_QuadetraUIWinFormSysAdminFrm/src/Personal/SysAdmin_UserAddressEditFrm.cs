@@ -50,7 +50,7 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.Personal
                 MainDataRow["dat_Jilxgsj"] = CommonBase.MySystemService.Sy_GetCurrentDateTime(); //修改日期
                 // The edit count goes up before the save call. A null or empty value converts to
                 // 0, so the first save stores 1.
-                MainDataRow["int_Jilxgcs"] = Convert.ToInt32(MainDataRow["int_Jilxgcs"]) + 1; //修改次数
+                MainDataRow["int_Jilxgcs"] = (MainDataRow["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(MainDataRow["int_Jilxgcs"])) + 1; //修改次数
                 // The change set is taken again here: e.ChangedDataSet was copied before the stamps above.
                 e.PostBackDataSet = CommonGenerator.MyService.MultiTableSaveTran(MainDataSet.GetChanges());
                 CommonGenerator.ShowSoapMsg();
