@@ -359,5 +359,33 @@ namespace Quadetra.Tests
                 m_Client.Server.Host.Sessions[strKey] = session;
             }
         }
+
+        [Fact]
+        public void TheServerCheckDoesNotHoldTheMainWindowWhileTheServerIsSlowToAnswer()
+        {
+            // A listener whose backlog the first connection fills, so the check's connect waits.
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start(0);
+            var first = new System.Net.Sockets.TcpClient();
+            string strUrl = CommonBase.MySystemService.Url;
+            try
+            {
+                using (var main = new Main())
+                {
+                    int nPort = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+                    first.Connect(System.Net.IPAddress.Loopback, nPort);
+                    CommonBase.MySystemService.Url = string.Format("http://127.0.0.1:{0}/systemfacaed/systemfacaed.asmx", nPort);
+                    var watch = System.Diagnostics.Stopwatch.StartNew();
+                    main.GetType().GetMethod("CheckServer", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+                    Assert.InRange(watch.ElapsedMilliseconds, 0, 1000);
+                }
+            }
+            finally
+            {
+                CommonBase.MySystemService.Url = strUrl;
+                first.Close();
+                listener.Stop();
+            }
+        }
     }
 }
