@@ -87,17 +87,21 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 {
                     ToolBarControlList.Enable = true;
 
-                    // Status "1" hides the approve item; "0" and any other or blank value show it.
-                    // The withdraw item is handled only by the Load handler, which hides it.
+                    // Status "1" hides the approve item and shows withdraw; "0" shows approve and
+                    // hides withdraw; any other or blank value shows approve only.
                     switch (Convert.ToString(MainDataRow["str_Zhuangt"]).Trim())
                     {
                         case "0":
                             ToolBarControlList["m_PMenu_LookThrough"].
                                 ShowToolBarItem(new[] { m_BtnItem_PassLookThrough }, OptionSwitch.ON);
+                            ToolBarControlList["m_PMenu_LookThrough"].
+                                ShowToolBarItem(new[] { m_BtnItem_CancelLookThrough }, OptionSwitch.OFF);
                             break;
                         case "1":
                             ToolBarControlList["m_PMenu_LookThrough"].
                                 ShowToolBarItem(new[] { m_BtnItem_PassLookThrough }, OptionSwitch.OFF);
+                            ToolBarControlList["m_PMenu_LookThrough"].
+                                ShowToolBarItem(new[] { m_BtnItem_CancelLookThrough }, OptionSwitch.ON);
                             break;
                         default:
                             ToolBarControlList["m_PMenu_LookThrough"].
@@ -168,7 +172,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         #region 加载时添加审核按钮
         private void Pur_ContractLookThroughViewFrm_Load(object sender, EventArgs e)
         {
-            // Withdraw is hidden once at load; ControlState never shows it again.
+            // Withdraw is hidden at load; ControlState shows it for approved rows.
             m_BtnItem_CancelLookThrough.Visibility = BarItemVisibility.Never;
             CreateMenuButton();
         }

@@ -415,13 +415,12 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 CommonGenerator.ShowSoapMsg();
                 if (flag)
                 {
-                    // For the "normal" state, the row is taken out of the local table and
-                    // AcceptChanges clears its pending change. This stops the removal from being
-                    // read later as a delete to save.
+                    // For the "normal" state, the row is taken out of the local table.
+                    // Rows.Remove detaches it, so the removal is not read later as a delete to
+                    // save, while unsaved edits of other rows stay pending.
                     if (state.Trim() == "normal")
                     {
                         MainDataTable.Rows.Remove(MainDataRow);
-                        MainDataTable.AcceptChanges();
                     }
                     DevExpress.XtraEditors.XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Pur_Common_Success"));
                 }
