@@ -489,6 +489,74 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void ApprovalSheet_PassedInItsWindow_OffersCancel()
+        {
+            using (var list = new Pur_ContractLookThroughViewFrm())
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { list.Show(); Application.DoEvents(); }));
+                MoveTo(list, "str_ShenhID", "SH2026-001");
+                Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "DefineEditForm", EditType.Browse); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<Pur_ContractLookThroughEditFrm>().Single())
+                {
+                    var pass = Field<DevExpress.XtraBars.BarButtonItem>(edit, "m_BtnItem_PassLookThrough");
+                    var cancel = Field<DevExpress.XtraBars.BarButtonItem>(edit, "m_BtnItem_CancelLookThrough");
+                    Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "m_BtnItem_PassLookThrough_ItemClick", null, null)));
+                    Assert.Equal(new[] { DevExpress.XtraBars.BarItemVisibility.Never, DevExpress.XtraBars.BarItemVisibility.Always }, new[] { pass.Visibility, cancel.Visibility });
+                    Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "m_BtnItem_CancelLookThrough_ItemClick", null, null)));
+                    Assert.Equal(new[] { DevExpress.XtraBars.BarItemVisibility.Always, DevExpress.XtraBars.BarItemVisibility.Never }, new[] { pass.Visibility, cancel.Visibility });
+                    edit.Close();
+                }
+                list.Close();
+            }
+            Assert.Equal("0", Db("SELECT str_Zhuangt FROM Pur_Contractshd WHERE str_ShenhID = 'SH2026-001'"));
+        }
+
+        [Fact]
+        public void ContractList_AfterAnEffectiveContract_AllowsSaveAgain()
+        {
+            Exec("INSERT INTO Pur_ContractMTL (str_CompanyID, str_CaightID, str_CaightName, str_UserID, str_Shenhzt, str_Shengx) VALUES ('0000000', 'T-HTB', 'T-HTB', 'ADMIN', '3', 'b'), ('0000000', 'T-HTA', 'T-HTA', 'ADMIN', '1', 'a')");
+            using (var list = new Pur_ContractMtlViewFrm())
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { list.Show(); Application.DoEvents(); }));
+                var effect = Field<DevExpress.XtraEditors.RadioGroup>(list, "m_RadGrp_ContractEffact");
+                var save = Field<DevExpress.XtraBars.BarButtonItem>(list, "m_tsSave");
+                Assert.Empty(ClientFixture.CloseMessages(() => { effect.SelectedIndex = 1; Application.DoEvents(); }));
+                MoveTo(list, "str_CaightID", "T-HTB");
+                Assert.False(save.Enabled);
+                Assert.Empty(ClientFixture.CloseMessages(() => { effect.SelectedIndex = 0; Application.DoEvents(); }));
+                MoveTo(list, "str_CaightID", "T-HTA");
+                Assert.True(save.Enabled);
+                list.Close();
+            }
+            Exec("DELETE FROM Pur_ContractMTL WHERE str_CaightID IN ('T-HTA', 'T-HTB')");
+        }
+
+        [Fact]
+        public void Task_EndedInItsWindow_KeepsTheUnsavedEditOfAnotherTask()
+        {
+            Exec("INSERT INTO Pur_Mission (str_CompanyID, str_MissionID, str_ShangpID, str_UserID, str_Zhuangt, int_Jilxgcs) VALUES ('0000000', 'T-RW2', 'SP0002', 'ADMIN', '1', 0)");
+            using (var list = new Pur_MissionViewFrm())
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { list.Show(); Application.DoEvents(); }));
+                MoveTo(list, "str_MissionID", "RW2026-001");
+                Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "DefineEditForm", EditType.Edit); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<Pur_MissionEditFrm>().Single())
+                {
+                    Current(edit)["txt_ImportantNotice"] = "Inspect before loading";
+                    MoveTo(edit, "str_MissionID", "T-RW2");
+                    ClientFixture.CloseMessages(() => Call(edit, "m_BtnItem_EndPurMission_ItemClick", null, null));
+                    Assert.Equal("0", Db("SELECT str_Zhuangt FROM Pur_Mission WHERE str_MissionID = 'T-RW2'"));
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    edit.Close();
+                }
+                list.Close();
+            }
+            Assert.Equal("Inspect before loading", Db("SELECT txt_ImportantNotice FROM Pur_Mission WHERE str_MissionID = 'RW2026-001'"));
+            Exec("UPDATE Pur_Mission SET txt_ImportantNotice = NULL WHERE str_MissionID = 'RW2026-001'");
+            Exec("DELETE FROM Pur_Mission WHERE str_MissionID = 'T-RW2'");
+        }
+
+        [Fact]
         public void Supplier_NumberScopeCopyAsCustomerOwner_AndWebQuoteForward()
         {
             decimal? first = Pur.GetPurRecordCount(AutoIncType.PurDataTableType);
