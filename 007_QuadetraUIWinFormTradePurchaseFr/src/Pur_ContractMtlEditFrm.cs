@@ -364,7 +364,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     // The same rows are stepped +1 before save and -1 if the save throws, so a
                     // retry does not count twice. For example, 3 becomes 4 in SaveBefore and goes
                     // back to 3 after a failed MultiTableSave.
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }

@@ -2159,7 +2159,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                     && dr.RowState != System.Data.DataRowState.Deleted)
                 {
                     dr["str_Jilxgr"] = Quadetra.UI.WinForm.BaseFrm.CommonBase.GA_UserID;
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }

@@ -188,7 +188,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                 if (dr.RowState != DataRowState.Unchanged && dr.RowState != DataRowState.Deleted)
                 {
                     dr["str_Jilxgr"] = CommonBase.GA_UserID;
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }

@@ -65,7 +65,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     // save, and Deleted rows throw when their fields are written. AddData is +1
                     // before a save and -1 after a failed save, so a failed attempt leaves the
                     // modify count where it was.
-                    dr["str_Jilxgr"] = CommonBase.GA_UserID; dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    dr["str_Jilxgr"] = CommonBase.GA_UserID; dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }

@@ -510,9 +510,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 {
                     dr["str_Jilxgr"] = CommonBase.GA_UserID;
                     // AddData is added to the stored counter. A value of 3 with AddData -1 becomes
-                    // 2, and with +1 it becomes 4. A DBNull counter makes Convert.ToInt32 return
-                    // 0, so the result is just AddData.
-                    dr["int_Jilxgcs"] = Convert.ToInt32(dr["int_Jilxgcs"]) + AddData;
+                    // 2, and with +1 it becomes 4. A DBNull counter is read as 0, so
+                    // the result is just AddData.
+                    dr["int_Jilxgcs"] = (dr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(dr["int_Jilxgcs"])) + AddData;
                 }
             }
         }

@@ -293,7 +293,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     tempdr["str_Jilxgr"] = CommonBase.GA_UserID;
                     // AddData is +1 before a save and -1 to undo it. Example: int_Jilxgcs 3 with
                     // AddData 1 becomes 4.
-                    tempdr["int_Jilxgcs"] = Convert.ToInt32(tempdr["int_Jilxgcs"]) + AddData;
+                    tempdr["int_Jilxgcs"] = (tempdr["int_Jilxgcs"] == DBNull.Value ? 0 : Convert.ToInt32(tempdr["int_Jilxgcs"])) + AddData;
                 }
             }
         }
