@@ -631,6 +631,8 @@ namespace FacadeServer
                     foreach (string u in list.Item2)
                         Db.Execute(conn, tran, string.Format("INSERT INTO {0} (str_CompanyID, str_WaixhtID, str_ShangpID, str_UserID, str_Xiaosdb, str_Fenpr, str_Leib, dat_Qianysj) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)", list.Item1),
                             strKeyField[0], strKeyField[1], strKeyField[2], u, seller, strUserID, strLeib, now);
+                    // Each new sheet gets its approval number, as the sheets' windows key on it.
+                    Db.Execute(conn, tran, string.Format("UPDATE {0} SET str_ShenhID = CAST(IID AS TEXT) WHERE rowid = last_insert_rowid()", list.Item1));
                 }
                 Db.Execute(conn, tran, "UPDATE Sale_ContractDTL SET str_UserIDPur = @p0, str_UserIDTran = @p1 WHERE str_CompanyID = @p2 AND str_WaixhtID = @p3 AND str_ShangpID = @p4",
                     pur[0], trans[0], strKeyField[0], strKeyField[1], strKeyField[2]);
