@@ -160,6 +160,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 					{
 						e.Cancel=true;
 						XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Common_OperatorWebPrice"));
+						InitleavingData(MainDataTable,-1);
+						InitleavingData(SecondDataTable,-1);
 						return;
 					}
 					// BestQuoteFlag is cleared before the service call, so the best-quote check
@@ -176,6 +178,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 						{
 							e.Cancel=true;
 							XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Common_IsBestQuotation"));
+							InitleavingData(MainDataTable,-1);
+							InitleavingData(SecondDataTable,-1);
 							return;
 						}
 					}
@@ -186,6 +190,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				// disabled.
 				if(e.PostBackDataSet==null)
 				{
+					InitleavingData(MainDataTable,-1);
+					InitleavingData(SecondDataTable,-1);
 					e.Cancel=true;
 					return;
 				}
@@ -268,7 +274,9 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 			}
 			else
 			{
+				e.Cancel=true;
 				XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Tran_Commom_ShowError"));//数据产生异常
+				return;
 			}
 			
 			// The carrier path fills only the carrier id, name and contact and keeps all generated
