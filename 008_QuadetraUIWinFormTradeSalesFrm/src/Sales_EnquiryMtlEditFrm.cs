@@ -381,7 +381,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 
 #if ENQUIRY_FIELDS_REPEAT
         // A repeat of the control fields that Sales_EnquiryMtlEditFrm.Designer.cs declares (and of
-        // components, declared in .3.cs): kept out of the build, the other copies are used.
+        // components, declared in .Toolbar.cs): kept out of the build, the other copies are used.
         private System.ComponentModel.IContainer components = null;
         private XtraTabControl xtraTabControl1;
         private XtraTabPage xtraTabPage1;

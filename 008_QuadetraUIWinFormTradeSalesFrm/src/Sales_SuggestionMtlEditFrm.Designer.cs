@@ -16,7 +16,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 #if SUGGESTION_OTHER_FRAMEWORK
         // Another class of this name, written for another framework against members that exist
         // nowhere here (Utility, ControlHelper, currentTable, CMD, DataSourceModel ...); its constructor,
-        // Load and Shown repeat those of Sales_SuggestionMtlEditFrm.3.cs. Kept out of the build; only the
+        // Load and Shown repeat those of Sales_SuggestionMtlEditFrm.Events.cs. Kept out of the build; only the
         // InitializeComponent below joins the class.
         private DateTime sysDateTime;
 
