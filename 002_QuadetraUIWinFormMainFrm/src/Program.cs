@@ -18,7 +18,7 @@ namespace Quadetra.UI.WinForm.MainFrm
         {
             try
             {
-                //检查传入参数个数是否为3（对话框名称，Soap访问地址，当前登录用户）是否正确启动应用程序
+                //检查传入参数个数是否为3（用户名，密码摘要，语言）是否正确启动应用程序
                 if (args.Length != 3)
                 {
                     Application.Exit();
@@ -29,7 +29,7 @@ namespace Quadetra.UI.WinForm.MainFrm
                     return;
                 }
 
-                //获取当前登录用户账号
+                //获取当前登录用户的密码摘要
                 CommonBase.GA_UserX = args[1];
 
                 //访问Face服务器端
