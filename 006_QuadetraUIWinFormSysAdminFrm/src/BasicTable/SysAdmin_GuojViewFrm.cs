@@ -178,23 +178,23 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.BasicTable
 			{
 				// The editor receives the grid control to locate the current row; it opens as a
 				// non-modal MDI sibling.
-				SysAdmin_GuojEditFrm formSysAdmin_Guoj_007_005 =new SysAdmin_GuojEditFrm(WPI,this.m_GridControl,EditType.Edit);
+				SysAdmin_GuojEditFrm pageDataBaseDetail =new SysAdmin_GuojEditFrm(WPI,this.m_GridControl,EditType.Edit);
 				// Start and end handlers let this list react when the editor opens and closes.
-				formSysAdmin_Guoj_007_005.EventStartShowForm +=new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
-				formSysAdmin_Guoj_007_005.EventEndShowForm +=new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm); 
-				formSysAdmin_Guoj_007_005.MdiParent = this.MdiParent;				
-				formSysAdmin_Guoj_007_005.Show();				
+				pageDataBaseDetail.EventStartShowForm +=new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
+				pageDataBaseDetail.EventEndShowForm +=new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm); 
+				pageDataBaseDetail.MdiParent = this.MdiParent;				
+				pageDataBaseDetail.Show();				
 			}
 
 		}
 		private void SysAdmin_GuojViewFrm_Add(object sender,CusEventArgs e)
 		{
 			// Same editor in Add mode; no data check is needed because nothing existing is edited.
-			SysAdmin_GuojEditFrm formSysAdmin_Guoj_007_006 =new SysAdmin_GuojEditFrm(WPI,this.m_GridControl,EditType.Add);
-			formSysAdmin_Guoj_007_006.EventStartShowForm +=new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
-			formSysAdmin_Guoj_007_006.EventEndShowForm +=new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm); 
-			formSysAdmin_Guoj_007_006.MdiParent = this.MdiParent;				
-			formSysAdmin_Guoj_007_006.Show();			
+			SysAdmin_GuojEditFrm pageDataBaseDetail =new SysAdmin_GuojEditFrm(WPI,this.m_GridControl,EditType.Add);
+			pageDataBaseDetail.EventStartShowForm +=new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateStartShowForm(OnStartShowEditFrm);
+			pageDataBaseDetail.EventEndShowForm +=new Quadetra.UI.WinForm.BaseFrm.PageDataBaseDetail.DelegateEndShowForm(OnEndShowEditFrm); 
+			pageDataBaseDetail.MdiParent = this.MdiParent;				
+			pageDataBaseDetail.Show();			
 		}
 
 		private void SysAdmin_GuojViewFrm_Save(object sender,TableSaveEventArgs e)
