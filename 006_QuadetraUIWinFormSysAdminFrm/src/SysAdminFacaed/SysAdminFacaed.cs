@@ -122,43 +122,43 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed
         [SoapDocumentMethod("http://quadetra.net/LoginSalesFacaed", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public string LoginSalesFacaed(string strUserName, string strMD5)
         {
-            object[] objArray1 = this.Invoke("LoginSalesFacaed", new object[] { strUserName, strMD5 });
-            return (string)objArray1[0];
+            object[] results = this.Invoke("LoginSalesFacaed", new object[] { strUserName, strMD5 });
+            return (string)results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/Sy_SetUserPs", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public string Sy_SetUserPs(string strCompanyCode, string strUserID, bool bIsModify)
         {
-            object[] objArray1 = this.Invoke("Sy_SetUserPs", new object[] { strCompanyCode, strUserID, bIsModify });
-            return (string)objArray1[0];
+            object[] results = this.Invoke("Sy_SetUserPs", new object[] { strCompanyCode, strUserID, bIsModify });
+            return (string)results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/MultiTableSave", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet MultiTableSave(DataSet ds)
         {
-            object[] objArray1 = this.Invoke("MultiTableSave", new object[] { ds });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("MultiTableSave", new object[] { ds });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetMainMenu", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet Sy_GetMainMenu(string strCompanyCode, string strUserID, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetMainMenu", new object[] { strCompanyCode, strUserID, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetMainMenu", new object[] { strCompanyCode, strUserID, Res });
+            return (DataSet) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/Sy_GetPortData", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet Sy_GetPortData(string strCompanyCode, string strUserID, string strLanguage, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetPortData", new object[] { strCompanyCode, strUserID, strLanguage, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetPortData", new object[] { strCompanyCode, strUserID, strLanguage, Res });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/UpXI_GetInfo", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet UpXI_GetInfo(string strUserID, int nValidate)
         {
-            object[] objArray1 = this.Invoke("UpXI_GetInfo", new object[] { strUserID, nValidate });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("UpXI_GetInfo", new object[] { strUserID, nValidate });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_SendMail", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -170,189 +170,189 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/MultiTableSaveTran", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet MultiTableSaveTran(DataSet ds)
         {
-            object[] objArray1 = this.Invoke("MultiTableSaveTran", new object[] { ds });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("MultiTableSaveTran", new object[] { ds });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetGoodsData", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet Sy_GetGoodsData(string strCompanyCode, string strUserID, string strLanguage, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetGoodsData", new object[] { strCompanyCode, strUserID, strLanguage, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetGoodsData", new object[] { strCompanyCode, strUserID, strLanguage, Res });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/DelAffairTransactTran", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public bool DelAffairTransactTran(DataSet ds, string[] strTableName, string KeyField)
         {
-            object[] objArray1 = this.Invoke("DelAffairTransactTran", new object[] { ds, strTableName, KeyField });
-            return (bool) objArray1[0];
+            object[] results = this.Invoke("DelAffairTransactTran", new object[] { ds, strTableName, KeyField });
+            return (bool) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/AdmChangePS", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public ChangePSType AdmChangePS(string strCompanyID, string strUserID, string strOldPS, string strNewPS, string FromFlag)
         {
-            object[] objArray1 = this.Invoke("AdmChangePS", new object[] { strCompanyID, strUserID, strOldPS, strNewPS, FromFlag });
-            return (ChangePSType) objArray1[0];
+            object[] results = this.Invoke("AdmChangePS", new object[] { strCompanyID, strUserID, strOldPS, strNewPS, FromFlag });
+            return (ChangePSType) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/MultiTableDelete", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public bool MultiTableDelete(DataSet ds, string[] strTableName, string KeyField)
         {
-            object[] objArray1 = this.Invoke("MultiTableDelete", new object[] { ds, strTableName, KeyField });
-            return (bool) objArray1[0];
+            object[] results = this.Invoke("MultiTableDelete", new object[] { ds, strTableName, KeyField });
+            return (bool) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/SaveSignatureImage", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public bool SaveSignatureImage(string strCompanyID, string strUserID, [XmlElement(DataType="base64Binary")] byte[] cByte)
         {
-            object[] objArray1 = this.Invoke("SaveSignatureImage", new object[] { strCompanyID, strUserID, cByte });
-            return (bool) objArray1[0];
+            object[] results = this.Invoke("SaveSignatureImage", new object[] { strCompanyID, strUserID, cByte });
+            return (bool) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/LoadSignatureImage", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElement(DataType="base64Binary")]
         public byte[] LoadSignatureImage(string strCompanyID, string strUserID)
         {
-            object[] objArray1 = this.Invoke("LoadSignatureImage", new object[] { strCompanyID, strUserID });
-            return (byte[]) objArray1[0];
+            object[] results = this.Invoke("LoadSignatureImage", new object[] { strCompanyID, strUserID });
+            return (byte[]) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/GetPageDataEx_Edt", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet GetPageDataEx_Edt(string strPK, string strTableName, string strIID, string strOrder, bool bKeepOrder, RelatingTableInfoX RelatingTableInfo)
         {
-            object[] objArray1 = this.Invoke("GetPageDataEx_Edt", new object[] { strPK, strTableName, strIID, strOrder, bKeepOrder, RelatingTableInfo });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("GetPageDataEx_Edt", new object[] { strPK, strTableName, strIID, strOrder, bKeepOrder, RelatingTableInfo });
+            return (DataSet) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/UpXI_UpdateFile", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public string UpXI_UpdateFile(string strUserID, [XmlElement(DataType="base64Binary")] byte[] UpdateFile, string strFileName, string strFolder, string strVersion, int nValidate)
         {
-            object[] objArray1 = this.Invoke("UpXI_UpdateFile", new object[] { strUserID, UpdateFile, strFileName, strFolder, strVersion, nValidate });
-            return (string)objArray1[0];
+            object[] results = this.Invoke("UpXI_UpdateFile", new object[] { strUserID, UpdateFile, strFileName, strFolder, strVersion, nValidate });
+            return (string)results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetCallBoardInfo", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public CallBoardInfo Sy_GetCallBoardInfo()
         {
-            object[] objArray1 = this.Invoke("Sy_GetCallBoardInfo", new object[0]);
-            return (CallBoardInfo) objArray1[0];
+            object[] results = this.Invoke("Sy_GetCallBoardInfo", new object[0]);
+            return (CallBoardInfo) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/ExecuteNonQuery", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public bool ExecuteNonQuery(string strSQL)
         {
-            object[] objArray1 = this.Invoke("ExecuteNonQuery", new object[] { strSQL });
-            return (bool) objArray1[0];
+            object[] results = this.Invoke("ExecuteNonQuery", new object[] { strSQL });
+            return (bool) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/GetAnyTableData", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet GetAnyTableData(string strTableName, string strFilter, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("GetAnyTableData", new object[] { strTableName, strFilter, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("GetAnyTableData", new object[] { strTableName, strFilter, Res });
+            return (DataSet) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/QuadeTraX", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.Out)]
         public string QuadeTraX(string strCompanyCode, string strUserName, string strMD5, string strLanguage, ref string strKey, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("QuadeTraX", new object[] { strCompanyCode, strUserName, strMD5, strLanguage, strKey, Res });
-            strKey = (string) objArray1[1];
-            return (string)objArray1[0];
+            object[] results = this.Invoke("QuadeTraX", new object[] { strCompanyCode, strUserName, strMD5, strLanguage, strKey, Res });
+            strKey = (string) results[1];
+            return (string)results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/AssignUser", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public bool AssignUser(string TableName, string[] strKeyField, string strUserID)
         {
-            object[] objArray1 = this.Invoke("AssignUser", new object[] { TableName, strKeyField, strUserID });
-            return (bool) objArray1[0];
+            object[] results = this.Invoke("AssignUser", new object[] { TableName, strKeyField, strUserID });
+            return (bool) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/GetMoreDataTable", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet GetMoreDataTable(SqlCollection[] SqlMore)
         {
-            object[] objArray1 = this.Invoke("GetMoreDataTable", new object[] { SqlMore });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("GetMoreDataTable", new object[] { SqlMore });
+            return (DataSet) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/GetPageDataEx_Pro", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet GetPageDataEx_Pro(WebServicePageIndex pi, ref int nRecordTotal, SqlBaseType BaseType, RelatingTableInfoX RelatingTableInfo)
         {
-            object[] objArray1 = this.Invoke("GetPageDataEx_Pro", new object[] { pi, nRecordTotal, BaseType, RelatingTableInfo });
-            nRecordTotal = (int) objArray1[1];
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("GetPageDataEx_Pro", new object[] { pi, nRecordTotal, BaseType, RelatingTableInfo });
+            nRecordTotal = (int) results[1];
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetLeftMenu", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet Sy_GetLeftMenu(string strCompanyCode, string strUserID, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetLeftMenu", new object[] { strCompanyCode, strUserID, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetLeftMenu", new object[] { strCompanyCode, strUserID, Res });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetTableSingleFieldLanguage", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public string Sy_GetTableSingleFieldLanguage(string strTableName, string strLabelFieldName, string strLanguage)
         {
-            object[] objArray1 = this.Invoke("Sy_GetTableSingleFieldLanguage", new object[] { strTableName, strLabelFieldName, strLanguage });
-            return (string)objArray1[0];
+            object[] results = this.Invoke("Sy_GetTableSingleFieldLanguage", new object[] { strTableName, strLabelFieldName, strLanguage });
+            return (string)results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/AssignChanpjl", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public bool AssignChanpjl(string[] strKeyField, string strUserID, string strLoginUserID)
         {
-            object[] objArray1 = this.Invoke("AssignChanpjl", new object[] { strKeyField, strUserID, strLoginUserID });
-            return (bool) objArray1[0];
+            object[] results = this.Invoke("AssignChanpjl", new object[] { strKeyField, strUserID, strLoginUserID });
+            return (bool) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/Sy_GetHtmlDataFile", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         [return: XmlElement(DataType="base64Binary")]
         public byte[] Sy_GetHtmlDataFile(MailParams Args)
         {
-            object[] objArray1 = this.Invoke("Sy_GetHtmlDataFile", new object[] { Args });
-            return (byte[]) objArray1[0];
+            object[] results = this.Invoke("Sy_GetHtmlDataFile", new object[] { Args });
+            return (byte[]) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/TranslateSave", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet TranslateSave(DataSet ds)
         {
-            object[] objArray1 = this.Invoke("TranslateSave", new object[] { ds });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("TranslateSave", new object[] { ds });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetWinFormPower", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet Sy_GetWinFormPower(string strCompanyCode, string strUserID, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetWinFormPower", new object[] { strCompanyCode, strUserID, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetWinFormPower", new object[] { strCompanyCode, strUserID, Res });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Up_VerifyUpdate", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet Up_VerifyUpdate(DataSet dsUpdateInfo, string strCompanyCode, string strUserID, ref string strError)
         {
-            object[] objArray1 = this.Invoke("Up_VerifyUpdate", new object[] { dsUpdateInfo, strCompanyCode, strUserID, strError });
-            strError = (string) objArray1[1];
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Up_VerifyUpdate", new object[] { dsUpdateInfo, strCompanyCode, strUserID, strError });
+            strError = (string) results[1];
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetTableFieldLabelLanguage", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public string Sy_GetTableFieldLabelLanguage(string strLabelFieldName, string strLanguage)
         {
-            object[] objArray1 = this.Invoke("Sy_GetTableFieldLabelLanguage", new object[] { strLabelFieldName, strLanguage });
-            return (string)objArray1[0];
+            object[] results = this.Invoke("Sy_GetTableFieldLabelLanguage", new object[] { strLabelFieldName, strLanguage });
+            return (string)results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/GetID", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElement(IsNullable=true)]
         public decimal? GetID(AutoIncOtherType type)
         {
-            object[] objArray1 = this.Invoke("GetID", new object[] { type });
-            return (decimal?) objArray1[0];
+            object[] results = this.Invoke("GetID", new object[] { type });
+            return (decimal?) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/GetSyncDataTable", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet GetSyncDataTable(SqlSyncDataCollection[] SqlSync)
         {
-            object[] objArray1 = this.Invoke("GetSyncDataTable", new object[] { SqlSync });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("GetSyncDataTable", new object[] { SqlSync });
+            return (DataSet) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/Login", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -364,24 +364,24 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed
         [SoapDocumentMethod("http://quadetra.net/GetPageDataEx_Ext", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet GetPageDataEx_Ext(WebServicePageIndex pi, ref int nRecordTotal, SqlBaseType BaseType, RelatingTableInfoX RelatingTableInfo)
         {
-            object[] objArray1 = this.Invoke("GetPageDataEx_Ext", new object[] { pi, nRecordTotal, BaseType, RelatingTableInfo });
-            nRecordTotal = (int) objArray1[1];
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("GetPageDataEx_Ext", new object[] { pi, nRecordTotal, BaseType, RelatingTableInfo });
+            nRecordTotal = (int) results[1];
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/GetPageDataEx_Sim", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet GetPageDataEx_Sim(WebServicePageIndex pi, ref int nRecordTotal, SqlBaseType BaseType, RelatingTableInfoX RelatingTableInfo)
         {
-            object[] objArray1 = this.Invoke("GetPageDataEx_Sim", new object[] { pi, nRecordTotal, BaseType, RelatingTableInfo });
-            nRecordTotal = (int) objArray1[1];
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("GetPageDataEx_Sim", new object[] { pi, nRecordTotal, BaseType, RelatingTableInfo });
+            nRecordTotal = (int) results[1];
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetCountryData", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet Sy_GetCountryData(string strCompanyCode, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetCountryData", new object[] { strCompanyCode, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetCountryData", new object[] { strCompanyCode, Res });
+            return (DataSet) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/GetExecuteScalar", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
@@ -393,66 +393,66 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/GetCustomTableData", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet GetCustomTableData(string strSql, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("GetCustomTableData", new object[] { strSql, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("GetCustomTableData", new object[] { strSql, Res });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetDetailTypeData", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DataSet Sy_GetDetailTypeData(string strCompanyCode, string strUserID, string strLanguage, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetDetailTypeData", new object[] { strCompanyCode, strUserID, strLanguage, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetDetailTypeData", new object[] { strCompanyCode, strUserID, strLanguage, Res });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetUserInfo", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public UserInfoX Sy_GetUserInfo(string strCompanyCode, string strUserID, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetUserInfo", new object[] { strCompanyCode, strUserID, Res });
-            return (UserInfoX) objArray1[0];
+            object[] results = this.Invoke("Sy_GetUserInfo", new object[] { strCompanyCode, strUserID, Res });
+            return (UserInfoX) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/Sy_GetLanguage", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet Sy_GetLanguage(string strCompanyCode, string strUserID, string strLanguage, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetLanguage", new object[] { strCompanyCode, strUserID, strLanguage, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetLanguage", new object[] { strCompanyCode, strUserID, strLanguage, Res });
+            return (DataSet) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/Sy_GetReportFile", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         [return: XmlElement(DataType="base64Binary")]
         public byte[] Sy_GetReportFile(string strReportFileName)
         {
-            object[] objArray1 = this.Invoke("Sy_GetReportFile", new object[] { strReportFileName });
-            return (byte[]) objArray1[0];
+            object[] results = this.Invoke("Sy_GetReportFile", new object[] { strReportFileName });
+            return (byte[]) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetHtmlFile", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElement(DataType="base64Binary")]
         public byte[] Sy_GetHtmlFile(string strHtmlDataFileName)
         {
-            object[] objArray1 = this.Invoke("Sy_GetHtmlFile", new object[] { strHtmlDataFileName });
-            return (byte[]) objArray1[0];
+            object[] results = this.Invoke("Sy_GetHtmlFile", new object[] { strHtmlDataFileName });
+            return (byte[]) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/Sy_GetTableFieldLanguage", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet Sy_GetTableFieldLanguage(string strCompanyCode, string strUserID, string strLanguage, string strTableName, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetTableFieldLanguage", new object[] { strCompanyCode, strUserID, strLanguage, strTableName, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetTableFieldLanguage", new object[] { strCompanyCode, strUserID, strLanguage, strTableName, Res });
+            return (DataSet) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/Sy_GetTablePower", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet Sy_GetTablePower(string strCompanyCode, string strUserID, string strCurrentRecordUserID, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetTablePower", new object[] { strCompanyCode, strUserID, strCurrentRecordUserID, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetTablePower", new object[] { strCompanyCode, strUserID, strCurrentRecordUserID, Res });
+            return (DataSet) results[0];
         }
 
         [SoapDocumentMethod("http://quadetra.net/Sy_GetControlPowerByWeb", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped), SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut)]
         public DataSet Sy_GetControlPowerByWeb(string strCompanyCode, string strUserID, string strCurrentRecordUserID, Reservation Res)
         {
-            object[] objArray1 = this.Invoke("Sy_GetControlPowerByWeb", new object[] { strCompanyCode, strUserID, strCurrentRecordUserID, Res });
-            return (DataSet) objArray1[0];
+            object[] results = this.Invoke("Sy_GetControlPowerByWeb", new object[] { strCompanyCode, strUserID, strCurrentRecordUserID, Res });
+            return (DataSet) results[0];
         }
 
         [SoapHeader("WebServiceSOAPValue", Direction=SoapHeaderDirection.InOut), SoapDocumentMethod("http://quadetra.net/Sy_GetPromptInfo", RequestNamespace="http://quadetra.net", ResponseNamespace="http://quadetra.net", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -537,8 +537,8 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed
             {
                 return false;
             }
-            Uri uri1 = new Uri(url);
-            if ((uri1.Port >= 0x400) && (string.Compare(uri1.Host, "localHost", StringComparison.OrdinalIgnoreCase) == 0))
+            Uri wsUri = new Uri(url);
+            if ((wsUri.Port >= 0x400) && (string.Compare(wsUri.Host, "localHost", StringComparison.OrdinalIgnoreCase) == 0))
             {
                 return true;
             }
@@ -549,9 +549,9 @@ namespace Quadetra.UI.WinForm.SysAdminFrm.SysAdminFacaed
         [return: XmlElement(DataType="base64Binary")]
         public byte[] Up_GetUpdateFile(string strAssemblyName, ref string strError)
         {
-            object[] objArray1 = this.Invoke("Up_GetUpdateFile", new object[] { strAssemblyName, strError });
-            strError = (string) objArray1[1];
-            return (byte[]) objArray1[0];
+            object[] results = this.Invoke("Up_GetUpdateFile", new object[] { strAssemblyName, strError });
+            strError = (string) results[1];
+            return (byte[]) results[0];
         }
 
         /// <param name="userState">Optional state object that is passed to the method invoked when the asynchronous operation completes.</param>
