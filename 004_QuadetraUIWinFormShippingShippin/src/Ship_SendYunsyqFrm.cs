@@ -339,12 +339,12 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
         private void m_listSrc_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             if ((e.Button == MouseButtons.Left) && m_listSrc.Items.Count > 0 &&
-                    (m_dragBoxFromMouseDown != Rectangle.Empty && !m_dragBoxFromMouseDown.Contains(e.X, e.Y) && ((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listSrc)).SelectedItem != null))
+                    (m_dragBoxFromMouseDown != Rectangle.Empty && !m_dragBoxFromMouseDown.Contains(e.X, e.Y) && this.m_listSrc.SelectedItem != null))
 
             {
                 // Only the single SelectedItem is dragged, even with several items selected. Its
                 // string form is what the drop handler checks against for duplicates.
-                DragDropEffects dropEffect = m_listSrc.DoDragDrop(((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listSrc)).SelectedItem.ToString(), DragDropEffects.Copy);
+                DragDropEffects dropEffect = m_listSrc.DoDragDrop(this.m_listSrc.SelectedItem.ToString(), DragDropEffects.Copy);
 
             }
         }
@@ -390,14 +390,14 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
         private void m_listSrc_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (m_listSrc.Items.Count > 0 && ((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listSrc)).SelectedItem != null && !IsExist(((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listSrc)).SelectedItem.ToString()))
-                this.m_listTra.Items.Add(((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listSrc)).SelectedItem);
+            if (m_listSrc.Items.Count > 0 && this.m_listSrc.SelectedItem != null && !IsExist(this.m_listSrc.SelectedItem.ToString()))
+                this.m_listTra.Items.Add(this.m_listSrc.SelectedItem);
         }
 
         private void m_listTra_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (this.m_listTra.Items.Count > 0 && ((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listTra)).SelectedItem != null)
-                this.m_listTra.Items.Remove(((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listTra)).SelectedItem);
+            if (this.m_listTra.Items.Count > 0 && this.m_listTra.SelectedItem != null)
+                this.m_listTra.Items.Remove(this.m_listTra.SelectedItem);
         }
         #endregion
 
@@ -429,14 +429,14 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 
         private void m_BtnAdd_Click(object sender, System.EventArgs e)
         {
-            if (this.m_listSrc.Items.Count > 0 && ((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listSrc)).SelectedItem != null)
+            if (this.m_listSrc.Items.Count > 0 && this.m_listSrc.SelectedItem != null)
             {
                 // Loops over every selected index, since the source list allows extended
                 // multi-select. Already-present entries are skipped.
-                for (int i = 0; i < ((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listSrc)).SelectedIndices.Count; i++)
+                for (int i = 0; i < this.m_listSrc.SelectedIndices.Count; i++)
                 {
-                    if (!IsExist(this.m_listSrc.Items[((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listSrc)).SelectedIndices[i]].ToString()))
-                        this.m_listTra.Items.Add(this.m_listSrc.Items[((DevExpress.XtraEditors.BaseListBoxControl)(this.m_listSrc)).SelectedIndices[i]]);
+                    if (!IsExist(this.m_listSrc.Items[this.m_listSrc.SelectedIndices[i]].ToString()))
+                        this.m_listTra.Items.Add(this.m_listSrc.Items[this.m_listSrc.SelectedIndices[i]]);
                 }
             }
 
@@ -554,7 +554,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
         {
             // EditValue is null before the lookup is bound or when it is cleared. ToString would
             // then throw, so this handler relies on binding happening before any value change.
-            string s1 = ((DevExpress.XtraEditors.BaseEdit)(this.m_Lk_Group)).EditValue.ToString().Trim();
+            string s1 = this.m_Lk_Group.EditValue.ToString().Trim();
             if (this.dtUserID != null)
             {
                 // The source list is rebuilt on every department change. The recipient list is
