@@ -284,9 +284,9 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
         /// </summary>
         public event SendYunsyqSuccess EventSendYunsyqSuccess
         {
-            // Subscriptions go to the private bc delegate, which the OK handler invokes.
-            add { bc += value; }
-            remove { bc -= value; }
+            // Subscriptions go to the private m_SendSuccess delegate, which the OK handler invokes.
+            add { m_SendSuccess += value; }
+            remove { m_SendSuccess -= value; }
         }
         /// <summary>
         ///  发送成功事件委托
@@ -295,17 +295,17 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
         /// <summary>
         /// 发送成功
         /// </summary>
-        SendYunsyqSuccess bc;
+        SendYunsyqSuccess m_SendSuccess;
         #endregion
 
         /// <summary>
         /// 创建对象
         /// </summary>
-        /// <param name="s1">询价单ID</param>
-        public Ship_SendYunsyqFrm(string s1)
+        /// <param name="strXunjID">询价单ID</param>
+        public Ship_SendYunsyqFrm(string strXunjID)
         {
             InitializeComponent();
-            this.strXunjID = s1;
+            this.strXunjID = strXunjID;
         }
 
         /// <summary>
@@ -356,12 +356,12 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 // an error.
                 if ((e.AllowedEffect & DragDropEffects.Copy) == DragDropEffects.Copy)
                 {
-                    string s1o = (string)e.Data.GetData(typeof(System.String));
+                    string strDropped = (string)e.Data.GetData(typeof(System.String));
                     // IsExist compares by IndexOf. A drop adds a string while the buttons add the
                     // source item object, so duplicate detection depends on how the list compares
                     // items.
-                    if (!IsExist(s1o))
-                        this.m_listTra.Items.Add(s1o);
+                    if (!IsExist(strDropped))
+                        this.m_listTra.Items.Add(strDropped);
                 }
             }
             else
@@ -454,33 +454,33 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
         /// </summary>
         private void m_btnOK_Click(object sender, System.EventArgs e)
         {
-            string s1 = CommonBase.GA_CompanyID.Trim();
-            string s2 = CommonBase.GA_UserID.Trim();
+            string strCompanyID = CommonBase.GA_CompanyID.Trim();
+            string strUserID = CommonBase.GA_UserID.Trim();
             // With an empty recipient list, an empty array is still sent to the service.
-            int n1 = this.m_listTra.Items.Count;
-            string[] s3 = new string[n1];
-            for (int i = 0; i < n1; i++)
+            int nCount = this.m_listTra.Items.Count;
+            string[] strUserIDs = new string[nCount];
+            for (int i = 0; i < nCount; i++)
             {
-                string s4 = this.m_listTra.Items[i].ToString().Trim();
+                string strItem = this.m_listTra.Items[i].ToString().Trim();
                 // Keeps the text before the first "---", so "U001---Li" sends "U001". An item with
                 // no "---" is kept whole.
-                int sepIndex = s4.IndexOf("---");
-                s3[i] = (sepIndex < 0) ? s4 : s4.Substring(0, sepIndex);
+                int sepIndex = strItem.IndexOf("---");
+                strUserIDs[i] = (sepIndex < 0) ? strItem : strItem.Substring(0, sepIndex);
             }
                 
             try
             {
-                bool m1 = CommonGenerator.MyService.SendShipYunsyq(s1, s2, strXunjID, s3);
+                bool bSent = CommonGenerator.MyService.SendShipYunsyq(strCompanyID, strUserID, strXunjID, strUserIDs);
                 // Runs after the call returns, whatever the result, and before the outcome box is
                 // shown.
                 CommonGenerator.ShowSoapMsg();
-                if (m1)
+                if (bSent)
                 {
                     XtraMessageBox.Show(CommonBase.STR_SendSuccess);
                     // Subscribers are notified only when the service reports success. Exceptions
                     // and false results do not raise the event.
-                    if (bc != null)
-                        bc();
+                    if (m_SendSuccess != null)
+                        m_SendSuccess();
                 }
                 else
                 {
@@ -500,7 +500,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             try
             {
                 #region 用户数据
-                DataSet sd1 = CommonBase.MySystemService.GetMoreDataTable(new SqlCollection[]{
+                DataSet dsUsers = CommonBase.MySystemService.GetMoreDataTable(new SqlCollection[]{
                         new SqlCollection("Sys_Group",new string[] { "str_GroupID", "str_GroupName"}, null),
                         new SqlCollection("Sys_User",new string[]{"str_GroupID", "str_UserID", "str_UserName"},"str_Isywry = 'Y'")
                     });
@@ -508,9 +508,9 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 // The load expects exactly two tables, named after the requested tables. With any
                 // other count, dtGroup and dtUserID stay null, and the Shown and group-change
                 // handlers then skip their work, leaving the lists empty.
-                if (sd1.Tables.Count == 2)
+                if (dsUsers.Tables.Count == 2)
                 {
-                    this.dtGroup = sd1.Tables["Sys_Group"];
+                    this.dtGroup = dsUsers.Tables["Sys_Group"];
                     DataRow dr = this.dtGroup.NewRow();
                     dr["str_GroupID"] = "ALL";
                     dr["str_GroupName"] = "ALL USER";
@@ -518,7 +518,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                     // handler selects it. The group filter treats the ID "ALL" as no filter, so a
                     // real group with that ID would also show every user.
                     this.dtGroup.Rows.InsertAt(dr, 0);
-                    this.dtUserID = sd1.Tables["Sys_User"];
+                    this.dtUserID = dsUsers.Tables["Sys_User"];
                 }
                 else
                 {
@@ -539,9 +539,9 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
         {
             if (this.dtGroup != null)
             {
-                System.Windows.Forms.BindingSource lank_1 = new BindingSource();
-                lank_1.DataSource = this.dtGroup;
-                PageDataBaseDetail.BindingLookUpEditEx(lank_1, "str_GroupName", "str_GroupID", this.m_Lk_Group);
+                System.Windows.Forms.BindingSource bsGroup = new BindingSource();
+                bsGroup.DataSource = this.dtGroup;
+                PageDataBaseDetail.BindingLookUpEditEx(bsGroup, "str_GroupName", "str_GroupID", this.m_Lk_Group);
                 // Setting the index raises EditValueChanged, which fills the source list for the
                 // first time. The binding must come first because dtGroup is filled in Load,
                 // before Shown.
@@ -554,7 +554,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
         {
             // EditValue is null before the lookup is bound or when it is cleared. ToString would
             // then throw, so this handler relies on binding happening before any value change.
-            string s1 = this.m_Lk_Group.EditValue.ToString().Trim();
+            string strGroupID = this.m_Lk_Group.EditValue.ToString().Trim();
             if (this.dtUserID != null)
             {
                 // The source list is rebuilt on every department change. The recipient list is
@@ -565,7 +565,7 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                     // Items are built as "UserID---UserName". The OK handler splits on the first
                     // "---" to recover the ID, so this separator and its order must match that
                     // parsing.
-                    if (s1 == "ALL" || dr["str_GroupID"].ToString().Trim() == s1)
+                    if (strGroupID == "ALL" || dr["str_GroupID"].ToString().Trim() == strGroupID)
                         this.m_listSrc.Items.Add(dr["str_UserID"].ToString().Trim() + "---" + dr["str_UserName"].ToString().Trim());
                 }
             }
