@@ -101,34 +101,34 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         {
             try
             {
-                ToolBarControlCollection aa = base.ToolBarControlList;
+                ToolBarControlCollection toolBarList = base.ToolBarControlList;
                 // The five popup menus are registered with their click handlers. The menu names
                 // used here are the keys that the state methods use to look them up in
                 // ToolBarControlList.
-                ToolBarPopupMenu[] bb = new ToolBarPopupMenu[5];
-                bb[0] = new ToolBarPopupMenu(this.m_PMenu_PurSuggestionFrm, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_NewSupplyerEnquiry_ItemClick),
+                ToolBarPopupMenu[] popupMenus = new ToolBarPopupMenu[5];
+                popupMenus[0] = new ToolBarPopupMenu(this.m_PMenu_PurSuggestionFrm, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_NewSupplyerEnquiry_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_NewSupplyerQuote_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_SendPriceSuggestion_ItemClick));
-                bb[1] = new ToolBarPopupMenu(this.m_PMenu_LookThrough, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_SubmitLookThrough_ItemClick),
+                popupMenus[1] = new ToolBarPopupMenu(this.m_PMenu_LookThrough, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_SubmitLookThrough_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_PassLookThrough_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_CancelLookThrough_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_SubmitUpLookThrough_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_SubmitDownLookThrough_ItemClick));
-                bb[2] = new ToolBarPopupMenu(this.m_PMenu_Others, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_AllProject_ItemClick),
+                popupMenus[2] = new ToolBarPopupMenu(this.m_PMenu_Others, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_AllProject_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_EndPurSuggetion_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_EndCorrespondRelation_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_RecordOwnerChanges_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_DistributeTransmit_ItemClick));
-                bb[3] = new ToolBarPopupMenu(this.m_PMenu_PurEnquiryFrm, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_PurProductEnquiry_ItemClick),
+                popupMenus[3] = new ToolBarPopupMenu(this.m_PMenu_PurEnquiryFrm, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_PurProductEnquiry_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_PurCIQEnquiry_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_PurGroupEnquiry_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_PurRelationEnquiry_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_BestSupplier_ItemClick));
-                bb[4] = new ToolBarPopupMenu(this.m_PMenu_PurHistorySuggestion, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_ReturnPurHistotySuggestion_ItemClick),
+                popupMenus[4] = new ToolBarPopupMenu(this.m_PMenu_PurHistorySuggestion, new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_ReturnPurHistotySuggestion_ItemClick),
                     new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_RelationEnquiry_ItemClick),
                      new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_HAllProject_ItemClick),
                      new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_HBestSupplier_ItemClick));
-                aa.AddRange(bb);
+                toolBarList.AddRange(popupMenus);
             }
             catch (Exception err)
             {
