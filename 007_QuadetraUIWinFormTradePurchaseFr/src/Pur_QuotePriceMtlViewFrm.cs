@@ -119,10 +119,10 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         {
             try
             {
-                ToolBarControlCollection tcTest = base.ToolBarControlList;
+                ToolBarControlCollection toolBarList = base.ToolBarControlList;
                 // Within each menu, the handlers are listed in the same order as the menu's
                 // LinksPersistInfo in InitializeComponent.
-                ToolBarPopupMenu[] t0 = { 
+                ToolBarPopupMenu[] popupMenus = { 
                      new ToolBarPopupMenu(this.m_PMenu_PurQuote, 
                         new ItemClickEventHandler(m_BtnItem_ReplySuggestion_ItemClick),
                          new ItemClickEventHandler(m_BtnItem_QuotePriceToContract_ItemClick),
@@ -147,7 +147,7 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
                         )
                 };
 
-                tcTest.AddRange(t0);
+                toolBarList.AddRange(popupMenus);
             }
             catch (Exception e)
             {
