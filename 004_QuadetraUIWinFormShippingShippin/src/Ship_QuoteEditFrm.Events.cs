@@ -106,14 +106,11 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
                 // The order of handlers in each popup sets the position of each switch passed to
                 // ShowToolBarItem in DataItemMoveAfter. If you reorder them here, reorder the
                 // switches there too.
-                ToolBarPopupMenu tbpm = new ToolBarPopupMenu(m_PMenu_mains, new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Huanp_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_NewQuote_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_CreatContact_ItemClick));
-                tpms[0] = tbpm;
+                tpms[0] = new ToolBarPopupMenu(m_PMenu_mains, new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Huanp_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_NewQuote_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_CreatContact_ItemClick));
 
-                ToolBarPopupMenu tbpm1 = new ToolBarPopupMenu(m_PMenu_Others, new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Submit_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Pass_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_CancleSub_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_CanclePass_ItemClick));
-                tpms[1] = tbpm1;
+                tpms[1] = new ToolBarPopupMenu(m_PMenu_Others, new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Submit_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Pass_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_CancleSub_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_CanclePass_ItemClick));
 
-                ToolBarPopupMenu tbpm2 = new ToolBarPopupMenu(m_PMenu_Another, new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_SelectKeh_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Print_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Email_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_EmailHistory_ItemClick));
-                tpms[2] = tbpm2;
+                tpms[2] = new ToolBarPopupMenu(m_PMenu_Another, new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_SelectKeh_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Print_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_Email_ItemClick), new DevExpress.XtraBars.ItemClickEventHandler(m_BtnItem_EmailHistory_ItemClick));
 
                 ts.AddRange(tpms);
             }
