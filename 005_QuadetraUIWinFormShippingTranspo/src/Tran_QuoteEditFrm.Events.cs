@@ -345,8 +345,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 									System.DateTime.Now.ToString(),
 									CommonBase.GA_UserID + "  " + System.DateTime.Now.ToShortDateString() + "  Submit!  " + m_mem_str_Demo.Text.Trim()
 								   };
-            string[] p_strValue = s_str_value;
-            TransportFacaed.UpdateBox usb = new TransportFacaed.UpdateBox(MainTableName, strTojudge, p2_strValue, p3_strColumn, p_strValue);
+            TransportFacaed.UpdateBox usb = new TransportFacaed.UpdateBox(MainTableName, strTojudge, p2_strValue, p3_strColumn, s_str_value);
 			bool TurnValue=false;
 			try
 			{
@@ -397,8 +396,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 									"DBNULL",
 									CommonBase.GA_UserID + "  " + System.DateTime.Now.ToShortDateString() + " Cancle Submit! " + m_mem_str_Demo.Text.Trim()
 								   };
-            string[] p_strValue = s_str_value;
-            TransportFacaed.UpdateBox usb = new TransportFacaed.UpdateBox(MainTableName, strTojudge, p2_strValue, p3_strColumn, p_strValue);
+            TransportFacaed.UpdateBox usb = new TransportFacaed.UpdateBox(MainTableName, strTojudge, p2_strValue, p3_strColumn, s_str_value);
 			bool TurnValue=false;
 			try
 			{
