@@ -1157,8 +1157,7 @@ namespace Quadetra.UI.WinForm.BaseFrm
         {
             if (this.DataItemMovedAutoSDState)
             {
-                bool IsData = this.IsSourceData() ? true : false;
-                this.m_tsDelete.Enabled = IsData;
+                this.m_tsDelete.Enabled = this.IsSourceData();
             }
         }
 
