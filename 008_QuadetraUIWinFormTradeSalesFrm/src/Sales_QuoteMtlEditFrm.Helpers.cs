@@ -101,23 +101,23 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // as "12".
             if (index > 0)
             {
-                string text1 = strSource.Substring(index + 1, (strSource.Length - index) - 1);
-                if (text1.Length > 0)
+                string strDecimals = strSource.Substring(index + 1, (strSource.Length - index) - 1);
+                if (strDecimals.Length > 0)
                 {
                     // This removes one trailing zero per call and recurses until none is left. For
                     // example, "12.500" becomes "12.50", then "12.5", and "12.000" becomes "12".
-                    if (text1.Substring(text1.Length - 1) == "0")
+                    if (strDecimals.Substring(strDecimals.Length - 1) == "0")
                     {
-                        text1 = text1.Remove(text1.Length - 1);
-                        if (text1.Length > 0)
+                        strDecimals = strDecimals.Remove(strDecimals.Length - 1);
+                        if (strDecimals.Length > 0)
                         {
-                            return this.ConvertString(strSource.Substring(0, index + 1) + text1);
+                            return this.ConvertString(strSource.Substring(0, index + 1) + strDecimals);
                         }
                         // Every decimal was zero, so the dot is dropped too. For example, "7.0"
                         // becomes "7".
                         return strSource.Substring(0, index);
                     }
-                    return (strSource.Substring(0, index + 1) + text1);
+                    return (strSource.Substring(0, index + 1) + strDecimals);
                 }
                 // A trailing dot with no decimals, such as "7.", yields "7".
                 return strSource.Substring(0, index);
@@ -132,34 +132,34 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         /// </summary>
         private void CustomerToQuote(DataRow drMain, DataRow drSecond)
         {
-            DateTime time1 = CommonGenerator.MyService.Sy_GetCurrentDateTime();
-            string text1 = null;
+            DateTime dtNow = CommonGenerator.MyService.Sy_GetCurrentDateTime();
+            string strKehubjID = null;
             // An empty ID aborts before any column is written, so a failure leaves both rows
             // unchanged.
-            if ((text1 = this.GetID("SalesID")).Length == 0)
+            if ((strKehubjID = this.GetID("SalesID")).Length == 0)
             {
                 throw new Exception(CommonBase.STR_OperatorFailure);
             }
             // The same trimmed ID goes into the header row and the detail row. This shared
-            // str_KehubjID is what links them, so both must be set from text1.
-            drMain["str_KehubjID"] = text1.Trim();
+            // str_KehubjID is what links them, so both must be set from strKehubjID.
+            drMain["str_KehubjID"] = strKehubjID.Trim();
             drMain["str_CompanyID"] = CommonBase.GA_CompanyID;
             drMain["str_UserID"] = this.drQuote["str_UserID"];
-            drMain["dat_Baojrq"] = time1;
+            drMain["dat_Baojrq"] = dtNow;
             drMain["int_Jilxgcs"] = 0;
-            drMain["dat_Jilxgsj"] = time1;
+            drMain["dat_Jilxgsj"] = dtNow;
             drMain["str_Jilxgr"] = CommonBase.GA_UserID;
             drMain["str_Lurz"] = CommonBase.GA_UserID;
-            // This uses the local DateTime.Today, not the server time in time1. SelfNewQuote uses
-            // time1 for the same column.
+            // This uses the local DateTime.Today, not the server time in dtNow. SelfNewQuote uses
+            // dtNow for the same column.
             drMain["dat_Lurrq"] = DateTime.Today;
             drMain["str_Shenhzt"] = "1";
             drMain["str_KehuID"] = this.drQuote["str_KehuID"];
             drSecond["str_CompanyID"] = CommonBase.GA_CompanyID;
             drSecond["str_UserID"] = this.drQuote["str_UserID"];
-            drSecond["str_KehubjID"] = text1.Trim();
+            drSecond["str_KehubjID"] = strKehubjID.Trim();
             drSecond["int_Jilxgcs"] = 0;
-            drSecond["dat_Jilxgsj"] = time1;
+            drSecond["dat_Jilxgsj"] = dtNow;
             drSecond["str_Jilxgr"] = CommonBase.GA_UserID;
             // The ticks value gives the detail row a product ID that differs for each call,
             // because no product record is involved when quoting from a customer.
@@ -180,11 +180,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // Single quotes are doubled before they go into the filter string, so IDs that contain
             // an apostrophe still form a valid condition. The report rows are limited to the
             // current company and the current quote ID.
-            System.Data.DataSet set1 = CommonBase.MySystemService.GetAnyTableData("Sale_View_QuoteBaob", string.Format("(str_CompanyID = '{0}') AND (str_KehubjID = '{1}')", Convert.ToString(CommonBase.GA_CompanyID).Replace("'", "''"), Convert.ToString(base.MainDataRow["str_KehubjID"]).Trim().Replace("'", "''")), null);
+            System.Data.DataSet ds = CommonBase.MySystemService.GetAnyTableData("Sale_View_QuoteBaob", string.Format("(str_CompanyID = '{0}') AND (str_KehubjID = '{1}')", Convert.ToString(CommonBase.GA_CompanyID).Replace("'", "''"), Convert.ToString(base.MainDataRow["str_KehubjID"]).Trim().Replace("'", "''")), null);
             // The service message is shown after the call and before returning, so any server-side
             // notice appears even when the data set is empty.
             CommonBase.ShowSoapSystemMsg();
-            return set1;
+            return ds;
         }
 
         protected override void Init()
@@ -236,12 +236,12 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         private void LkThrough(SalesFacaed.LookThroughType LTState)
         {
             // Server time is used so that workflow dates do not depend on the client clock.
-            DateTime time1 = CommonGenerator.MyService.Sy_GetCurrentDateTime();
-            string text1 = Convert.ToString(base.MainDataRow["txt_Shenhbzh"]).Trim();
+            DateTime dtNow = CommonGenerator.MyService.Sy_GetCurrentDateTime();
+            string strOldNote = Convert.ToString(base.MainDataRow["txt_Shenhbzh"]).Trim();
             // The new audit entry is the user ID, then the server time and ";\r\n", then the
             // earlier notes. The newest entry therefore always sits first in txt_Shenhbzh, and
             // each case below adds its own verb in front.
-            string text2 = CommonBase.GA_UserID + " " + time1 + ";\r\n" + text1;
+            string strEntry = CommonBase.GA_UserID + " " + dtNow + ";\r\n" + strOldNote;
             // This is the approval state kept in str_Shenhzt: Up sets "2", Pass sets "3" and
             // Cancel returns it to "1", the value new quotes start with. A LookThroughType outside
             // these three cases leaves the row untouched.
@@ -249,13 +249,13 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             {
                 case SalesFacaed.LookThroughType.Up:
                     base.MainDataRow["str_Shenhzt"] = "2";
-                    base.MainDataRow["dat_Tijshrq"] = time1;
-                    base.MainDataRow["txt_Shenhbzh"] = "SUBMIT " + text2;
+                    base.MainDataRow["dat_Tijshrq"] = dtNow;
+                    base.MainDataRow["txt_Shenhbzh"] = "SUBMIT " + strEntry;
                     break;
                 case SalesFacaed.LookThroughType.Pass:
                     base.MainDataRow["str_Shenhzt"] = "3";
-                    base.MainDataRow["dat_Tonggshrq"] = time1;
-                    base.MainDataRow["txt_Shenhbzh"] = "PASS " + text2;
+                    base.MainDataRow["dat_Tonggshrq"] = dtNow;
+                    base.MainDataRow["txt_Shenhbzh"] = "PASS " + strEntry;
                     base.MainDataRow["str_Shenhr"] = CommonBase.GA_UserID;
                     break;
                 // Cancel clears the submit date, the approval date and the approver, so a
@@ -264,7 +264,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                 case SalesFacaed.LookThroughType.Cancel:
                     base.MainDataRow["str_Shenhzt"] = "1";
                     base.MainDataRow["dat_Tonggshrq"] = DBNull.Value;
-                    base.MainDataRow["txt_Shenhbzh"] = "CANCEL " + text2;
+                    base.MainDataRow["txt_Shenhbzh"] = "CANCEL " + strEntry;
                     base.MainDataRow["dat_Tijshrq"] = DBNull.Value;
                     base.MainDataRow["str_Shenhr"] = DBNull.Value;
                     break;
@@ -313,24 +313,24 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         /// </summary>
         private void SelfNewQuote(DataRow drMain, DataRow drSecond)
         {
-            DateTime time1 = CommonGenerator.MyService.Sy_GetCurrentDateTime();
-            string text1 = null;
+            DateTime dtNow = CommonGenerator.MyService.Sy_GetCurrentDateTime();
+            string strKehubjID = null;
             // As in CustomerToQuote, an empty ID throws before either row is touched.
-            if ((text1 = this.GetID("SalesID")).Length == 0)
+            if ((strKehubjID = this.GetID("SalesID")).Length == 0)
             {
                 throw new Exception(CommonBase.STR_OperatorFailure);
             }
-            drMain["str_KehubjID"] = text1.Trim();
+            drMain["str_KehubjID"] = strKehubjID.Trim();
             drMain["str_CompanyID"] = CommonBase.GA_CompanyID;
             drMain["str_UserID"] = this.drQuote["str_UserID"];
             drMain["str_ProjectID"] = this.drQuote["str_ProjectID"];
             drMain["str_KehxjID"] = this.drQuote["str_KehxjID"];
-            drMain["dat_Baojrq"] = time1;
+            drMain["dat_Baojrq"] = dtNow;
             drMain["int_Jilxgcs"] = 0;
-            drMain["dat_Jilxgsj"] = time1;
+            drMain["dat_Jilxgsj"] = dtNow;
             drMain["str_Jilxgr"] = CommonBase.GA_UserID;
             drMain["str_Lurz"] = CommonBase.GA_UserID;
-            drMain["dat_Lurrq"] = time1;
+            drMain["dat_Lurrq"] = dtNow;
             drMain["str_Shenhzt"] = "1";
             drMain["str_KehuID"] = this.drQuote["str_KehuID"];
             drMain["dat_Youxq"] = this.drQuote["dat_Youxq"];
@@ -347,11 +347,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             drMain["str_Yidzh"] = this.drQuote["str_Yidzh"];
             drSecond["str_CompanyID"] = CommonBase.GA_CompanyID;
             drSecond["str_UserID"] = this.drQuote["str_UserID"];
-            drSecond["str_KehubjID"] = text1.Trim();
+            drSecond["str_KehubjID"] = strKehubjID.Trim();
             drSecond["str_KehxjID"] = this.drQuote["str_KehxjID"];
             drSecond["str_ShangpID"] = this.drProduct["str_ShangpID"];
             drSecond["int_Jilxgcs"] = 0;
-            drSecond["dat_Jilxgsj"] = time1;
+            drSecond["dat_Jilxgsj"] = dtNow;
             drSecond["str_Jilxgr"] = CommonBase.GA_UserID;
             drSecond["str_Zuiyzq"] = this.drProduct["str_Zuiyzq"];
             drSecond["str_Chang"] = this.drProduct["str_Chang"];
