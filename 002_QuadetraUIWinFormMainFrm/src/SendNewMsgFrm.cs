@@ -517,26 +517,26 @@ namespace Quadetra.UI.WinForm.MainFrm
             {
                 if (m_openFileDialog.ShowDialog() == DialogResult.OK && m_openFileDialog.FileName != null)
                 {
-                    string str1 = null, str3 = null;
-                    string str2 = System.IO.Path.GetFileName(m_openFileDialog.FileName);
+                    string strEntry = null, strListedName = null;
+                    string strNewName = System.IO.Path.GetFileName(m_openFileDialog.FileName);
 
                     for (int i = 0; i < m_list_attList.Items.Count; i++)
                     {
-                        str1 = m_list_attList.Items[i].ToString();
+                        strEntry = m_list_attList.Items[i].ToString();
 
                         // Local entries are matched on the file name before the trailing "[size]";
                         // forwarded entries are matched on the text after the tag, so a new file
                         // cannot share a name (case-insensitive) with either kind.
-                        if (str1.IndexOf(STR_TransferAttachTag) == -1)
+                        if (strEntry.IndexOf(STR_TransferAttachTag) == -1)
                         {
-                            str3 = System.IO.Path.GetFileName(str1.Substring(0,str1.LastIndexOf("[")).Trim());
+                            strListedName = System.IO.Path.GetFileName(strEntry.Substring(0,strEntry.LastIndexOf("[")).Trim());
                         }
                         else
                         {
-                            str3 = System.IO.Path.GetFileName(str1.Replace(STR_TransferAttachTag, ""));
+                            strListedName = System.IO.Path.GetFileName(strEntry.Replace(STR_TransferAttachTag, ""));
                         }
 
-                        if (str3.ToUpper() == str2.ToUpper())
+                        if (strListedName.ToUpper() == strNewName.ToUpper())
                         {
                             XtraMessageBox.Show(CommonBase.LoadLocalLanguage("STR_Main_SedMsg_AttachFileName"));
                             return;
