@@ -640,8 +640,8 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             // Goods can only be picked when a detail row exists to receive str_ShangpID.
             if (SecondSource.Position != -1)
             {
-                string[] xxFiedls = new string[] { "IID", "str_CompanyID", "str_ShangpID", "str_Shangpm", "str_Zhongwbm", "str_Hscode", "str_Guig", "str_Baoz" };
-                SelGoodViewFrm cdeFrm = new SelGoodViewFrm(SelectState.Single, "Base_Shangp", "str_Guifsp = 'standardization'", xxFiedls, "str_Shangpm", "str_Zhongwbm");
+                string[] fields = new string[] { "IID", "str_CompanyID", "str_ShangpID", "str_Shangpm", "str_Zhongwbm", "str_Hscode", "str_Guig", "str_Baoz" };
+                SelGoodViewFrm cdeFrm = new SelGoodViewFrm(SelectState.Single, "Base_Shangp", "str_Guifsp = 'standardization'", fields, "str_Shangpm", "str_Zhongwbm");
                 cdeFrm.SelectedGoodsDataEventHandle += new DelegateSelectedGoodsData(sf_SelectedGoodsDataEventHandle);
                 cdeFrm.MaximizeBox = false;
                 cdeFrm.MinimizeBox = false;

@@ -82,9 +82,9 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
         /// </summary>
         private void m_BtnItem_Distribute_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string[] strtmp = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
+            string[] fields = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // The picker allows several users and lists only rows where str_Isywry is 'Y'.
-            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "str_Isywry = 'Y'", strtmp, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
+            Pur_SendtoUserViewFrm senduser = new Pur_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "str_Isywry = 'Y'", fields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Pur_Common_Update"));
             senduser.SelectedDataEventHandle += new DelegateSelectedData(senduser_SelectedDataEventHandle);
             senduser.MaximizeBox = false;
             senduser.MinimizeBox = false;

@@ -416,10 +416,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             // The action name is stored before the dialog opens because the selection callback
             // reads it to decide which service method to call.
             strEventHandle = "Task";
-            string[] tt = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
+            string[] fields = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // Only users whose str_Isywry flag is 'Y' are offered, and more than one can be
             // selected.
-            Sales_SendtoUserViewFrm senduser = new Sales_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "(str_Isywry = 'Y')", tt, "str_UserID", "str_UserName", "str_GroupName", true, CommonBase.LoadLocalLanguage("STR_Sales_Common_SendTask"));
+            Sales_SendtoUserViewFrm senduser = new Sales_SendtoUserViewFrm(SelectState.Mult, "Sale_View_AssignUser", "(str_Isywry = 'Y')", fields, "str_UserID", "str_UserName", "str_GroupName", true, CommonBase.LoadLocalLanguage("STR_Sales_Common_SendTask"));
             senduser.SelectedDatasEventHandle += new DelegateSelectedDatas(senduser_SelectedDatasEventHandle);
             senduser.MaximizeBox = false;
             senduser.MinimizeBox = false;

@@ -356,10 +356,10 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 
         private void m_BtnItem_RecordOwnerChanges_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string[] arrTmp = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
+            string[] fields = new string[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_Zhiw", "str_GroupName", "str_EMail" };
             // The picker lists only users whose str_Isywry is 'Y'. It returns the selected users
             // through SelectedDataEventHandle.
-            Sales_SendtoUserViewFrm frm = new Sales_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "(str_Isywry = 'Y')", arrTmp, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
+            Sales_SendtoUserViewFrm frm = new Sales_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "(str_Isywry = 'Y')", fields, "str_UserID", "str_UserName", "str_GroupName", false, CommonBase.LoadLocalLanguage("STR_Sales_Common_Update"));
             frm.SelectedDataEventHandle += new DelegateSelectedData(sf_SelectedUserEventHandle);
             frm.MaximizeBox = false;
             frm.MinimizeBox = false;
