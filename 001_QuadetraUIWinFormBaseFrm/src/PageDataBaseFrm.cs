@@ -441,21 +441,21 @@ namespace Quadetra.UI.WinForm.BaseFrm
             if (ActiveControl is TextBoxMaskBox)
             {
                 if (CheckGridSubControl(ActiveControl)) return true;
-                var tmp = ActiveControl as TextBoxMaskBox;
-                if (tmp.OwnerEdit != null)
+                var maskBox = ActiveControl as TextBoxMaskBox;
+                if (maskBox.OwnerEdit != null)
                 {
-                    if (tmp.OwnerEdit is MemoEdit)
+                    if (maskBox.OwnerEdit is MemoEdit)
                         return true;
-                    if (tmp.OwnerEdit is ComboBoxEdit)
+                    if (maskBox.OwnerEdit is ComboBoxEdit)
                     {
-                        var cmb = tmp.OwnerEdit as ComboBoxEdit;
+                        var cmb = maskBox.OwnerEdit as ComboBoxEdit;
                         if (cmb.IsPopupOpen)
                             return true;
                     }
-                    if (tmp.OwnerEdit is LookUpEdit)
+                    if (maskBox.OwnerEdit is LookUpEdit)
                     {
-                        var tmp2 = tmp.OwnerEdit as LookUpEdit;
-                        if (tmp2.IsPopupOpen)
+                        var lookUp = maskBox.OwnerEdit as LookUpEdit;
+                        if (lookUp.IsPopupOpen)
                             return true;
                     }
                 }
