@@ -2527,11 +2527,11 @@ namespace Quadetra.UI.WinForm.BaseFrm
             //检测启动目录？防止出现错误...
             if (!File.Exists(GUA_CurrentUserSettingXmlFileName))
             {
-                WATools.xmlINI xx = GetUserXml();
-                if (xx != null)
+                WATools.xmlINI userXml = GetUserXml();
+                if (userXml != null)
                 {
-                    xx.WriteKeyword(STR_UserNodeName, "Quadetra.Setting", "SETTING-KEY-PLACEHOLDER");
-                    xx.SetNodeInfo(STR_UserNodeName, "Author", "J.Smith");
+                    userXml.WriteKeyword(STR_UserNodeName, "Quadetra.Setting", "SETTING-KEY-PLACEHOLDER");
+                    userXml.SetNodeInfo(STR_UserNodeName, "Author", "J.Smith");
                 }
             }
         }
@@ -2551,10 +2551,10 @@ namespace Quadetra.UI.WinForm.BaseFrm
         /// <returns></returns>
         private static string ReadUserSetting(string strNodeName, string strKeyName)
         {
-            WATools.xmlINI xx = GetUserXml();
-            if (xx != null)
+            WATools.xmlINI userXml = GetUserXml();
+            if (userXml != null)
             {
-                return xx.ReadKeyword(strNodeName, strKeyName, null);
+                return userXml.ReadKeyword(strNodeName, strKeyName, null);
             }
 
             return null;
@@ -2567,10 +2567,10 @@ namespace Quadetra.UI.WinForm.BaseFrm
         /// <param name="strValue"></param>
         private static void WriteUserSetting(string strNodeName, string strKeyName, string strValue)
         {
-            WATools.xmlINI xx = GetUserXml();
-            if (xx != null)
+            WATools.xmlINI userXml = GetUserXml();
+            if (userXml != null)
             {
-                xx.WriteKeyword(strNodeName, strKeyName, strValue);
+                userXml.WriteKeyword(strNodeName, strKeyName, strValue);
             }
         }
         #endregion
