@@ -1543,16 +1543,16 @@ namespace Quadetra.UI.WinForm.MainFrm
                 // If the URL has fewer than three '/' parts, the port stays -1. The IPEndPoint
                 // constructor then throws, and the catch records the server as unreachable.
                 int nPort = -1;
-                string[] str = strServerWeb.Split(new char[] { '/' });
-                if (str != null && str.Length > 2)
+                string[] strUrlParts = strServerWeb.Split(new char[] { '/' });
+                if (strUrlParts != null && strUrlParts.Length > 2)
                 {
-                    string[] str1 = str[2].Split(new char[] { ':' });
-                    if (str1 != null && str1.Length > 0)
+                    string[] strHostPort = strUrlParts[2].Split(new char[] { ':' });
+                    if (strHostPort != null && strHostPort.Length > 0)
                     {
-                        strServerWeb = str1[0];
-                        if (str1.Length > 1)
+                        strServerWeb = strHostPort[0];
+                        if (strHostPort.Length > 1)
                         {
-                            nPort = Convert.ToInt32(str1[1]);
+                            nPort = Convert.ToInt32(strHostPort[1]);
                         }
                         else
                         {
@@ -1707,8 +1707,8 @@ namespace Quadetra.UI.WinForm.MainFrm
                 Type t = Type.GetType(strWebPage);
                 if (t != null)
                 {
-                    string strTemp1 = strWebPage.Substring(0,strWebPage.LastIndexOf(","));
-                    string strFrmName = strTemp1.Substring(strTemp1.LastIndexOf(".") + 1);
+                    string strTypeName = strWebPage.Substring(0,strWebPage.LastIndexOf(","));
+                    string strFrmName = strTypeName.Substring(strTypeName.LastIndexOf(".") + 1);
                     
                     // The form is created before the permission and duplicate checks because its
                     // Name property is needed for the permission lookup. Every path that does not
@@ -1815,8 +1815,8 @@ namespace Quadetra.UI.WinForm.MainFrm
                 Type t = Type.GetType(strWebPage);
                 if (t != null)
                 {
-                    string strTemp1 = strWebPage.Substring(0, strWebPage.LastIndexOf(","));
-                    string strFrmName = strTemp1.Substring(strTemp1.LastIndexOf(".") + 1);
+                    string strTypeName = strWebPage.Substring(0, strWebPage.LastIndexOf(","));
+                    string strFrmName = strTypeName.Substring(strTypeName.LastIndexOf(".") + 1);
 
                     Form frm = (Form)Activator.CreateInstance(t);
                     if (frm != null)
