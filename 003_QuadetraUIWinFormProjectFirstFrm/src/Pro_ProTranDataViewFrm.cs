@@ -246,13 +246,13 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
                         }
                         else if (MainDataRow["str_Fasjyzt"].ToString() == "3")
                         {
-                            Type type1 = Type.GetType("Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_SuggestionHisEditFrm,Quadetra.UI.WinForm.Shipping.TransportFrm");
-                            if (type1 == null)
+                            Type type = Type.GetType("Quadetra.UI.WinForm.Shipping.TransportFrm.Tran_SuggestionHisEditFrm,Quadetra.UI.WinForm.Shipping.TransportFrm");
+                            if (type == null)
                             {
                                 return;
                             }
 
-                            PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type1, new object[] { MainDataRow, "Tran_Yunsyq", EditType.Browse });
+                            PageDataBaseDetail page = (PageDataBaseDetail)Activator.CreateInstance(type, new object[] { MainDataRow, "Tran_Yunsyq", EditType.Browse });
 
                             if (page != null)
                             {
