@@ -358,12 +358,12 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
                     CommonBase.ShowSoapSystemMsg();
                     if (set.Tables.Count == 1)
                     {
-                        DataTable table2 = set.Tables[0];
-                        table2.Columns.Add("UserNameAndID");
-                        foreach (DataRow row2 in table2.Rows)
+                        DataTable table = set.Tables[0];
+                        table.Columns.Add("UserNameAndID");
+                        foreach (DataRow row in table.Rows)
                         {
-                            row2["UserNameAndID"] = Convert.ToString(row2["str_UserID"]).Trim() + "---" + Convert.ToString(row2["str_UserName"]).Trim();
-                            this.m_Cmb_str_UserIDs.Properties.Items.Add(row2["UserNameAndID"].ToString());
+                            row["UserNameAndID"] = Convert.ToString(row["str_UserID"]).Trim() + "---" + Convert.ToString(row["str_UserName"]).Trim();
+                            this.m_Cmb_str_UserIDs.Properties.Items.Add(row["UserNameAndID"].ToString());
                         }
                     }
                     else
