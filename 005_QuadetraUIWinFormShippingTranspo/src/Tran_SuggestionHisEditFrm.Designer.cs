@@ -2086,8 +2086,8 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		
 		private void Tran_SuggestionHisEditFrm_ChangePageDataAfter(object sender, Quadetra.UI.WinForm.BaseFrm.TableEventArgs e)
 		{
-			System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
-			System.Collections.Generic.List<string> list2 = new System.Collections.Generic.List<string>();
+			System.Collections.Generic.List<string> productIDs = new System.Collections.Generic.List<string>();
+			System.Collections.Generic.List<string> carrierIDs = new System.Collections.Generic.List<string>();
 			
 			try
 			{
@@ -2095,24 +2095,24 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				{
 					foreach (System.Data.DataRow dataRow in e.CurrentDataTable.Rows)
 					{
-						list2.Add(dataRow["str_YunssID"].ToString());
-						list.Add(dataRow["str_ShangpID"].ToString());
+						carrierIDs.Add(dataRow["str_YunssID"].ToString());
+						productIDs.Add(dataRow["str_ShangpID"].ToString());
 					}
 					
-					Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlSyncDataCollection whereSQLSync = new Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlSyncDataCollection("Base_Shangp", new string[]
+					Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlSyncDataCollection productSync = new Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlSyncDataCollection("Base_Shangp", new string[]
 					{
 						"str_ShangpID",
 						"str_Shangpm"
-					}, list.ToArray());
-					Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlSyncDataCollection whereSQLSync2 = new Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlSyncDataCollection("Tran_yunss", new string[]
+					}, productIDs.ToArray());
+					Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlSyncDataCollection carrierSync = new Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlSyncDataCollection("Tran_yunss", new string[]
 					{
 						"str_YunssID",
 						"str_Gongsm"
-					}, list2.ToArray());
+					}, carrierIDs.ToArray());
 					this.GetDataOthers = Quadetra.UI.WinForm.BaseFrm.CommonBase.MySystemService.GetSyncDataTable(new Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.SqlSyncDataCollection[]
 					{
-						whereSQLSync,
-						whereSQLSync2
+						productSync,
+						carrierSync
 					});
 					Quadetra.UI.WinForm.BaseFrm.CommonBase.ShowSoapSystemMsg();
 					if (this.GetDataOthers != null && this.GetDataOthers.Tables.Contains("Base_Shangp"))

@@ -338,13 +338,13 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     // Product IDs of every row on the loaded page are collected so that product
                     // names can be fetched from Base_Shangp in one service call, not one call per
                     // row.
-                    foreach (DataRow dr1 in e.CurrentDataTable.Rows)
+                    foreach (DataRow dr in e.CurrentDataTable.Rows)
                     {
-                        list.Add(dr1["str_ShangpID"].ToString());
+                        list.Add(dr["str_ShangpID"].ToString());
                     }
 
-                    SqlSyncDataCollection sqlsyncData1 = new SqlSyncDataCollection("Base_Shangp", new string[] { "str_ShangpID", "str_Shangpm" }, list.ToArray());
-                    dsTemp = CommonBase.MySystemService.GetSyncDataTable(new SqlSyncDataCollection[] { sqlsyncData1 });
+                    SqlSyncDataCollection productSync = new SqlSyncDataCollection("Base_Shangp", new string[] { "str_ShangpID", "str_Shangpm" }, list.ToArray());
+                    dsTemp = CommonBase.MySystemService.GetSyncDataTable(new SqlSyncDataCollection[] { productSync });
                     CommonBase.ShowSoapSystemMsg();
                     // The returned set may be null or may lack the table. In that case the
                     // product-name panel (m_Other_FlpMain11) is simply left unbound.
