@@ -395,22 +395,22 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
         {
             // Product and quote keys are gathered for every row on the page, so each lookup is a
             // single batched service call rather than one call per row.
-            List<string> keyList = new List<string>();
-            List<string> keyList1 = new List<string>();
+            List<string> productIDs = new List<string>();
+            List<string> quoteIDs = new List<string>();
             try
             {
                 if (IsDataTableData())
                 {
                     foreach (DataRow dr in e.CurrentDataTable.Rows)
                     {
-                        keyList.Add(dr["str_ShangpID"].ToString());
-                        keyList1.Add(dr["str_CuxbjID"].ToString());
+                        productIDs.Add(dr["str_ShangpID"].ToString());
+                        quoteIDs.Add(dr["str_CuxbjID"].ToString());
                     }
 
                     SqlSyncDataCollection sdc = new SqlSyncDataCollection("Base_Shangp",
                                                                             new string[]
                                                                             { "str_ShangpID","str_Shangpm"},
-                                                                            keyList.ToArray());
+                                                                            productIDs.ToArray());
 
                     dsTemp = CommonBase.MySystemService.GetSyncDataTable(new SqlSyncDataCollection[] { sdc });
 
@@ -418,7 +418,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     // runs.
                     CommonBase.ShowSoapSystemMsg();    // 校验SOAP错误
 
-                    dsEmail = CommonGenerator.MyService.GetOtherTableData("str_RecordID", keyList1.ToArray(), "Sys_EmailWill", new string[] { "str_RecordID","int_Sended" });
+                    dsEmail = CommonGenerator.MyService.GetOtherTableData("str_RecordID", quoteIDs.ToArray(), "Sys_EmailWill", new string[] { "str_RecordID","int_Sended" });
                     // Product names are bound into m_Other_FlpMain11 only when the lookup actually
                     // returned a Base_Shangp table. Otherwise the panel keeps its previous
                     // binding.
