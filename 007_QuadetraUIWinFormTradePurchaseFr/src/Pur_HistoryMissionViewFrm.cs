@@ -207,14 +207,13 @@ namespace Quadetra.UI.WinForm.Trade.PurchaseFrm
             try
             {
                 PurchaseFacaed.PurchaseFacaed Pur = CommonGenerator.MyService;
-                string state1 = state.Trim();
                 bool success;
                 // The service identifies a task by company ID plus mission ID, in that order. A
                 // null column value becomes an empty string here instead of throwing.
                 string[] key = { Convert.ToString(MainDataRow["str_CompanyID"]), Convert.ToString(MainDataRow["str_MissionID"]) };
                 // The trimmed state selects the direction of the move between active and history;
                 // this window only passes "history", which restores the task.
-                success = Pur.PurMissionWithHistoryMission(state1, key, CommonBase.GA_UserID);
+                success = Pur.PurMissionWithHistoryMission(state.Trim(), key, CommonBase.GA_UserID);
                 CommonGenerator.ShowSoapMsg();
                 if (success)
                 {
