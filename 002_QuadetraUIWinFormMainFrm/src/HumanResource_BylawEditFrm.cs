@@ -55,20 +55,20 @@ namespace Quadetra.UI.WinForm.MainFrm
                 m_dsGroup = BaseFrm.CommonBase.MySystemService.GetCustomTableData("SELECT str_Suosml FROM Guizzd_renszhd GROUP BY str_Suosml", null);
                 BaseFrm.CommonBase.ShowSoapSystemMsg();
                 m_treeView.Nodes.Clear();
-                TreeNode node0 = m_treeView.Nodes.Add(this.Text);
-                node0.Name = "m_FirstNode";
+                TreeNode rootNode = m_treeView.Nodes.Add(this.Text);
+                rootNode.Name = "m_FirstNode";
                 // BeginUpdate and EndUpdate suppress redraws while the children are added.
                 // EndUpdate is skipped if an exception occurs inside the loop.
                 m_treeView.BeginUpdate();
-                TreeNode node1;
+                TreeNode groupNode;
                 foreach (DataRow dr in m_dsGroup.Tables[0].Rows)
                 {
-                    node1 = node0.Nodes.Add(dr["str_Suosml"].ToString());
-                    node1.Name = node1.Text;
+                    groupNode = rootNode.Nodes.Add(dr["str_Suosml"].ToString());
+                    groupNode.Name = groupNode.Text;
                 }
                 m_treeView.EndUpdate();
 
-                node0.Expand();
+                rootNode.Expand();
             }
             catch (Exception ex)
             {
