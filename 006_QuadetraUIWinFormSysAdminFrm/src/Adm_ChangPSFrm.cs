@@ -400,11 +400,11 @@ namespace Quadetra.UI.WinForm.SysAdminFrm
                 this.m_lbl_warnning.Text = CommonBase.LoadLocalLanguage("STR_Admin_Common_PSShort");
                 return;
             }
-            string strretcheck1 = "\\d+";
-            string strretcheck2 = "\\D+";
+            string strDigitPattern = "\\d+";
+            string strNonDigitPattern = "\\D+";
             // A password rates as good only when it holds at least one digit and at least one
             // non-digit; this affects the hint only, not whether the change is accepted.
-            if (OleDbCommonTools.Utility.CheckIsFormat(strretcheck1, strpsnew) && OleDbCommonTools.Utility.CheckIsFormat(strretcheck2, strpsnew))
+            if (OleDbCommonTools.Utility.CheckIsFormat(strDigitPattern, strpsnew) && OleDbCommonTools.Utility.CheckIsFormat(strNonDigitPattern, strpsnew))
             {
                 this.m_lbl_warnning.Text = CommonBase.LoadLocalLanguage("STR_Admin_Common_PSGood");
                 return;
