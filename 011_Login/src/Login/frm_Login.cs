@@ -48,7 +48,7 @@ namespace Login
 		private    System.Threading.Mutex m_mt;
 		private string m_strCulture="";
 		private bool m_bChangeLangue=false;
-		private bool m_IsFailly=false;
+		private bool m_bUpdateFailed=false;
 		/// <summary>
 		/// 加入时的用户名
 		/// </summary>
@@ -1115,7 +1115,7 @@ namespace Login
 		private void MyService_Up_GetUpdateFileCompleted(object sender, Quadetra.UI.WinForm.BaseFrm.SystemsFacaed.Up_GetUpdateFileCompletedEventArgs e)
 		{
 			//判断是否已经出错过一次
-			if(m_IsFailly)
+			if(m_bUpdateFailed)
 			{
 				return;
 			}
@@ -1202,14 +1202,14 @@ namespace Login
 				}
 				else
 				{
-					m_IsFailly=true;
+					m_bUpdateFailed=true;
 					XtraMessageBox.Show(e.strError+CommonGenerator.STR_UpdateTip);
 					LoginMain(true);
 				}
 			}
 			catch(Exception er)
 			{
-				this.m_IsFailly=true;
+				this.m_bUpdateFailed=true;
 				XtraMessageBox.Show(er.Message+CommonGenerator.STR_UpdateTip);
 				LoginMain(true);
 			}
