@@ -162,11 +162,11 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
             InitializeComponent();
         }
 
-        public Ship_CustomerProFrm(string ss)
+        public Ship_CustomerProFrm(string kehID)
         {
             InitializeComponent();
-            // Trim throws if ss is null, so callers must pass a string.
-            strKehID = ss.Trim();
+            // Trim throws if kehID is null, so callers must pass a string.
+            strKehID = kehID.Trim();
         }
 
         protected override void Init()

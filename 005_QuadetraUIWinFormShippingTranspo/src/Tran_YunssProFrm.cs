@@ -210,14 +210,14 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
             InitializeComponent();
         }
 
-        public Tran_YunssProFrm(string ss)
+        public Tran_YunssProFrm(string yunssID)
         {
             InitializeComponent();
 
-            // Trim() throws if ss is null, so this overload needs a non-null carrier ID. The
+            // Trim() throws if yunssID is null, so this overload needs a non-null carrier ID. The
             // parameterless constructor leaves strYunssID null, and then no carrier filter is
             // applied.
-            strYunssID = ss.Trim();
+            strYunssID = yunssID.Trim();
         }
 
         #region 初始化
