@@ -115,11 +115,11 @@ namespace Quadetra.UI.WinForm.ProjectFirstFrm
         {
             try
             {
-                ProjectFirstFacaed.ProjectFirstFacaed moudle = CommonGenerator.MyService;
+                ProjectFirstFacaed.ProjectFirstFacaed service = CommonGenerator.MyService;
                 // Company, project id and follow-up number identify the record; all are read from
                 // the current row, so a null current row throws and is reported by the catch
                 // below.
-                bool res = moudle.EndSchedule(new string[] {CommonBase.GA_CompanyID,MainDataRow["str_Projectid"].ToString(),MainDataRow["str_Projdbh"].ToString() }, CommonBase.GA_UserID);
+                bool res = service.EndSchedule(new string[] {CommonBase.GA_CompanyID,MainDataRow["str_Projectid"].ToString(),MainDataRow["str_Projdbh"].ToString() }, CommonBase.GA_UserID);
                 if (res)
                 {
                     // Sets the row to the closed status locally so the next row move hides the

@@ -2230,10 +2230,10 @@ namespace Quadetra.UI.WinForm.Shipping.ShippingFrm
 		{
 			try
 			{
-				ToolBarControlCollection toobarcollection = this.ToolBarControlList;
+				ToolBarControlCollection toolBarList = this.ToolBarControlList;
 				// Registers the popup menu on the toolbar and wires its single item to the select
 				// handler. This is called from Load, after the base toolbar list exists.
-				toobarcollection.AddRange(new ToolBarPopupMenu[] {new ToolBarPopupMenu(this.m_PMenu_mains, new DevExpress.XtraBars.ItemClickEventHandler[] {new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_Select_ItemClick)})});
+				toolBarList.AddRange(new ToolBarPopupMenu[] {new ToolBarPopupMenu(this.m_PMenu_mains, new DevExpress.XtraBars.ItemClickEventHandler[] {new DevExpress.XtraBars.ItemClickEventHandler(this.m_BtnItem_Select_ItemClick)})});
 			}
 			catch(Exception ex)
 			{
