@@ -29,7 +29,7 @@ namespace Quadetra.Tests
             Folder = Path.Combine(Server.Folder, "Client");
             Directory.CreateDirectory(Path.Combine(Folder, "Data"));
             Directory.CreateDirectory(Path.Combine(Folder, "Language"));
-            string strConfig = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "002_QuadetraUIWinFormMainFrm", "App.config"));
+            string strConfig = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "Quadetra.UI.WinForm.MainFrm", "App.config"));
             strConfig = strConfig.Replace("http://127.0.0.1:8080", Server.BaseUrl);
             File.WriteAllText(Path.Combine(Folder, "Quadetra.UI.WinForm.MainFrm.exe.config"), strConfig);
             File.WriteAllBytes(Path.Combine(Folder, "Quadetra.UI.WinForm.MainFrm.exe"), new byte[0]);

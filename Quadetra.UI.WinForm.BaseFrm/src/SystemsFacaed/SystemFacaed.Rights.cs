@@ -1,5 +1,5 @@
 // The operations of the SystemFacaed proxy that only the login program's copy held
-// (011_Login/src/Quadetra/UI/WinForm/BaseFrm/SystemFacaed.cs), joined here as one more partial piece.
+// (Login/src/Quadetra/UI/WinForm/BaseFrm/SystemFacaed.cs), joined here as one more partial piece.
 using System.Web.Services.Protocols;
 
 namespace Quadetra.UI.WinForm.BaseFrm.SystemsFacaed
