@@ -251,7 +251,7 @@ namespace Quadetra.Tests
                 ClientFixture.CloseMessages(frm.Show);
                 var tree = (TreeView)Field(frm, "m_treeView");
                 tree.SelectedNode = tree.Nodes.Find("O'Neil", true).Single();
-                Assert.Equal(1, ((BindingSource)Field(frm, "m_bsMain")).Count);
+                Assert.Single((BindingSource)Field(frm, "m_bsMain"));
                 ClientFixture.CloseMessages(() => Click(frm, "m_miTreeDel_Click"), DialogResult.Yes);
                 Assert.Empty(tree.Nodes.Find("O'Neil", true));
                 frm.Close();
@@ -291,9 +291,9 @@ namespace Quadetra.Tests
                 id.Text = "ADM";
                 Assert.Equal("ADMIN", view.Cast<DataRowView>().Single()["str_UserID"]);
                 id.Text = "*";
-                Assert.Equal(0, view.Count);
+                Assert.Empty(view);
                 id.Text = "[";
-                Assert.Equal(0, view.Count);
+                Assert.Empty(view);
                 frm.Close();
             }
         }
