@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using WATools;
 using WAToolsEncrypt;
 using Xunit;
@@ -28,6 +29,16 @@ namespace Quadetra.Tests
                 Assert.Equal(written.Key, read.Key);
                 Assert.Equal(written.IV, read.IV);
                 Assert.Equal(24, read.Key.Length);
+
+                // The same password twice gives another key and IV, and RC2's IV is not the
+                // key's first bytes.
+                KeyData again = new KeyData(SymmetricEncryptType.TripleDES);
+                SymmetricEncryptData.SetEncryptKey(again, "secret");
+                Assert.NotEqual(written.Key, again.Key);
+                Assert.NotEqual(written.IV, again.IV);
+                KeyData rc2 = new KeyData(SymmetricEncryptType.RC2);
+                SymmetricEncryptData.SetEncryptKey(rc2, "secret");
+                Assert.NotEqual(rc2.IV, rc2.Key.Take(8).ToArray());
             }
             finally
             {
@@ -36,12 +47,14 @@ namespace Quadetra.Tests
         }
 
         [Fact]
-        public void DamagedKeyFileIsRefused()
+        public void DamagedOrMissingKeyFileIsRefused()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".key");
             File.WriteAllText(file, "not a key file");
             try
             {
+                Assert.Throws<Exception>(() => new KeyData(SymmetricEncryptType.DES).LoadEncryptKeyFile(file));
+                File.Delete(file);
                 Assert.Throws<Exception>(() => new KeyData(SymmetricEncryptType.DES).LoadEncryptKeyFile(file));
             }
             finally

@@ -268,18 +268,20 @@ namespace WAToolsEncrypt
 				if (fs!=null)
 				{
 					fs.Close();
-					throw new Exception("Invalid Key File!");
 				}
+				throw new Exception("Invalid Key File!");
 			}
 		}
 
 		public static void SetEncryptKey(SymmetricEncryptData sef, string strPassWord)
 		{
 			byte[] bpassWord = null;
+			// A random salt and many rounds for the key; the IV is drawn apart from the key.
+			Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes(strPassWord, 16, 100000, HashAlgorithmName.SHA256);
 			switch(sef.EncryptType)
 			{
 				case SymmetricEncryptType.DES:
-					bpassWord = MD5Hash.GetMD5Hash(SHAType.MD5CSP, System.Text.Encoding.ASCII.GetBytes(strPassWord));
+					bpassWord = derive.GetBytes(16);
 					sef.Key = new byte[8];
 					sef.IV = new byte[8];
 					Array.Copy(bpassWord, 0, sef.Key, 0, 8);
@@ -287,19 +289,18 @@ namespace WAToolsEncrypt
 					break;
 
 				case SymmetricEncryptType.RC2:
-					bpassWord = MD5Hash.GetMD5Hash(SHAType.MD5CSP , System.Text.Encoding.ASCII.GetBytes(strPassWord));
+					bpassWord = derive.GetBytes(16);
 					sef.Key = bpassWord;
-					sef.IV = new byte[8];
-					Array.Copy(bpassWord, 0, sef.IV, 0, 8);
+					sef.IV = derive.GetBytes(8);
 					break;
 
 				case SymmetricEncryptType.Rijndael:
-					sef.Key = MD5Hash.GetMD5Hash(SHAType.SHA256, System.Text.Encoding.ASCII.GetBytes(strPassWord));
-					sef.IV = MD5Hash.GetMD5Hash(SHAType.MD5CSP, System.Text.Encoding.ASCII.GetBytes(strPassWord));
+					sef.Key = derive.GetBytes(32);
+					sef.IV = derive.GetBytes(16);
 					break;
 
 				case SymmetricEncryptType.TripleDES:
-					bpassWord = MD5Hash.GetMD5Hash(SHAType.SHA256, System.Text.Encoding.ASCII.GetBytes(strPassWord));
+					bpassWord = derive.GetBytes(32);
 					sef.Key = new byte[24];
 					sef.IV = new byte[8];
 					Array.Copy(bpassWord, 0, sef.Key, 0, 24);
