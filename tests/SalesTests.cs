@@ -582,6 +582,37 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void ContractList_FromAContractInEffect_ToAnother_DeleteAndSaveAreBack()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Sale_ContractMTL (str_CompanyID, str_WaixhtID, str_WaixhtName, str_KehuID, str_Effect, str_Shenhzt, str_ProjectID, str_UserID) VALUES ('0000000', 'T-EFP', 'In effect', '1001', 'b', '3', 'P2026-002', 'ADMIN'), ('0000000', 'T-EFC', 'In effect, review cancelled', '1001', 'b', '1', 'P2026-002', 'ADMIN')");
+            using (var list = Open<Sales_ContractMtlViewFrm>())
+            {
+                var delete = Field<DevExpress.XtraBars.BarButtonItem>(list, "m_tsDelete");
+                var save = Field<DevExpress.XtraBars.BarButtonItem>(list, "m_tsSave");
+                Field<DevExpress.XtraEditors.RadioGroup>(list, "m_RadGrp_ContractEffact").SelectedIndex = 1; // contracts in effect
+                Application.DoEvents();
+                MoveTo(list, "str_WaixhtID", "T-EFP");
+                Assert.False(delete.Enabled || save.Enabled);
+                MoveTo(list, "str_WaixhtID", "T-EFC");
+                Assert.True(delete.Enabled && save.Enabled);
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void UserPicker_OpenedWithoutAButtonName_Shows()
+        {
+            var frm = new Sales_SendtoUserViewFrm(SelectState.Single, "Sale_View_AssignUser", "IID", "(str_Isywry = 'Y')", new[] { "IID", "str_CompanyID", "str_UserID", "str_UserName", "str_GroupName" }, "str_UserID", "str_UserName", "str_GroupName");
+            using (frm)
+            {
+                Assert.Empty(ClientFixture.CloseMessages(() => { frm.Show(); Application.DoEvents(); }));
+                Assert.True(frm.Visible);
+                Assert.NotEqual(0, Page(frm).Rows.Count);
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void ContractList_SendVerifyBill_SubmitsTheContract_SoPassIsOffered()
         {
             var db = m_Client.Server.Host.Db;

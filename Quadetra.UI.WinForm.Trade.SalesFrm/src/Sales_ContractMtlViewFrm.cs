@@ -102,6 +102,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 				if(MainDataRow!=null && Convert.ToString(MainDataRow["str_WaixhtID"]).Trim().Length!=0)
 				{
 					this.ToolBarControlList.Enable =true;	
+					this.m_tsDelete.Enabled=true;
+					this.m_tsSave.Enabled=true;
 					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.OFF);
 					this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendEmail},OptionSwitch.OFF);
 
@@ -126,7 +128,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 							this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SelectCustomer},OptionSwitch.OFF);							
 							break;
 						// Status 3 is passed review. Only here is email offered and delete or
-						// save be switched.
+						// save can be turned off.
 						case "3":
 							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendCheckNote,this.m_BtnItem_ReSendCheckNote,this.m_BtnItem_PassLookThrough},OptionSwitch.OFF);
 							this.ToolBarControlList["m_PMenu_LookThrough"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_CancelLookThrough},OptionSwitch.ON);
@@ -145,8 +147,8 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 								{
 									this.ToolBarControlList["m_PMenu_ContractMtlFrm"].ShowToolBarItem(new DevExpress.XtraBars.BarButtonItem[]{this.m_BtnItem_SendTasks},OptionSwitch.ON);	
 								}
-								// Delete and save are changed only in the status 3 branch. Other
-								// statuses keep whatever state the last status 3 row left.
+								// Delete and save are turned off only here; every other row gets
+								// them back from the enable at the top.
 								this.m_tsDelete.Enabled=false;
 								this.m_tsSave.Enabled=false;
 							}

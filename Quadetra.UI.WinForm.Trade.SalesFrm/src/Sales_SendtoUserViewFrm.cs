@@ -199,8 +199,9 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
             this.m_btnQuery.Left = this.m_btnCus.Left - 6 - this.m_btnQuery.Width;
             this.m_btnReLoad.Left = this.m_btnQuery.Left - 6 - this.m_btnReLoad.Width;
             // strBtnName is set only by the constructor that takes strName. The other constructors
-            // leave it null, and Trim then throws.
-            this.m_btnReturn.Text = strBtnName.Trim();
+            // leave it null, and the button is then left as the designer made it.
+            if (strBtnName != null)
+                this.m_btnReturn.Text = strBtnName.Trim();
             this.m_btnReturn.ClientSize = this.m_btnReturn.CalcBestSize();
             this.m_btn_Close.ClientSize = this.m_btn_Close.CalcBestSize();
             this.m_btnClean.ClientSize = this.m_btnClean.CalcBestSize();
