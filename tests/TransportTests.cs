@@ -298,6 +298,31 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void AgreementEdit_Submitted_OffersPassAndCancelSubmit_NotSubmitAgain()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Tran_Dingcxy (str_CompanyID, str_DingcxyID, str_DingcxyName, str_UserID, str_YunssID, str_Shenhzt, str_Effect, int_Jilxgcs) VALUES (@p0, 'T-DC2', 'Submitted agreement', 'ADMIN', '5001', '2', 'a', 0)", Company);
+            string[] steps = { "m_BtnItem_Submit", "m_BtnItem_Pass", "m_BtnItem_CancleSubmit", "m_BtnItem_CanclePass" };
+            Tran_ContractViewFrm list = null;
+            ClientFixture.CloseMessages(() => { list = new Tran_ContractViewFrm(); list.Show(); Application.DoEvents(); });
+            using (list)
+            {
+                ClientFixture.CloseMessages(() => { Call(list, "Tran_ContractViewFrm_ShowEditForm", list, null); Application.DoEvents(); });
+                Tran_ContractEditFrm edit = Application.OpenForms.OfType<Tran_ContractEditFrm>().Single();
+                Func<string[]> shown = () => steps.Where(i => Field<DevExpress.XtraBars.BarButtonItem>(edit, i).Visibility == DevExpress.XtraBars.BarItemVisibility.Always).ToArray();
+                DataTable dt = Page(edit);
+                ClientFixture.CloseMessages(() => { Field<BindingSource>(edit, "m_Source").Position = dt.Rows.IndexOf(dt.Rows.Cast<DataRow>().First(r => (string)r["str_DingcxyID"] == "T-DC2")); Application.DoEvents(); });
+                Assert.Equal("T-DC2", Current(edit)["str_DingcxyID"]);
+                Assert.Equal(new[] { "m_BtnItem_Pass", "m_BtnItem_CancleSubmit" }, shown());
+                Menu(edit, "m_BtnItem_CancleSubmit_ItemClick");
+                Assert.Equal("1", Db("SELECT str_Shenhzt FROM Tran_Dingcxy WHERE str_DingcxyID = 'T-DC2'"));
+                Menu(edit, "m_BtnItem_Submit_ItemClick");
+                Assert.Equal("2", Db("SELECT str_Shenhzt FROM Tran_Dingcxy WHERE str_DingcxyID = 'T-DC2'"));
+                Assert.Equal(new[] { "m_BtnItem_Pass", "m_BtnItem_CancleSubmit" }, shown()); // as on moving to it
+                ClientFixture.CloseMessages(() => { edit.Close(); edit.Dispose(); list.Close(); });
+            }
+        }
+
+        [Fact]
         public void SalesContractApproval_Passes()
         {
             Assert.True(Tran.ConApprovelPass(Company, "ADMIN", "6004", "HT2026-009", "Route checked"));

@@ -227,33 +227,33 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 		private void Tran_ContractEditFrm_DataItemMoveAfter(object sender, Quadetra.UI.WinForm.BaseFrm.RowEventArgs e)
 		{
 			if(this.MainDataRow!=null){
-        // str_Shenhzt drives the toolbar: "2" is the value written on submit, so that case hides
-        // submit and pass and shows cancel-submit and cancel-pass; "3" shows all but the last
-        // mains item and is the only state where m_lk_str_Shengx is editable. Any other value is
-        // handled like "1".
+        // str_Shenhzt drives the toolbar: "1" offers submit; "2" is the value written on submit,
+        // so that case offers pass and cancel-submit; "3" offers cancel-pass and adds print and
+        // email to the carrier picker, and is the only state where m_lk_str_Shengx is editable.
+        // Any other value is handled like "1".
         switch(Convert.ToString(this.MainDataRow["str_Shenhzt"]).Trim()){
                case "1":
-               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.ON);
-               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON);
-               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.ON);
            this.m_lk_str_Shengx.Properties.ReadOnly=true;
                break;
                case "2":
-               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.ON);
-               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON);
-               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.ON);
            this.m_lk_str_Shengx.Properties.ReadOnly=true;
                break;
                case "3":
-               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.OFF);
-               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF);
-               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.ON);
+               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.ON);
+               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.ON);
            this.m_lk_str_Shengx.Properties.ReadOnly=false;
                break;
                default:
-               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.ON);
-               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON);
-               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_Others"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF);
+               this.ToolBarControlList["m_PMenu_Anothers"].ShowToolBarItem(OptionSwitch.ON);
            this.m_lk_str_Shengx.Properties.ReadOnly=true;
 		       break;
 		}
@@ -514,7 +514,7 @@ namespace Quadetra.UI.WinForm.Shipping.TransportFrm
 				this.MainDataRow["str_Shenhzt"] = "2";
 				this.MainDataRow["dat_Tijshrq"] = System.DateTime.Now;
 				this.MainDataRow["str_ShenhDemo"] = CommonBase.GA_UserID+"  "+ System.DateTime.Now.ToString()+"  Submit!  "+this.m_Mem_str_ShenhDemo.Text.Trim();
-				this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.ON,OptionSwitch.OFF,OptionSwitch.OFF,OptionSwitch.ON);
+				this.ToolBarControlList["m_PMenu_mains"].ShowToolBarItem(OptionSwitch.OFF,OptionSwitch.ON,OptionSwitch.ON,OptionSwitch.OFF);
 				BtnActionAfter();
 			}
 			try{
