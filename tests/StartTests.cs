@@ -343,6 +343,30 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void AForwardedMessageCarriesExactlyTheForwardedAttachmentsItsListShows()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Mes_InformationMtl (str_MessageID, str_CompanyID, str_From, dat_Sendtime, str_Title, Tex_Content) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)", "MFWD01", "0000000", "TEST", DateTime.Now, "Plans", "See files");
+            m_Client.Server.Host.Db.Execute("INSERT INTO Mes_Loadfile (str_MessageID, str_Filename, img_Content) VALUES (@p0, @p1, @p2)", "MFWD01", "drop.txt", new byte[] { 1 });
+            m_Client.Server.Host.Db.Execute("INSERT INTO Mes_Loadfile (str_MessageID, str_Filename, img_Content) VALUES (@p0, @p1, @p2)", "MFWD01", "keep.txt", new byte[] { 2 });
+            string[] listed;
+            using (var frm = new SendNewMsgFrm("MFWD01", "Forwarded plans", "See files", new[] { "drop.txt", "keep.txt" }))
+            {
+                ClientFixture.CloseMessages(frm.Show);
+                ((DevExpress.XtraEditors.ButtonEdit)Field(frm, "m_edtSend")).Text = "TEST;";
+                var list = (DevExpress.XtraEditors.ListBoxControl)Field(frm, "m_list_attList");
+                // The user double-clicks the forwarded drop.txt.
+                list.SelectedIndex = 0;
+                frm.GetType().GetMethod("m_list_attList_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { list, null });
+                listed = list.Items.Cast<object>().Select(o => o.ToString().Replace("<@>Tr: ", "")).ToArray();
+                Assert.Equal(new[] { "确定要发送此消息吗？", CommonBase.STR_SendSuccess }, ClientFixture.CloseMessages(() =>
+                    frm.GetType().GetMethod("m_ItemSend_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, null }), DialogResult.Yes));
+            }
+            string strNewID = (string)m_Client.Server.Host.Db.Scalar("SELECT str_MessageID FROM Mes_InformationMtl WHERE str_Title = @p0", "Forwarded plans");
+            DataTable sent = m_Client.Server.Host.Db.GetTable("SELECT str_Filename FROM Mes_Loadfile WHERE str_MessageID = @p0 ORDER BY str_Filename", "Mes_Loadfile", strNewID);
+            Assert.Equal(listed, sent.Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+        }
+
+        [Fact]
         public void ClosingTheMainWindowLogsTheUserOut()
         {
             string strKey = CommonBase.MySystemService.WebServiceSOAPValue.ByKey;

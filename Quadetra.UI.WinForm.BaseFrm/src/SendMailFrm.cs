@@ -664,8 +664,9 @@ namespace Quadetra.UI.WinForm.BaseFrm
 
                     XtraMessageBox.Show(CommonBase.STR_SendSuccess);
 
-                    // The completion callback fires only when the service left no exception
-                    // message, even though the success message above is always shown.
+                    // ShowSoapSystemMsg throws when the service left an exception message (and a
+                    // SOAP fault throws from the call), so the success message above and the
+                    // completion callback are reached only after a clean send.
                     if (CommonBase.MySystemService.WebServiceSOAPValue.ExceptionMsg == "")
                         if (p != null)
                         {

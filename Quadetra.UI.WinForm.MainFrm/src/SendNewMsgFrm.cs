@@ -617,9 +617,9 @@ namespace Quadetra.UI.WinForm.MainFrm
         /// <param name="e"></param>
         private void m_list_attList_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            // Removes whichever entry is selected, including forwarded "<@>Tr: " entries, so a
-            // forwarded attachment can be dropped but never re-added from here.
-            if (m_list_attList.Items.Count > 0 && m_list_attList.SelectedItem != null)
+            // Removes only local entries: a forwarded "<@>Tr: " entry stays listed, because the
+            // service takes every attachment of MsgID and cannot leave one of them out.
+            if (m_list_attList.Items.Count > 0 && m_list_attList.SelectedItem != null && m_list_attList.SelectedItem.ToString().IndexOf(STR_TransferAttachTag) == -1)
             {
                 m_list_attList.Items.Remove(m_list_attList.SelectedItem);
             }
