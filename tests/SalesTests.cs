@@ -128,6 +128,25 @@ namespace Quadetra.Tests
         }
 
         [Fact]
+        public void CustomerEdit_AWebsiteAddress_Saves()
+        {
+            using (var list = Open<Sales_CustomerMtlViewFrm>())
+            {
+                ClientFixture.CloseMessages(() => { Call(list, "Sales_CustomerMtlViewFrm_Add", list, null); Application.DoEvents(); });
+                using (var edit = Application.OpenForms.OfType<Sales_CustomerMtlEditFrm>().Single())
+                {
+                    string strID = Convert.ToString(Current(edit)["str_KehuID"]);
+                    Current(edit)["str_Name"] = "Web Test Ltd";
+                    Current(edit)["str_Http"] = "www.example.com";
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    Assert.Equal("www.example.com", Db("SELECT str_Http FROM Sale_CustomerMTL WHERE str_KehuID = @p0", strID));
+                    edit.Close();
+                }
+                list.Close();
+            }
+        }
+
+        [Fact]
         public void CustomerEdit_ScopeAndRawMaterialProducts_SavedAsLinksAndText()
         {
             using (var list = Open<Sales_CustomerMtlViewFrm>())
@@ -160,6 +179,39 @@ namespace Quadetra.Tests
                     Assert.Empty(Click(edit, "OnSaveItemClick"));
                     Assert.Equal(2, Db("SELECT COUNT(*) FROM Sale_Customerchp WHERE str_KehuID = @p0", strID));
                     Assert.Equal("Steel pipe;Copper wire", Db("SELECT txt_Jingyfw FROM Sale_CustomerMTL WHERE str_KehuID = @p0", strID));
+                    edit.Close();
+                }
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void CustomerEdit_EveryScopeProductDeleted_ClearsTheScopeText()
+        {
+            using (var list = Open<Sales_CustomerMtlViewFrm>())
+            {
+                ClientFixture.CloseMessages(() => { Call(list, "Sales_CustomerMtlViewFrm_Add", list, null); Application.DoEvents(); });
+                using (var edit = Application.OpenForms.OfType<Sales_CustomerMtlEditFrm>().Single())
+                {
+                    string strID = Convert.ToString(Current(edit)["str_KehuID"]);
+                    Current(edit)["str_Name"] = "Scope Gone Ltd";
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    Field<DevExpress.XtraTab.XtraTabControl>(edit, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(edit, "xtraTabPage2");
+                    Application.DoEvents();
+                    var goods = new DataTable("Base_Shangp");
+                    goods.Columns.Add("str_ShangpID"); goods.Columns.Add("str_Shangpm");
+                    goods.Rows.Add("SP0001", "Steel pipe");
+                    Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "sf_SelectedJingyfwGoodsDataEventHandle", new TableEventArgs(goods, "Current"))));
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    var memo = Field<DevExpress.XtraEditors.MemoEdit>(edit, "m_Mem_txt_Jingyfw");
+                    Assert.Equal("Steel pipe", memo.Text);
+                    // The deletion viewer hands back what is left: here nothing.
+                    var left = new DataTable("Sale_Customerchp");
+                    left.Columns.Add("str_ChanpID"); left.Columns.Add("str_Chanpm");
+                    Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "ccp_DeleteJYGoodsDataEventHandle", new TableEventArgs(left, "Return"))));
+                    Assert.Equal("", memo.Text);
+                    Assert.Empty(Click(edit, "OnSaveItemClick"));
+                    Assert.Equal("", Convert.ToString(Db("SELECT txt_Jingyfw FROM Sale_CustomerMTL WHERE str_KehuID = @p0", strID)));
                     edit.Close();
                 }
                 list.Close();
@@ -508,6 +560,27 @@ namespace Quadetra.Tests
                 Application.DoEvents();
                 MoveTo(list, "str_CuxyqID", "T-CXO");
                 Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, delete.Visibility);
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void PromotionRequirementEdit_EndedRequirement_OffersNeitherQuoteNorEnd()
+        {
+            m_Client.Server.Host.Db.Execute("INSERT INTO Sale_CuxSuggestion (str_CompanyID, str_CuxyqID, str_Cuxyqzt, str_ShangpID, str_UserID) VALUES ('0000000', 'T-CXE', '1', 'SP0001', 'ADMIN')");
+            using (var list = Open<Sales_PromoteSuggestionViewFrm>())
+            {
+                Field<DevExpress.XtraEditors.RadioGroup>(list, "m_RadGrp_SuggestionState").SelectedIndex = 2;
+                Application.DoEvents();
+                MoveTo(list, "str_CuxyqID", "T-CXE");
+                Assert.Empty(ClientFixture.CloseMessages(() => { Call(list, "OnGridControl_DoubleClick"); Application.DoEvents(); }));
+                using (var edit = Application.OpenForms.OfType<Sales_PromoteSuggestionEditFrm>().Single())
+                {
+                    Assert.Equal("T-CXE", Current(edit)["str_CuxyqID"]);
+                    Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, Field<DevExpress.XtraBars.BarButtonItem>(edit, "m_BtnItem_CreatePromoteQuote").Visibility);
+                    Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, Field<DevExpress.XtraBars.BarButtonItem>(edit, "m_BtnItem_EndPromoteSuggestion").Visibility);
+                    edit.Close();
+                }
                 list.Close();
             }
         }

@@ -299,7 +299,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm {
 			// dataValidate2
 			// 
 			this.dataValidate2.BaseCtrl = this.m_edt_str_Http;
-			this.dataValidate2.FormatType = Quadetra.UI.WinForm.BaseFrm.DataFormatType.IsEmail;
+			this.dataValidate2.FormatType = Quadetra.UI.WinForm.BaseFrm.DataFormatType.IsUrl;
 			this.dataValidate2.TipLabel = this.m_lbl_str_Http;
 			// 
 			// m_edt_str_Http

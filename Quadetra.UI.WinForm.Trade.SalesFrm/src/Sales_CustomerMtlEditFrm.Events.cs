@@ -541,11 +541,11 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
 		/// </summary>
 		private void ccp_DeleteJYGoodsDataEventHandle(Quadetra.UI.WinForm.BaseFrm.TableEventArgs e)
 		{
-			// Rebuilds the display text from the remaining rows. Blank names are skipped, and the
-			// final ";" is cut by length.
+			// Clears the display text, then rebuilds it from the remaining rows (none left: it stays
+			// empty). Blank names are skipped, and the final ";" is cut by length.
+			m_Mem_txt_Jingyfw.Text="";
 			if(e.CurrentDataTable.Rows.Count>0)
 			{
-				m_Mem_txt_Jingyfw.Text="";
 				foreach(DataRow dr in e.CurrentDataTable.Rows)
 				{
 					if(dr["str_Chanpm"].ToString().Trim().Length!=0)

@@ -197,7 +197,7 @@ namespace Quadetra.UI.WinForm.Trade.SalesFrm
                     }
                     else
                     {
-                        ToolBarControlList[m_PMenu_PromoteSuggestion.Name].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromoteQuote, m_BtnItem_EndPromoteSuggestion }, OptionSwitch.ON);
+                        ToolBarControlList[m_PMenu_PromoteSuggestion.Name].ShowToolBarItem(new BarButtonItem[] { m_BtnItem_CreatePromoteQuote, m_BtnItem_EndPromoteSuggestion }, OptionSwitch.OFF);
                     }
                     // Permission rules run last so they can override the visibility set above.
                     this.OnSetControlPower();
