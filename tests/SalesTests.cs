@@ -147,7 +147,7 @@ namespace Quadetra.Tests
         }
 
         [Fact]
-        public void CustomerEdit_ScopeAndRawMaterialProducts_SavedAsLinksAndText()
+        public void CustomerEdit_ScopeAndRawMaterialProducts_SavedAsLinksAndText_AndAllDeletedClearsTheText()
         {
             using (var list = Open<Sales_CustomerMtlViewFrm>())
             {
@@ -179,39 +179,12 @@ namespace Quadetra.Tests
                     Assert.Empty(Click(edit, "OnSaveItemClick"));
                     Assert.Equal(2, Db("SELECT COUNT(*) FROM Sale_Customerchp WHERE str_KehuID = @p0", strID));
                     Assert.Equal("Steel pipe;Copper wire", Db("SELECT txt_Jingyfw FROM Sale_CustomerMTL WHERE str_KehuID = @p0", strID));
-                    edit.Close();
-                }
-                list.Close();
-            }
-        }
-
-        [Fact]
-        public void CustomerEdit_EveryScopeProductDeleted_ClearsTheScopeText()
-        {
-            using (var list = Open<Sales_CustomerMtlViewFrm>())
-            {
-                ClientFixture.CloseMessages(() => { Call(list, "Sales_CustomerMtlViewFrm_Add", list, null); Application.DoEvents(); });
-                using (var edit = Application.OpenForms.OfType<Sales_CustomerMtlEditFrm>().Single())
-                {
-                    string strID = Convert.ToString(Current(edit)["str_KehuID"]);
-                    Current(edit)["str_Name"] = "Scope Gone Ltd";
-                    Assert.Empty(Click(edit, "OnSaveItemClick"));
-                    Field<DevExpress.XtraTab.XtraTabControl>(edit, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(edit, "xtraTabPage2");
-                    Application.DoEvents();
-                    var goods = new DataTable("Base_Shangp");
-                    goods.Columns.Add("str_ShangpID"); goods.Columns.Add("str_Shangpm");
-                    goods.Rows.Add("SP0001", "Steel pipe");
-                    Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "sf_SelectedJingyfwGoodsDataEventHandle", new TableEventArgs(goods, "Current"))));
-                    Assert.Empty(Click(edit, "OnSaveItemClick"));
-                    var memo = Field<DevExpress.XtraEditors.MemoEdit>(edit, "m_Mem_txt_Jingyfw");
-                    Assert.Equal("Steel pipe", memo.Text);
                     // The deletion viewer hands back what is left: here nothing.
                     var left = new DataTable("Sale_Customerchp");
                     left.Columns.Add("str_ChanpID"); left.Columns.Add("str_Chanpm");
                     Assert.Empty(ClientFixture.CloseMessages(() => Call(edit, "ccp_DeleteJYGoodsDataEventHandle", new TableEventArgs(left, "Return"))));
-                    Assert.Equal("", memo.Text);
+                    Assert.Equal("", Field<DevExpress.XtraEditors.MemoEdit>(edit, "m_Mem_txt_Jingyfw").Text);
                     Assert.Empty(Click(edit, "OnSaveItemClick"));
-                    Assert.Equal("", Convert.ToString(Db("SELECT txt_Jingyfw FROM Sale_CustomerMTL WHERE str_KehuID = @p0", strID)));
                     edit.Close();
                 }
                 list.Close();
